@@ -1,0 +1,20 @@
+using System;
+using System.Xml.Serialization;
+using System.Runtime.InteropServices;
+namespace QuaviRix.Utilerias.Lector
+{
+    /// <summary>
+    /// This shares its ProgId with Impuestos, so clients should create instances by Guid.
+    /// </summary>
+    [Guid("EA24DCAA-0958-41FD-A7EE-CC47B28A53C2"), ClassInterface(ClassInterfaceType.None), ComVisible(true)]
+    [ProgId("QuaviRix.Utilerias.Lector.ResumenCfdv33")]
+    public class Traslados : ITraslados
+    {
+        /// <summary>
+        /// The getter returns a SAFEARRAY of VARIANTs for late-bound clients, and its value may be
+        /// null.
+        /// </summary>
+        [ComVisible(true)]
+        public IImpuestosTraslado[] traslado { [return:MarshalAs(UnmanagedType.SafeArray,SafeArraySubType=VarEnum.VT_VARIANT)] get; set; }
+    }
+}
