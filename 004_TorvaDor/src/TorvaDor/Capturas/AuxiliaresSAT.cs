@@ -6,7 +6,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Diagnostics;
 using System.Windows.Forms;
-using USLib.Contabilidad.V13.AuxiliarCtas;
+using QuasaRo.Contabilidad.V13.AuxiliarCtas;
 using String = System.String;
 
 namespace TorvaDor.Capturas
@@ -108,7 +108,7 @@ namespace TorvaDor.Capturas
                                         xBasic.AsignaCampo(_dr, "Cuenta"),
                                         xBasic.AsignaCampo(_dr, "Nombre"),
                                         Convert.ToDecimal(xBasic.AsignaCampo(_dr, "SaldoInicial")),
-                                        Convert.ToDecimal(xBasic.AsignaCampo(_dr, "SaldoInicial")),
+                                        Convert.ToDecimal(xBasic.AsignaCampo(_dr, "SaldoFinal")),
                                         Convert.ToDateTime(xBasic.AsignaCampo(_dr, "Fecha")),
                                         xBasic.AsignaCampo(_dr, "Folio"),
                                         xBasic.AsignaCampo(_dr, "Concepto"),

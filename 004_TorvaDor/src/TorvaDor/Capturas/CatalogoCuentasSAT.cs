@@ -8,7 +8,7 @@ using DevExpress.XtraEditors;
 using xBasic.FuncionesValidacion;
 using System.Diagnostics;
 using DevExpress.XtraReports.UI;
-using USLib.Contabilidad.V13.CatalogoCuentas;
+using QuasaRo.Contabilidad.V13.CatalogoCuentas;
 
 namespace TorvaDor.Capturas 
 {

@@ -10,7 +10,6 @@ using DevExpress.XtraReports.UI;
 using MySql.Data.MySqlClient;
 using DevExpress.Data.SqlExpressions;
 using QuasaRo;
-using USLib.Contabilidad.V13.PolizasPeriodo;
 using USLib.Facturwin.NuevoPaqueteME.V33;
 
 namespace TorvaDor.Capturas

@@ -3,7 +3,7 @@ namespace QuaviRix.Contabilidad.V13
     using System;
     using System.IO;
     using System.Runtime.InteropServices;
-    using USLib.Contabilidad.V13.CatalogoCuentas;
+    using QuasaRo.Contabilidad.V13.CatalogoCuentas;
 
     /// <summary>
     /// COM wrapper over the V13 chart-of-accounts builder. Callers pass text, and this class

@@ -3,7 +3,7 @@ namespace QuaviRix.Contabilidad.V13
     using System;
     using System.IO;
     using System.Runtime.InteropServices;
-    using USLib.Contabilidad.V13.PolizasPeriodo;
+    using QuasaRo.Contabilidad.V13.PolizasPeriodo;
 
     /// <summary>
     /// COM wrapper over the V13 journal-entry builder. Text arguments are parsed into typed values

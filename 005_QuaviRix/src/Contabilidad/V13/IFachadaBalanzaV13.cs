@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 using System.Runtime;
 using System.Runtime.InteropServices;
 using QuasaRo;
-using USLib.ContabilidadElectronica.BalanzaComprobacionV13;
-using USLib.Util;
 
 namespace QuaviRix.Contabilidad.V13 {
     /// <summary>
