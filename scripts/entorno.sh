@@ -34,3 +34,20 @@ GRANT ALL PRIVILEGES ON *.* TO '<db-user>'@'localhost' WITH GRANT OPTION;
 GRANT ALL PRIVILEGES ON *.* TO '<db-user>'@'127.0.0.1' WITH GRANT OPTION;
 FLUSH PRIVILEGES;
 SQL
+
+# Sustitutos de los servicios remotos (stubs/Servicios) en 127.0.0.1:8787, con datos en stubs/Servicios/datos.
+# Si el que corre es de una compilación anterior de este árbol, se reinicia.
+SERVICIOS_EXE=stubs/Servicios/bin/Debug/net48/Servicios.exe
+SERVICIOS_PID=stubs/Servicios/datos/servicios.pid
+if [ -f "$SERVICIOS_PID" ] && [ "$SERVICIOS_EXE" -nt "$SERVICIOS_PID" ]; then
+    p="$(cat "$SERVICIOS_PID")"
+    if grep -q Servicios.exe "/proc/$p/cmdline" 2>/dev/null; then kill "$p"; sleep 1; fi
+fi
+if ! curl -sf http://127.0.0.1:8787/ >/dev/null; then
+    mkdir -p stubs/Servicios/datos
+    (mono "$SERVICIOS_EXE" >>stubs/Servicios/datos/servicios.log 2>&1 &)
+    for i in $(seq 1 30); do
+        curl -sf http://127.0.0.1:8787/ >/dev/null && break
+        sleep 1
+    done
+fi

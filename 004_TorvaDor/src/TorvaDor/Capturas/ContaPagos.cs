@@ -23,7 +23,7 @@ using SPC;
 using QuasaRo;
 using USLib.Enums;
 using USLib.Fechas;
-using USLib.WebServices.Sat;
+using QuasaRo.WebServices.Sat;
 
 using Dbase;
 

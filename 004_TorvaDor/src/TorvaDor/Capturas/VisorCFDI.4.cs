@@ -26,7 +26,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using USLib.WebServices.Sat;
+using QuasaRo.WebServices.Sat;
 using USLib.WebServices.Xsd.Datos.CFDi4._0;
 using USLib.WebServices.Xsd.Datos.Nomina._1._2;
 using USLib.WebServices.Xsd.DescargaMasiva._3._0;
