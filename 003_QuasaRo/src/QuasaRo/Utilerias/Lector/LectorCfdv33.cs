@@ -148,6 +148,12 @@ namespace QuasaRo.Utilerias.Lector
                     concepto.NoIdentificacion = Cfd.Conceptos[i].NoIdentificacion;
                     concepto.Unidad = Cfd.Conceptos[i].Unidad;
                     concepto.ValorUnitario = Cfd.Conceptos[i].ValorUnitario;
+                    if (Cfd.Conceptos[i].Impuestos != null && Cfd.Conceptos[i].Impuestos.Traslados != null)
+                        concepto.Traslado = Array.ConvertAll(Cfd.Conceptos[i].Impuestos.Traslados, t => new ImpuestosTraslado
+                            { Impuesto = t.Impuesto, TipoFactor = t.TipoFactor, TasaOCuota = t.TasaOCuota, Importe = t.Importe });
+                    if (Cfd.Conceptos[i].Impuestos != null && Cfd.Conceptos[i].Impuestos.Retenciones != null)
+                        concepto.Retencion = Array.ConvertAll(Cfd.Conceptos[i].Impuestos.Retenciones, r => new ImpuestosRetencion
+                            { Impuesto = r.Impuesto, Importe = r.Importe });
                     conceptosList.Add(concepto);
                 }
                 resumen.conceptos = conceptosList.ToArray();
@@ -219,6 +225,7 @@ namespace QuasaRo.Utilerias.Lector
                     resumen.cadenaOriginalSAT = cadenaOriginalv.Cadena;
                 }
                 //Recupera el Comprobante de Nomina si existe
+                var listaPagos = new List<QuasaRo.Complementos.Comprobante.Pagos10.Pagos>();
                 if (Cfd.Complemento.Length != 0)
                 {
                     List<Nomina> listaNomina = new List<Nomina>();
@@ -232,12 +239,16 @@ namespace QuasaRo.Utilerias.Lector
                                 var nom = Nomina.Deserialize(nodo.OuterXml);
                                 listaNomina.Add(nom);
                             }
+                            //Complementos de recepción de pagos 1.0
+                            if (nodo.LocalName == "Pagos" && nodo.NamespaceURI == QuasaRo.Complementos.Comprobante.Pagos10.Pagos.Ns)
+                                listaPagos.Add(QuasaRo.Complementos.Comprobante.Pagos10.Pagos.Deserialize(nodo.OuterXml));
                         }
                     }
                     // nominas is only set when complements exist; it becomes an empty array if
                     // none of them is a payroll node.
                     resumen.nominas = listaNomina.ToArray();
                 }
+                resumen.pagos = listaPagos.ToArray();
                 // The flag is reset first so it is true only when a local-tax node is actually
                 // found.
                 resumen.conImpuestoLocal = false;
@@ -329,6 +340,9 @@ namespace QuasaRo.Utilerias.Lector
         //recupera las propiedades del comprobante de nómina
         public Nomina[] nominas { get; set; }
 
+        //complementos de recepción de pagos 1.0 (arreglo vacío si no hay)
+        public QuasaRo.Complementos.Comprobante.Pagos10.Pagos[] pagos { get; set; }
+
         //Indica si tiene un complemento de impuestos locales
         public bool conImpuestoLocal { get; set; }
         public decimal impuestoLocalTraslado { get; set; }
@@ -353,6 +367,8 @@ namespace QuasaRo.Utilerias.Lector
         public decimal ValorUnitario { get; set; }
         public decimal Importe { get; set; }
         public decimal Descuento { get; set; }
+        public ImpuestosTraslado[] Traslado { get; set; }
+        public ImpuestosRetencion[] Retencion { get; set; }
 
     }
     public class Emisor

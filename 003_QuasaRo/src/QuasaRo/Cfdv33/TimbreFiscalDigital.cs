@@ -1,0 +1,36 @@
+using System;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace QuasaRo.Cfdv33
+{
+    /// <summary>
+    /// Timbre fiscal digital 1.1 del SAT (http://www.sat.gob.mx/TimbreFiscalDigital).
+    /// </summary>
+    [XmlRoot("TimbreFiscalDigital", Namespace = TimbreFiscalDigital.Ns)]
+    [XmlType(AnonymousType = true, Namespace = TimbreFiscalDigital.Ns)]
+    public class TimbreFiscalDigital
+    {
+        public const string Ns = "http://www.sat.gob.mx/TimbreFiscalDigital";
+
+        [XmlAttribute] public string Version { get; set; }
+        [XmlAttribute] public string UUID { get; set; }
+        [XmlAttribute] public DateTime FechaTimbrado { get; set; }
+        [XmlAttribute] public string RfcProvCertif { get; set; }
+        [XmlAttribute] public string Leyenda { get; set; }
+        [XmlAttribute] public string SelloCFD { get; set; }
+        [XmlAttribute] public string NoCertificadoSAT { get; set; }
+        [XmlAttribute] public string SelloSAT { get; set; }
+        [XmlAnyAttribute] public XmlAttribute[] AnyAttr { get; set; }
+
+        public static TimbreFiscalDigital Deserialize(string xml)
+        {
+            return SerializadorXml.Deserializa<TimbreFiscalDigital>(xml);
+        }
+
+        public string Serialize()
+        {
+            return SerializadorXml.Serializa(this, "tfd", Ns);
+        }
+    }
+}
