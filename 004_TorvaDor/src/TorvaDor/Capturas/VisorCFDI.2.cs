@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Threading;
 using System.Reflection;
-using cCFDi.Lector;
 using TorvaDor.Utilerias;
 using DevExpress.XtraBars.Ribbon;
 using QuasaRo.Utilerias.Compresor;

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using QuasaRo.Complementos.Comprobante.ComercioExterior11;
-using USLib.Cfdv33;
+using QuasaRo.Cfdv33;
 
 namespace QuaviRix.Complementos.ComercioExterior11
 {

@@ -1,7 +1,7 @@
 namespace QuaviRix.Complementos.NotariosPublicos
 {
     using System;
-    using USLib.Cfdv33;
+    using QuasaRo.Cfdv33;
     using System.Runtime.InteropServices;
 
     /// <summary>

@@ -1,5 +1,5 @@
 using System.Runtime.InteropServices;
-using USLib.Cfdv33;
+using QuasaRo.Cfdv33;
 
 namespace QuaviRix.Complementos.Pagos10
 {

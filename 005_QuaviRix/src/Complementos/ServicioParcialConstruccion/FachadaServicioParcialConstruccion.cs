@@ -2,7 +2,7 @@ namespace QuaviRix.Complementos.ServicioParcialConstruccion
 {
     using System;
     using System.Runtime.InteropServices;
-    using USLib.Cfdv33;
+    using QuasaRo.Cfdv33;
 
     /// <summary>
     /// COM wrapper that adds the partial construction services add-on to a CFDI 3.3 voucher.
