@@ -9,6 +9,7 @@ faltan=""
 command -v mono >/dev/null && [ -d /usr/lib/mono/4.5 ] && [ -f /usr/lib/mono/4.5/Facades/netstandard.dll ] || faltan="$faltan mono-devel"
 command -v xvfb-run >/dev/null || faltan="$faltan xvfb xauth"
 command -v mysqld_safe >/dev/null || faltan="$faltan mariadb-server"
+command -v curl >/dev/null || faltan="$faltan curl"
 if [ -n "$faltan" ]; then
     echo "Instalando:$faltan"
     apt-get update -qq
