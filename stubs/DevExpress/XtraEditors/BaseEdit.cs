@@ -36,6 +36,7 @@ namespace DevExpress.XtraEditors
         public RepositoryItem Properties { get { return properties; } }
         public virtual string EditorTypeName { get { return properties.EditorTypeName; } }
         public BorderStyles BorderStyle { get; set; }
+        public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
         public bool IsModified { get; set; }
 
         public event EventHandler EditValueChanged;
