@@ -1,5 +1,4 @@
 using System;
-using SPC;
 using System.Data.SqlClient;
 
 class csDatosIniciales

@@ -70,6 +70,33 @@ public class xBasic
 		return Buffer;
 	}
 	
+	public static string AsignaCampo(DataRow Reg, string NomCampo)
+	{
+		return AsignaCampo(Reg, NomCampo, null);
+	}
+	
+	public static void LimpiaControles(Control Page)
+	{
+		foreach (Control ctr in Page.Controls) {
+			if (ctr is DevExpress.XtraEditors.BaseEdit) {
+				((DevExpress.XtraEditors.BaseEdit)ctr).EditValue = null;
+				continue;
+			}
+			if (ctr is txtBox) {
+				LimpiaTextBox((txtBox)ctr);
+			} else if (ctr is TextBoxBase) {
+				ctr.Text = string.Empty;
+			} else if (ctr is ComboBox) {
+				((ComboBox)ctr).SelectedIndex = -1;
+			} else if (ctr is CheckBox) {
+				((CheckBox)ctr).Checked = false;
+			}
+			if (ctr.HasChildren) {
+				LimpiaControles(ctr);
+			}
+		}
+	}
+	
 	public static List<SqlParameter> AsignaParams(string nomParametro, object sender, string direccion, List<SqlParameter> listaParams)
 	{
 		if (sender is byte) {
@@ -1465,4 +1492,12 @@ public class xBasic
 		}
 	}
 	#endregion
+}
+
+public static class xBasicExtensiones
+{
+	public static string AsignaCampo(this DataRow Reg, string NomCampo)
+	{
+		return xBasic.AsignaCampo(Reg, NomCampo, null);
+	}
 }

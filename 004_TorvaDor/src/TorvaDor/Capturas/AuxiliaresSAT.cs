@@ -26,7 +26,7 @@ namespace TorvaDor.Capturas
 
             DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName = csGlobal.skin;
 
-            Icon = Zalneren.Utils.xBasic.setIcon();
+            Icon = xBasic.setIcon();
         }
 
         #region Methods

@@ -83,7 +83,7 @@ namespace TorvaDor.Capturas
             lstCuentasBD = new BindingList<csCuentaContable>();
             InitializeComponent();
             DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName = csGlobal.skin;
-            Icon = Basicas.xBasic.setIcon();
+            Icon = xBasic.setIcon();
         }
 
         /// <summary>
@@ -129,14 +129,14 @@ namespace TorvaDor.Capturas
                     {
                         csCuentaContable oCuenta = new csCuentaContable();
 
-                        oCuenta.IdCuenta = Convert.ToInt32(Basicas.xBasic.AsignaCampo(dtRenglon, "IdCuenta"));
-                        oCuenta.IdCuentaBD = Convert.ToInt32(Basicas.xBasic.AsignaCampo(dtRenglon, "IdCuenta"));
-                        oCuenta.ParentId = Convert.ToInt32(Basicas.xBasic.AsignaCampo(dtRenglon, "ParentId"));
-                        oCuenta.Cuenta = Basicas.xBasic.AsignaCampo(dtRenglon, "Cuenta");
-                        oCuenta.Nombre = Basicas.xBasic.AsignaCampo(dtRenglon, "Nombre");
-                        oCuenta.Tipo = Convert.ToInt32(Basicas.xBasic.AsignaCampo(dtRenglon, "Tipo"));
-                        oCuenta.Naturaleza = Basicas.xBasic.AsignaCampo(dtRenglon, "Naturaleza");
-                        oCuenta.CuentaSAT = Basicas.xBasic.AsignaCampo(dtRenglon, "CuentaSAT");
+                        oCuenta.IdCuenta = Convert.ToInt32(xBasic.AsignaCampo(dtRenglon, "IdCuenta"));
+                        oCuenta.IdCuentaBD = Convert.ToInt32(xBasic.AsignaCampo(dtRenglon, "IdCuenta"));
+                        oCuenta.ParentId = Convert.ToInt32(xBasic.AsignaCampo(dtRenglon, "ParentId"));
+                        oCuenta.Cuenta = xBasic.AsignaCampo(dtRenglon, "Cuenta");
+                        oCuenta.Nombre = xBasic.AsignaCampo(dtRenglon, "Nombre");
+                        oCuenta.Tipo = Convert.ToInt32(xBasic.AsignaCampo(dtRenglon, "Tipo"));
+                        oCuenta.Naturaleza = xBasic.AsignaCampo(dtRenglon, "Naturaleza");
+                        oCuenta.CuentaSAT = xBasic.AsignaCampo(dtRenglon, "CuentaSAT");
 
                         if (oCuenta.IdCuenta > maxId)
                             maxId = oCuenta.IdCuenta;
@@ -160,8 +160,8 @@ namespace TorvaDor.Capturas
 
         private void InitVars()
         {
-            Basicas.xBasic.LimpiaControles(this);
-            Basicas.xBasic.LimpiaErrores(this, this.errorProv);
+            xBasic.LimpiaControles(this);
+            xBasic.LimpiaErrores(this, this.errorProv);
             CargaArbol();
 
             // The template download and the Excel load are offered only while the catalog is
@@ -196,19 +196,19 @@ namespace TorvaDor.Capturas
                         // The same list is reused for every account, so it is emptied first to
                         // avoid piling up parameters from earlier rows.
                         parms.Clear();
-                        Basicas.xBasic.AsignaParams("p_TipoMov", oCuenta.TipoMov, "Input", parms);
-                        Basicas.xBasic.AsignaParams("p_ParentId", oCuenta.ParentId, "Input", parms);
-                        Basicas.xBasic.AsignaParams("p_Nivel", oCuenta.Nivel, "Input", parms);
-                        Basicas.xBasic.AsignaParams("p_Cuenta", oCuenta.Cuenta, "Input", parms);
-                        Basicas.xBasic.AsignaParams("p_Nombre", oCuenta.Nombre, "Input", parms);
-                        Basicas.xBasic.AsignaParams("p_Tipo", oCuenta.Tipo, "Input", parms);
-                        Basicas.xBasic.AsignaParams("p_Naturaleza", oCuenta.Naturaleza, "Input", parms);
-                        Basicas.xBasic.AsignaParams("p_CuentaSAT", oCuenta.CuentaSAT, "Input", parms);
-                        Basicas.xBasic.AsignaParams("p_IdUsuario", csGlobal.usuarioProg, "Input", parms);
-                        Basicas.xBasic.AsignaParams("p_IdCuenta", oCuenta.IdCuenta, "Input", parms);
+                        xBasic.AsignaParams("p_TipoMov", oCuenta.TipoMov, "Input", parms);
+                        xBasic.AsignaParams("p_ParentId", oCuenta.ParentId, "Input", parms);
+                        xBasic.AsignaParams("p_Nivel", oCuenta.Nivel, "Input", parms);
+                        xBasic.AsignaParams("p_Cuenta", oCuenta.Cuenta, "Input", parms);
+                        xBasic.AsignaParams("p_Nombre", oCuenta.Nombre, "Input", parms);
+                        xBasic.AsignaParams("p_Tipo", oCuenta.Tipo, "Input", parms);
+                        xBasic.AsignaParams("p_Naturaleza", oCuenta.Naturaleza, "Input", parms);
+                        xBasic.AsignaParams("p_CuentaSAT", oCuenta.CuentaSAT, "Input", parms);
+                        xBasic.AsignaParams("p_IdUsuario", csGlobal.usuarioProg, "Input", parms);
+                        xBasic.AsignaParams("p_IdCuenta", oCuenta.IdCuenta, "Input", parms);
                         // Declared as output so the stored procedure can hand back the key it
                         // assigned to a new record (TipoMov 1).
-                        Basicas.xBasic.AsignaParams("p_LastIdCuenta", oCuenta.IdCuentaBD, "Output", parms);
+                        xBasic.AsignaParams("p_LastIdCuenta", oCuenta.IdCuentaBD, "Output", parms);
                         this.DB.ComandosDB.Ejecuta("SP", "ActualizaCatalogoCuentas", parms.ToArray(), false);
 
                         //Actualiza mi llave en caso de que sea un registro nuevo
@@ -311,59 +311,59 @@ namespace TorvaDor.Capturas
                         switch (dataCol.ColumnName.ToUpper())
                         {
                             case "CUENTA":
-                                if (Basicas.xBasic.AsignaCampo(dtRenglon, "Cuenta") == string.Empty)
+                                if (xBasic.AsignaCampo(dtRenglon, "Cuenta") == string.Empty)
                                 {
                                     error = "Se localizó un registro sin cuenta, favor de verificar";
                                     return false;
                                 }
 
-                                if (!Basicas.xBasic.ValidaCuenta(Basicas.xBasic.AsignaCampo(dtRenglon, "Cuenta"), out error))
+                                if (!xBasic.ValidaCuenta(xBasic.AsignaCampo(dtRenglon, "Cuenta"), out error))
                                 {
-                                    error = error.Insert(0, "La cuenta " + Basicas.xBasic.AsignaCampo(dtRenglon, "Cuenta") + " presenta el siguiente problema: ");
+                                    error = error.Insert(0, "La cuenta " + xBasic.AsignaCampo(dtRenglon, "Cuenta") + " presenta el siguiente problema: ");
                                     return false;
                                 }
                                 break;
                             case "NOMBRE":
-                                if (Basicas.xBasic.AsignaCampo(dtRenglon, "Nombre") == string.Empty)
+                                if (xBasic.AsignaCampo(dtRenglon, "Nombre") == string.Empty)
                                 {
-                                    error = "La cuenta " + Basicas.xBasic.AsignaCampo(dtRenglon, "Cuenta") + " no tiene nombre, favor de verificar";
+                                    error = "La cuenta " + xBasic.AsignaCampo(dtRenglon, "Cuenta") + " no tiene nombre, favor de verificar";
                                     return false;
                                 }
                                 break;
                             case "TIPO":
-                                if (Basicas.xBasic.AsignaCampo(dtRenglon, "Tipo") == string.Empty)
+                                if (xBasic.AsignaCampo(dtRenglon, "Tipo") == string.Empty)
                                 {
-                                    error = "La cuenta " + Basicas.xBasic.AsignaCampo(dtRenglon, "Cuenta") + " no tiene tipo, favor de verificar";
+                                    error = "La cuenta " + xBasic.AsignaCampo(dtRenglon, "Cuenta") + " no tiene tipo, favor de verificar";
                                     return false;
                                 }
 
                                 // Tipo must be an integer; a non-numeric value throws and is
                                 // reported by the catch below.
-                                if (dtTipoCta.Select("Tipo = " + Convert.ToInt32(Basicas.xBasic.AsignaCampo(dtRenglon, "Tipo"))).Length == 0)
+                                if (dtTipoCta.Select("Tipo = " + Convert.ToInt32(xBasic.AsignaCampo(dtRenglon, "Tipo"))).Length == 0)
                                 {
-                                    error = "La cuenta " + Basicas.xBasic.AsignaCampo(dtRenglon, "Cuenta") + " expresa un tipo de cuenta inválido, favor de verificar";
+                                    error = "La cuenta " + xBasic.AsignaCampo(dtRenglon, "Cuenta") + " expresa un tipo de cuenta inválido, favor de verificar";
                                     return false;
                                 }
                                 break;
                             case "NATURALEZA":
                                 // The comparison is exact, so lowercase "d" or "a" is rejected.
-                                if (Basicas.xBasic.AsignaCampo(dtRenglon, "Naturaleza") != "D"
-                                    && Basicas.xBasic.AsignaCampo(dtRenglon, "Naturaleza") != "A")
+                                if (xBasic.AsignaCampo(dtRenglon, "Naturaleza") != "D"
+                                    && xBasic.AsignaCampo(dtRenglon, "Naturaleza") != "A")
                                 {
-                                    error = "La cuenta " + Basicas.xBasic.AsignaCampo(dtRenglon, "Cuenta") + " expresa una naturaleza inválida, los valores permitidos son 'D' o 'A', favor de verificar";
+                                    error = "La cuenta " + xBasic.AsignaCampo(dtRenglon, "Cuenta") + " expresa una naturaleza inválida, los valores permitidos son 'D' o 'A', favor de verificar";
                                     return false;
                                 }
                                 break;
                             case "CUENTA SAT":
-                                if (Basicas.xBasic.AsignaCampo(dtRenglon, "Cuenta SAT") == string.Empty)
+                                if (xBasic.AsignaCampo(dtRenglon, "Cuenta SAT") == string.Empty)
                                 {
-                                    error = "La cuenta " + Basicas.xBasic.AsignaCampo(dtRenglon, "Cuenta") + " no tiene su cuenta SAT, favor de verificar";
+                                    error = "La cuenta " + xBasic.AsignaCampo(dtRenglon, "Cuenta") + " no tiene su cuenta SAT, favor de verificar";
                                     return false;
                                 }
 
-                                if (dtCuentaSAT.Select("Cuenta = '" + Basicas.xBasic.AsignaCampo(dtRenglon, "Cuenta SAT") + "'").Length == 0)
+                                if (dtCuentaSAT.Select("Cuenta = '" + xBasic.AsignaCampo(dtRenglon, "Cuenta SAT") + "'").Length == 0)
                                 {
-                                    error = "La cuenta " + Basicas.xBasic.AsignaCampo(dtRenglon, "Cuenta") + " expresa una cuenta de SAT inválida, favor de verificar";
+                                    error = "La cuenta " + xBasic.AsignaCampo(dtRenglon, "Cuenta") + " expresa una cuenta de SAT inválida, favor de verificar";
                                     return false;
                                 }
                                 break;
@@ -372,7 +372,7 @@ namespace TorvaDor.Capturas
 
                     //Identifico mi nivel
 
-                    string[] xSegmentos = Basicas.xBasic.AsignaCampo(dtRenglon, "Cuenta").Split('-');
+                    string[] xSegmentos = xBasic.AsignaCampo(dtRenglon, "Cuenta").Split('-');
                     // The level is the index of the last nonzero segment counted from the first
                     // one: "1100-0000-0000" gives 0 and "1100-0010-0000" gives 1. If the first
                     // segment is zero the level stays -1 and is then raised by each later nonzero
@@ -405,11 +405,11 @@ namespace TorvaDor.Capturas
                         oCta.TipoMov = 1;
                         oCta.Nivel = xNivel;
                         oCta.IdCuenta = maxId;
-                        oCta.Cuenta = Basicas.xBasic.AsignaCampo(dtRenglon, "Cuenta");
-                        oCta.Nombre = Basicas.xBasic.AsignaCampo(dtRenglon, "Nombre");
-                        oCta.Tipo = Convert.ToInt32(Basicas.xBasic.AsignaCampo(dtRenglon, "Tipo"));
-                        oCta.Naturaleza = Basicas.xBasic.AsignaCampo(dtRenglon, "Naturaleza");
-                        oCta.CuentaSAT = Basicas.xBasic.AsignaCampo(dtRenglon, "Cuenta SAT");
+                        oCta.Cuenta = xBasic.AsignaCampo(dtRenglon, "Cuenta");
+                        oCta.Nombre = xBasic.AsignaCampo(dtRenglon, "Nombre");
+                        oCta.Tipo = Convert.ToInt32(xBasic.AsignaCampo(dtRenglon, "Tipo"));
+                        oCta.Naturaleza = xBasic.AsignaCampo(dtRenglon, "Naturaleza");
+                        oCta.CuentaSAT = xBasic.AsignaCampo(dtRenglon, "Cuenta SAT");
                     }
                     else
                     {
@@ -422,7 +422,7 @@ namespace TorvaDor.Capturas
                             xCta = xCta + xSegmentos[i] + "-";
                         }
 
-                        xCta = Basicas.xBasic.ArmaCuenta(xCta);
+                        xCta = xBasic.ArmaCuenta(xCta);
                         //Busco mi cuenta padre
                         csCuentaContable oCtaPadre = lstCuentasBD.FirstOrDefault(x => x.Cuenta == xCta);
                         if (oCtaPadre != null)
@@ -431,15 +431,15 @@ namespace TorvaDor.Capturas
                             oCta.Nivel = xNivel;
                             oCta.IdCuenta = maxId;
                             oCta.ParentId = oCtaPadre.IdCuenta;
-                            oCta.Cuenta = Basicas.xBasic.AsignaCampo(dtRenglon, "Cuenta");
-                            oCta.Nombre = Basicas.xBasic.AsignaCampo(dtRenglon, "Nombre");
-                            oCta.Tipo = Convert.ToInt32(Basicas.xBasic.AsignaCampo(dtRenglon, "Tipo"));
-                            oCta.Naturaleza = Basicas.xBasic.AsignaCampo(dtRenglon, "Naturaleza");
-                            oCta.CuentaSAT = Basicas.xBasic.AsignaCampo(dtRenglon, "Cuenta SAT");
+                            oCta.Cuenta = xBasic.AsignaCampo(dtRenglon, "Cuenta");
+                            oCta.Nombre = xBasic.AsignaCampo(dtRenglon, "Nombre");
+                            oCta.Tipo = Convert.ToInt32(xBasic.AsignaCampo(dtRenglon, "Tipo"));
+                            oCta.Naturaleza = xBasic.AsignaCampo(dtRenglon, "Naturaleza");
+                            oCta.CuentaSAT = xBasic.AsignaCampo(dtRenglon, "Cuenta SAT");
                         }
                         else
                         {
-                            error = "La cuenta " + Basicas.xBasic.AsignaCampo(dtRenglon, "Cuenta") + " no tiene cuenta de mayor, favor de verificar";
+                            error = "La cuenta " + xBasic.AsignaCampo(dtRenglon, "Cuenta") + " no tiene cuenta de mayor, favor de verificar";
                             return false;
                         }
                     }
@@ -571,7 +571,7 @@ namespace TorvaDor.Capturas
                                         // The query is expected to return one row with a Polizas
                                         // count; an empty result would throw on Rows[0], which is
                                         // reported by the catch below.
-                                        if (Convert.ToInt32(Basicas.xBasic.AsignaCampo(dtPolizas.Rows[0], "Polizas")) > 0)
+                                        if (Convert.ToInt32(xBasic.AsignaCampo(dtPolizas.Rows[0], "Polizas")) > 0)
                                         {
                                             MessageBox.Show("Existen pólizas utilizando la cuenta o subcuentas de la misma, no se puede eliminar", csGlobal.nomApp, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                             return;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 
-using xBasic.FuncionesValidacion;
 using System.Diagnostics;
 using DevExpress.XtraReports.UI;
 using USLib.Contabilidad.V13.CatalogoCuentas;

@@ -65,7 +65,7 @@ namespace TorvaDor.Capturas
 
 			InitializeComponent();
             DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName = csGlobal.skin;
-            this.Icon = ObjetosZalneren.xBasic.setIcon();
+            this.Icon = xBasic.setIcon();
         }
 
         private void AsignaBotones()
@@ -617,7 +617,7 @@ namespace TorvaDor.Capturas
                 browser.Text = "Copiar plantilla contable";
                 browser.Caption = "Copiar plantilla contable";
                 browser.SkinName = csGlobal.skin;
-                browser.Icon = ObjetosZalneren.xBasic.setIcon();
+                browser.Icon = xBasic.setIcon();
                 browser.DB = DB;
                 browser.Sql.Append("SELECT *    FROM plantillascontables ");
                              

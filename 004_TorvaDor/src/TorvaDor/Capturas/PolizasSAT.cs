@@ -85,7 +85,7 @@ namespace TorvaDor.Capturas
                         }
 
                         objSAT.P01Generales(
-                            QuasaRo.xBasic.CambiaRaros(csGlobal.rfcEmpresa.ToUpper()),
+                            xBasic.CambiaRaros(csGlobal.rfcEmpresa.ToUpper()),
                             Convert.ToInt32(xBasic.AsignaCampo(drPeriodo, "Mes", null)),
                             Convert.ToInt32(xBasic.AsignaCampo(drPeriodo, "Anio", null)),
                             rgTipoSolicitud.EditValue.ToString(),

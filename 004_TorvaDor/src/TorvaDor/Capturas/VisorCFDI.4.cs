@@ -662,7 +662,7 @@ namespace TorvaDor.Capturas
                     // Convert.ToBoolean of the Cerrado field decides the lock. It throws if the
                     // field's text is not a boolean, and that exception is not inside the try
                     // below.
-                    if (Convert.ToBoolean(Publisoft.xBasic.AsignaCampo(rowPeriodo, "Cerrado")))
+                    if (Convert.ToBoolean(xBasic.AsignaCampo(rowPeriodo, "Cerrado")))
                     {
                         MessageBox.Show("No es posible contabilizar comprobantes en periodos cerrados, favor de verificar", csGlobal.nomApp, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
@@ -674,7 +674,7 @@ namespace TorvaDor.Capturas
                         // ChecaSAT controls whether each invoice's status is checked with the tax
                         // authority during posting.
                         Contabilizar.ChecaSAT = chkEstadoSATConta.Checked;
-                        Contabilizar.IdPeriodo = Convert.ToInt32(Publisoft.xBasic.AsignaCampo(rowPeriodo, "IdPeriodo"));
+                        Contabilizar.IdPeriodo = Convert.ToInt32(xBasic.AsignaCampo(rowPeriodo, "IdPeriodo"));
                         Contabilizar.Periodo = dtPeriodoConta.DateTime.ToString("yyyyMM");
                         Contabilizar.ShowDialog();
 

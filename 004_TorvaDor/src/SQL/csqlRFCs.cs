@@ -1,0 +1,22 @@
+using System.Data;
+using System.Data.SqlClient;
+
+/// <summary>
+/// RFCs de clientes y proveedores (tabla rfcs). Aquí sólo lo que xBasic lee.
+/// </summary>
+public class csqlRFCs
+{
+    Dbase.DefineBase DB = new Dbase.DefineBase(csGlobal.connEmpresa, 3, "");
+
+    public DataTable GetConfiguracionRFCXTipoRFC(int tipo, string rfc)
+    {
+        return DB.ComandosDB.Ejecuta("SQL", "SELECT IdRFC, Tipo, RFC, Configuracion FROM rfcs WHERE Tipo = @Tipo AND RFC = @RFC",
+            new[] { new SqlParameter("@Tipo", tipo), new SqlParameter("@RFC", rfc) }, true);
+    }
+
+    public DataTable LeeRFCXRFC(string rfc)
+    {
+        return DB.ComandosDB.Ejecuta("SQL", "SELECT * FROM rfcs WHERE RFC = @RFC",
+            new[] { new SqlParameter("@RFC", rfc) }, true);
+    }
+}
