@@ -35,18 +35,22 @@ namespace Tests
         readonly EsquemasInstalados esquemas;
         public DbaseTests(EsquemasInstalados e) { esquemas = e; }
 
+        // Los parámetros de ActualizaFolios como los arma xBasic.CreaFolio.
         static SqlParameter[] Folio(string codigo)
         {
-            var p = new List<SqlParameter>
-            {
-                new SqlParameter("p_TipoMov", (object)1), new SqlParameter("p_IdPeriodo", (object)csGlobal.idPeriodo),
-                new SqlParameter("p_Codigo", codigo), new SqlParameter("p_Descripcion", "DIARIO"),
-                new SqlParameter("p_Automatico", true), new SqlParameter("p_Consecutivo", (object)0),
-                new SqlParameter("p_Ancho", (object)6), new SqlParameter("p_Fecha", "20240101"),
-                new SqlParameter("p_IdFormato", (object)0), new SqlParameter("p_IdUsuario", (object)1),
-                new SqlParameter("p_IdFolio", (object)0),
-                new SqlParameter("p_LastIdFolio", (object)0) { Direction = ParameterDirection.Output }
-            };
+            var p = new List<SqlParameter>();
+            xBasic.AsignaParams("p_TipoMov", 1, "Input", p);
+            xBasic.AsignaParams("p_IdPeriodo", csGlobal.idPeriodo, "Input", p);
+            xBasic.AsignaParams("p_Codigo", codigo, "Input", p);
+            xBasic.AsignaParams("p_Descripcion", "DIARIO", "Input", p);
+            xBasic.AsignaParams("p_Automatico", true, "Input", p);
+            xBasic.AsignaParams("p_Consecutivo", 0, "Input", p);
+            xBasic.AsignaParams("p_Ancho", 6, "Input", p);
+            xBasic.AsignaParams("p_Fecha", "20240101", "Input", p);
+            xBasic.AsignaParams("p_IdFormato", 0, "Input", p);
+            xBasic.AsignaParams("p_IdUsuario", 1, "Input", p);
+            xBasic.AsignaParams("p_IdFolio", 0, "Input", p);
+            xBasic.AsignaParams("p_LastIdFolio", 0, "Output", p);
             return p.ToArray();
         }
 
@@ -62,8 +66,10 @@ namespace Tests
 
             int id = Convert.ToInt32(parametros[parametros.Length - 1].Value);
             Assert.True(id > 0);
-            DataTable dt = new csqlFolios().LeeFoliosxID(id);
-            Assert.Equal("DR", dt.Rows[0]["Codigo"]);
+            csFolio folio = xBasic.GetFolio(id);
+            Assert.Equal(id, folio.IdFolio);
+            Assert.True(folio.Automatico);
+            Assert.Equal("20240101", folio.Fecha);
         }
 
         [Fact]
@@ -78,7 +84,7 @@ namespace Tests
 
             int id = Convert.ToInt32(parametros[parametros.Length - 1].Value);
             Assert.True(id > 0);
-            Assert.Equal(0, new csqlFolios().LeeFoliosxID(id).Rows.Count);
+            Assert.Equal(0, xBasic.GetFolio(id).IdFolio);
         }
     }
 }
