@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Dbase;
-using Dbase.Operacion;
-using Dbase.Datos;
 using QuasaRo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
