@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
-using DevExpress.DataAccess.Native.Sql;
 using System.Data;
 using System.Windows.Forms;
 using Dbase;

@@ -3,7 +3,6 @@ using System.IO;
 using System.Diagnostics;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
-using DevExpress.DataAccess.Native.Sql;
 using Dbase;
 using System.Threading;
 using System.Linq;

@@ -7,12 +7,10 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrintingLinks;
 using System.Diagnostics;
-using DevExpress.XtraReports.Serialization;
 using DevExpress.XtraEditors.Repository;
 using System.Data;
 using DevExpress.DataAccess.Sql;
 using DevExpress.DataAccess.ConnectionParameters;
-using DevExpress.DataAccess.Native.Sql;
 using MySql.Data.MySqlClient;
 
 public class csVisorFormatos
