@@ -155,14 +155,19 @@ namespace DevExpress.XtraReports.UI
 
         private static void Dibuja(Graphics g, List<Trazo> trazos)
         {
-            g.PageUnit = GraphicsUnit.Point;
+            // Puntos por escala propia: libgdiplus no convierte bien con PageUnit = Point.
+            g.PageUnit = GraphicsUnit.Pixel;
+            g.ScaleTransform(g.DpiX / 72f, g.DpiY / 72f);
             foreach (Trazo t in trazos)
             {
-                using (var fuente = new Font(FontFamily.GenericSansSerif, t.Tamano, t.Negrita ? FontStyle.Bold : FontStyle.Regular, GraphicsUnit.Point))
-                using (var formato = new StringFormat(StringFormatFlags.NoWrap))
+                using (var fuente = new Font(FontFamily.GenericSansSerif, t.Tamano, t.Negrita ? FontStyle.Bold : FontStyle.Regular, GraphicsUnit.Pixel))
+                using (var formato = new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip))
                 {
                     formato.Alignment = t.Derecha ? StringAlignment.Far : StringAlignment.Near;
-                    g.DrawString(t.Texto, fuente, Brushes.Black, new RectangleF(t.X, t.Y, t.Ancho - 6, t.Tamano * 1.5f), formato);
+                    string texto = t.Texto;
+                    while (texto.Length > 0 && g.MeasureString(texto, fuente).Width > t.Ancho - 6)
+                        texto = texto.Substring(0, texto.Length - 1);
+                    g.DrawString(texto, fuente, Brushes.Black, new RectangleF(t.X, t.Y, t.Ancho - 6, t.Tamano * 2), formato);
                 }
             }
         }

@@ -85,6 +85,8 @@ namespace DevExpress.XtraReports.UI
             if (stream.CanSeek)
                 stream.Position = 0;
             XElement raiz = XDocument.Load(stream).Root;
+            if (raiz.Name != "XtraReport")
+                throw new InvalidDataException("El diseño no tiene el formato del stand-in de reportes (raíz <XtraReport>).");
             var reporte = new XtraReport
             {
                 Name = (string)raiz.Attribute("Name"),
