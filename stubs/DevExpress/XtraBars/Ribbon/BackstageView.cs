@@ -237,7 +237,13 @@ namespace DevExpress.XtraBars.Ribbon
         {
             base.OnLayout(levent);
             bool conContenido = selectedTab?.ContentControl != null;
-            int ancho = conContenido ? Math.Min(AnchoPanel, Width) : Width;
+            int ancho = Width;
+            if (conContenido)
+            {
+                int izquierdo = AnchoPanel;
+                foreach (Control c in panelElementos.Controls) izquierdo = Math.Max(izquierdo, c.Width + c.Margin.Horizontal + 4);
+                ancho = Math.Min(izquierdo, Width);
+            }
             panelElementos.SetBounds(0, 0, ancho, Height);
             foreach (Control c in Controls)
                 if (c is BackstageViewClientControl) c.SetBounds(ancho, 0, Math.Max(0, Width - ancho), Height);
