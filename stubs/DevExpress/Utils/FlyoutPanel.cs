@@ -15,6 +15,15 @@ namespace DevExpress.Utils
     public partial class PeekFormButton : IBaseButton
     {
         public PeekFormButton() { }
+        /// <summary>style es un DevExpress.XtraBars.Docking2010.ButtonStyle (solo se guarda).</summary>
+        public PeekFormButton(string caption, bool useCaption, ButtonImageOptions imageOptions, Enum style, string toolTip, int groupIndex,
+            bool enabled, SuperToolTip superTip, bool visible, bool isChecked, bool useImage, object tag, int visibleIndex, bool isLeft)
+        {
+            Caption = caption; ImageOptions = imageOptions ?? new ButtonImageOptions(); Style = style; ToolTip = toolTip;
+            Enabled = enabled; SuperTip = superTip; Visible = visible; Tag = tag;
+        }
+        public Enum Style { get; set; }
+        public SuperToolTip SuperTip { get; set; }
         public string Caption { get; set; }
         public object Tag { get; set; }
         public bool Visible { get; set; } = true;

@@ -38,6 +38,7 @@ namespace DevExpress.XtraEditors
         public BorderStyles BorderStyle { get; set; }
         public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
         public bool IsModified { get; set; }
+        public bool ReadOnly { get { return properties.ReadOnly; } set { properties.ReadOnly = value; } }
 
         public event EventHandler EditValueChanged;
         public event CustomDisplayTextEventHandler CustomDisplayText
@@ -69,6 +70,12 @@ namespace DevExpress.XtraEditors
         }
 
         protected internal virtual void OnPropertiesChanged() { RefreshText(); }
+
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            properties.RaiseClick(this);
+        }
         protected virtual void RefreshText() { }
 
         public override void EndInit() { OnPropertiesChanged(); }

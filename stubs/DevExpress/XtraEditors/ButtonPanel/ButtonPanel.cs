@@ -19,5 +19,6 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
     {
         public Image Image { get; set; }
         public SvgImage SvgImage { get; set; }
+        public Size SvgImageSize { get; set; }
     }
 }

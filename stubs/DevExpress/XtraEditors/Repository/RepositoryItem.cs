@@ -24,7 +24,12 @@ namespace DevExpress.XtraEditors.Repository
         public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
         public bool ReadOnly { get { return readOnly; } set { readOnly = value; OnPropertiesChanged(); } }
 
+        public bool AllowMouseWheel { get; set; } = true;
+
         public event CustomDisplayTextEventHandler CustomDisplayText;
+        public event EventHandler Click;
+
+        protected internal void RaiseClick(object sender) { Click?.Invoke(sender, EventArgs.Empty); }
 
         /// <summary>Texto que muestra el editor para un valor; CustomDisplayText puede cambiarlo.</summary>
         public virtual string GetDisplayText(object editValue)
@@ -99,6 +104,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public override string EditorTypeName { get { return "ButtonEdit"; } }
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
+        public BorderStyles ButtonsStyle { get; set; }
         public TextEditStyles TextEditStyle { get; set; }
     }
 

@@ -15,7 +15,6 @@ namespace DevExpress.XtraEditors.Repository
         public decimal MaxValue { get; set; }
         public decimal Increment { get; set; } = 1m;
         public bool IsFloatValue { get; set; } = true;
-        public bool AllowMouseWheel { get; set; } = true;
     }
 
     public class RepositoryItemCalcEdit : RepositoryItemPopupBase
