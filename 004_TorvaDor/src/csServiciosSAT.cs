@@ -7,7 +7,6 @@ using System.IO;
 using System.Security.Cryptography.X509Certificates;
 using SPC;
 using System.Web;
-using DevExpress.Utils.DragDrop;
 using Ionic.Zip;
 
 public class prServiciosSAT
