@@ -51,7 +51,7 @@ namespace DevExpress.XtraBars.Ribbon
     /// Cinta: arriba el botón de aplicación (abre su backstage), la barra rápida y las pestañas de
     /// las páginas; debajo, los grupos de la página elegida, cada uno con los botones de sus vínculos.
     /// </summary>
-    public class RibbonControl : Control, ISupportInitialize
+    public class RibbonControl : Control, ISupportInitialize, DevExpress.Utils.Menu.IDXMenuManager
     {
         readonly ToolStrip barraPaginas = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Top };
         readonly FlowLayoutPanel panelGrupos = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = true };
