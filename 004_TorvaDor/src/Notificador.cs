@@ -12,7 +12,6 @@ using System.Net;
 using System.Net.Mail;
 using System.Text;
 using System.Threading;
-using DevExpress.XtraLayout.Customization.Controls;
 using Google.Apis.Gmail.v1.Data;
 using Google.Apis.Util.Store;
 using Google.Apis.Upload;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Card;
 using System.Data;
 using System.ComponentModel;
 using System.Data.SqlClient;
@@ -10,7 +9,6 @@ using System.Linq;
 using MySql.Data.MySqlClient;
 
 using Dbase;
-using DevExpress.XtraPrinting.Caching;
 
 namespace TorvaDor
 {

@@ -28,6 +28,7 @@ namespace DevExpress.Utils
         public Font Font { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
+        public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
         public void DrawString(GraphicsCache cache, string text, Rectangle bounds, Brush foreBrush) { cache.Graphics.DrawString(text, Font ?? System.Windows.Forms.Control.DefaultFont, foreBrush, bounds); }
     }
 

@@ -8,7 +8,6 @@ using System.IO;
 using System.Windows.Forms;
 
 using DevExpress.LookAndFeel;
-using DevExpress.Printing;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Repository;
 using System;
 using System.Data;
 using System.Linq;

@@ -8,7 +8,6 @@ using MimeKit;
 using System.Net.Mail;
 using DevExpress.XtraReports.UI;
 using MySql.Data.MySqlClient;
-using DevExpress.Data.SqlExpressions;
 using QuasaRo;
 using USLib.Contabilidad.V13.PolizasPeriodo;
 using USLib.Facturwin.NuevoPaqueteME.V33;

@@ -20,7 +20,6 @@ namespace TorvaDor.Capturas
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.BandedGrid;
-    using DevExpress.XtraGrid.Views.Printing;
     using DevExpress.XtraPrintingLinks;
 
     public partial class VisorDIOT2025 : RibbonForm
