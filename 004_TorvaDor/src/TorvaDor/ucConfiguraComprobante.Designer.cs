@@ -24,7 +24,7 @@ namespace TorvaDor
             this.gPartidas = new DevExpress.XtraGrid.GridControl();
             this.gvPartidas = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colP_IdCuenta = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.tlCuentas = new RepositoryItemTreeListLookUpEditCuentas();
+            this.tlCuentas = new Capturas.RepositoryItemTreeListLookUpEditCuentas();
             this.repositoryItemCustomTreeListLookUpEdit1TreeList = new DevExpress.XtraTreeList.TreeList();
             this.colC_IdCuenta = new DevExpress.XtraTreeList.Columns.TreeListColumn();
             this.colC_ParentId = new DevExpress.XtraTreeList.Columns.TreeListColumn();
@@ -424,7 +424,7 @@ namespace TorvaDor
         private DevExpress.XtraGrid.Columns.GridColumn col_Descripcion;
         private DevExpress.XtraEditors.ControlNavigator cnPartidas;
         private System.Windows.Forms.Label lblComprobante;
-        private RepositoryItemTreeListLookUpEditCuentas tlCuentas;
+        private Capturas.RepositoryItemTreeListLookUpEditCuentas tlCuentas;
         private DevExpress.XtraTreeList.TreeList repositoryItemCustomTreeListLookUpEdit1TreeList;
         private DevExpress.XtraTreeList.Columns.TreeListColumn colC_IdCuenta;
         private DevExpress.XtraTreeList.Columns.TreeListColumn colC_ParentId;

@@ -99,7 +99,6 @@ namespace DevExpress.XtraGrid
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public GridLevelNode LevelTree { get; } = new GridLevelNode();
         public bool ShowOnlyPredefinedDetails { get; set; }
-        public bool UseEmbeddedNavigator { get; set; }
         public IDXMenuManager MenuManager { get; set; }
         public ToolTipController ToolTipController { get; set; }
         public string DataMember { get; set; }

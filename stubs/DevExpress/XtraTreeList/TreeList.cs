@@ -99,7 +99,7 @@ namespace DevExpress.XtraTreeList
     }
 
     /// <summary>Árbol de las filas de DataSource: cada fila cuelga de la fila cuyo KeyFieldName es su ParentFieldName.</summary>
-    public class TreeList : TreeView, ISupportInitialize
+    public partial class TreeList : TreeView, ISupportInitialize
     {
         object dataSource;
         IBindingList enlazada;

@@ -15,6 +15,7 @@ using DevExpress.XtraTreeList;
 using TorvaDor;
 using TorvaDor.Capturas;
 using TorvaDor20231110;
+using RepositoryItemTreeListLookUpEditCuentas = DevExpress.XtraEditors.RepositoryItemTreeListLookUpEditCuentas;
 
 // ReSharper disable once CheckNamespace
 namespace DevExpress.XtraEditors {
