@@ -41,11 +41,12 @@ FLUSH PRIVILEGES;
 SQL
 
 # Sustitutos de los servicios remotos (stubs/Servicios) en 127.0.0.1:8787, con datos en stubs/Servicios/datos.
-# Si el que corre es de una compilación anterior de este árbol, se reinicia.
+# Si el que corre es de otro checkout o de una compilación anterior de éste, se reinicia.
 SERVICIOS_EXE=stubs/Servicios/bin/Debug/net48/Servicios.exe
 SERVICIOS_PID=stubs/Servicios/datos/servicios.pid
-if [ -f "$SERVICIOS_PID" ] && [ "$SERVICIOS_EXE" -nt "$SERVICIOS_PID" ]; then
-    p="$(cat "$SERVICIOS_PID")"
+corriendo="$(curl -sf http://127.0.0.1:8787/ | head -1)" || true
+if [ -n "$corriendo" ] && { [ "$corriendo" != "$RAIZ/stubs/Servicios/datos" ] || [ "$SERVICIOS_EXE" -nt "$SERVICIOS_PID" ]; }; then
+    p="$(cat "$corriendo/servicios.pid" 2>/dev/null)"
     if grep -q Servicios.exe "/proc/$p/cmdline" 2>/dev/null; then kill "$p"; sleep 1; fi
 fi
 if ! curl -sf http://127.0.0.1:8787/ >/dev/null; then
