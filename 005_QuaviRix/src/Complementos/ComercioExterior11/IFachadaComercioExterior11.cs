@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 using QuasaRo.Cfdv33;
-using QuasaRo.Complementos.ComercioExterior11;
 
 namespace QuaviRix.Complementos.ComercioExterior11
 {

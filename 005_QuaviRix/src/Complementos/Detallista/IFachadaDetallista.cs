@@ -1,7 +1,5 @@
 using System.Runtime.InteropServices;
 using QuasaRo.Cfdv33;
-using QuasaRo.Complementos.Detallista;
-using QuasaRo.VariablesComunes;
 
 namespace QuaviRix.Complementos.Detallista
 {

@@ -2,8 +2,6 @@ using System.Runtime.InteropServices;
 using QuasaRo;
 using QuasaRo.Cfdv32;
 using QuasaRo.Cfdv33;
-using QuasaRo.Complementos.Donatarias;
-using QuasaRo.VariablesComunes;
 
 namespace QuaviRix.Complementos.Donatarias
 {

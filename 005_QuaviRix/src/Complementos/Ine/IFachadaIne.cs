@@ -1,7 +1,6 @@
 using System.Runtime.InteropServices;
 using QuasaRo.Cfdv32;
 using QuasaRo.Cfdv33;
-using QuasaRo.Complementos.Ine;
 
 namespace QuaviRix.Complementos.Ine
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using QuasaRo.Complementos.Comprobante.Nomina;
-using USLib.WebServices.TimbradoCfdi;
 
 namespace QuaviRix.Complementos.Nomina
 {

@@ -2,11 +2,9 @@ using System;
 using System.Runtime;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
-using QuasaRo;
+using Cfdv32 = QuasaRo.Cfdv32;
+using Cfdv33 = QuasaRo.Cfdv33;
 using QuasaRo.Complementos.Comprobante.Nomina;
-using QuasaRo.Complementos.Comprobante.Nomina.NominaV22;
-using USLib.AddendasElecronicas;
-using USLib.Util;
 
 namespace QuaviRix.Complementos.Nomina {
     /// <summary>

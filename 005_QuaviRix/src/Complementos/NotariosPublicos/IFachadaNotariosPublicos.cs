@@ -2,9 +2,7 @@ using System;
 using System.Runtime;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
-using QuasaRo.Complementos.NotariosPublicos;
-using QuasaRo;
-using QuasaRo.Complementos.NotariosPublicos.v10;
+using Cfdv33 = QuasaRo.Cfdv33;
 
 namespace QuaviRix.Complementos.NotariosPublicos {
     /// <summary>

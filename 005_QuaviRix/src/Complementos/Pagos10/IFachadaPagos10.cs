@@ -2,8 +2,7 @@ using System;
 using System.Runtime;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
-using QuasaRo.Complementos.Comprobante.Pagos.Pagos10;
-using QuasaRo;
+using Cfdv33 = QuasaRo.Cfdv33;
 
 namespace QuaviRix.Complementos.Pagos10 {
     /// <summary>

@@ -2,8 +2,7 @@ using System;
 using System.Runtime;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
-using QuasaRo;
-using QuasaRo.Complementos.Comprobante.ServicioParcialConstruccion2;
+using Cfdv33 = QuasaRo.Cfdv33;
 
 namespace QuaviRix.Complementos.ServicioParcialConstruccion
 {

@@ -23,10 +23,13 @@ namespace QuasaRo.Utilerias.CadenaOriginal
         private const string ImpLoc = "http://www.sat.gob.mx/implocal ";
         private const string Ret = "http://www.sat.gob.mx/esquemas/retencionpago/1 ";
         private const string Div = "http://www.sat.gob.mx/esquemas/retencionpago/1/dividendos ";
+        private const string Det = "http://www.sat.gob.mx/detallista ";
 
         // Reglas: por nodo ("espacio nombre" o "espacio padre/nombre") la lista de atributos en el
         // orden del SAT; un elemento que termina en "/" procesa ahí los hijos de ese nombre. Si la
         // regla no nombra hijos, los hijos van después de los atributos en el orden del documento.
+        // Un elemento "hijo/nieto" toma el texto de cada nodo de esa ruta (si no hay ninguno, un valor
+        // vacío, salvo que termine en "?", que es opcional); con él los hijos no entran de otro modo.
         // Un nodo con regla nula no entra en la cadena.
         private static readonly Dictionary<string, string[]> Complementos = Reglas(
             Tfd + "TimbreFiscalDigital", null,
@@ -66,7 +69,8 @@ namespace QuasaRo.Utilerias.CadenaOriginal
             ImpLoc + "TrasladosLocales", "ImpLocTrasladado TasadeTraslado Importe",
             Div + "Dividendos", "Version",
             Div + "DividOUtil", "CveTipDivOUtil MontISRAcredRetMexico MontISRAcredRetExtranjero MontRetExtDivExt TipoSocDistrDiv MontISRAcredNal MontDivAcumNal MontDivAcumExt",
-            Div + "Remanente", "ProporcionRem");
+            Div + "Remanente", "ProporcionRem",
+            Det + "detallista", "documentStructureVersion orderIdentification/referenceIdentification orderIdentification/ReferenceDate? buyer/gln seller/gln seller/alternatePartyIdentification totalAmount/Amount TotalAllowanceCharge/specialServicesType? TotalAllowanceCharge/Amount?");
 
         private static readonly Dictionary<string, string[]> Cfdi32 = Reglas(
             Cfd3 + "Comprobante", "version fecha tipoDeComprobante formaDePago condicionesDePago subTotal descuento TipoCambio Moneda total metodoDePago LugarExpedicion NumCtaPago FolioFiscalOrig SerieFolioFiscalOrig FechaFolioFiscalOrig MontoFolioFiscalOrig Emisor/ Receptor/ Conceptos/ Impuestos/ Complemento/",
@@ -220,6 +224,16 @@ namespace QuasaRo.Utilerias.CadenaOriginal
                         if (hijo is XmlElement && hijo.LocalName + "/" == elemento)
                             Recorre((XmlElement)hijo, reglas, cadena);
                 }
+                else if (elemento.Contains("/"))
+                {
+                    nombraHijos = true;
+                    var valores = new List<string>();
+                    Ruta(nodo, elemento.TrimEnd('?').Split('/'), 0, valores);
+                    if (valores.Count == 0 && !elemento.EndsWith("?"))
+                        valores.Add("");
+                    foreach (string valor in valores)
+                        Agrega(cadena, valor);
+                }
                 else if (nodo.HasAttribute(elemento))
                     Agrega(cadena, nodo.GetAttribute(elemento));
             }
@@ -227,6 +241,18 @@ namespace QuasaRo.Utilerias.CadenaOriginal
                 foreach (XmlNode hijo in nodo.ChildNodes)
                     if (hijo is XmlElement)
                         Recorre((XmlElement)hijo, reglas, cadena);
+        }
+
+        private static void Ruta(XmlElement nodo, string[] pasos, int paso, List<string> valores)
+        {
+            foreach (XmlNode hijo in nodo.ChildNodes)
+                if (hijo is XmlElement && hijo.LocalName == pasos[paso])
+                {
+                    if (paso == pasos.Length - 1)
+                        valores.Add(hijo.InnerText);
+                    else
+                        Ruta((XmlElement)hijo, pasos, paso + 1, valores);
+                }
         }
 
         private static bool Busca(Dictionary<string, string[]> reglas, string clave, out string[] regla)

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using QuasaRo.Cfdv33;
 using QuasaRo.Complementos.ImpLocal;
 
 namespace QuasaRo.Complementos.ImpLocal
@@ -27,6 +26,6 @@ namespace QuasaRo.Complementos.ImpLocal
         /// added.
         /// </summary>
         [ComVisible(true), DispId(3)]
-        void AgregarComplementoImpuestoLocalCerrar(Comprobante cfd);
+        void AgregarComplementoImpuestoLocalCerrar(Cfdv33.Comprobante cfd);
     }
 }

@@ -6,13 +6,14 @@ using System.Xml.Serialization;
 namespace QuasaRo.Complementos.Comprobante.Nomina
 {
     // Complemento de nómina 1.2 del SAT (http://www.sat.gob.mx/nomina12), con los miembros que usan
-    // sus llamadores; lo demás se conserva en AnyAttr y Any.
+    // sus llamadores; lo demás se conserva en AnyAttr.
 
     [XmlRoot("Nomina", Namespace = Nomina.Ns)]
     [XmlType(AnonymousType = true, Namespace = Nomina.Ns)]
     public class Nomina
     {
         public const string Ns = "http://www.sat.gob.mx/nomina12";
+        public const string Esquema = "http://www.sat.gob.mx/sitio_internet/cfd/nomina/nomina12.xsd";
 
         public NominaEmisor Emisor { get; set; }
         public NominaReceptor Receptor { get; set; }
@@ -51,11 +52,19 @@ namespace QuasaRo.Complementos.Comprobante.Nomina
     [XmlType(AnonymousType = true, Namespace = Nomina.Ns)]
     public class NominaEmisor
     {
-        /// <summary>EntidadSNCF, si la hay.</summary>
-        [XmlAnyElement] public XmlElement[] Any { get; set; }
+        public NominaEmisorEntidadSNCF EntidadSNCF { get; set; }
         [XmlAttribute] public string Curp { get; set; }
         [XmlAttribute] public string RegistroPatronal { get; set; }
+        [XmlAttribute] public string RfcPatronOrigen { get; set; }
         [XmlAnyAttribute] public XmlAttribute[] AnyAttr { get; set; }
+    }
+
+    [XmlType(AnonymousType = true, Namespace = Nomina.Ns)]
+    public class NominaEmisorEntidadSNCF
+    {
+        [XmlAttribute] public string OrigenRecurso { get; set; }
+        [XmlAttribute] public decimal MontoRecursoPropio { get; set; }
+        [XmlIgnore] public bool MontoRecursoPropioSpecified { get; set; }
     }
 
     [XmlType(AnonymousType = true, Namespace = Nomina.Ns)]
@@ -119,8 +128,7 @@ namespace QuasaRo.Complementos.Comprobante.Nomina
     [XmlType(AnonymousType = true, Namespace = Nomina.Ns)]
     public class NominaPercepcionesPercepcion
     {
-        /// <summary>AccionesOTitulos, si lo hay (va antes de HorasExtra).</summary>
-        [XmlAnyElement] public XmlElement[] Any { get; set; }
+        public NominaPercepcionesPercepcionAccionesOTitulos AccionesOTitulos { get; set; }
         [XmlElement("HorasExtra")]
         public List<NominaPercepcionesPercepcionHorasExtra> HorasExtra { get; set; } = new List<NominaPercepcionesPercepcionHorasExtra>();
 
@@ -129,6 +137,13 @@ namespace QuasaRo.Complementos.Comprobante.Nomina
         [XmlAttribute] public string Concepto { get; set; }
         [XmlAttribute] public decimal ImporteGravado { get; set; }
         [XmlAttribute] public decimal ImporteExento { get; set; }
+    }
+
+    [XmlType(AnonymousType = true, Namespace = Nomina.Ns)]
+    public class NominaPercepcionesPercepcionAccionesOTitulos
+    {
+        [XmlAttribute] public decimal ValorMercado { get; set; }
+        [XmlAttribute] public decimal PrecioAlOtorgarse { get; set; }
     }
 
     [XmlType(AnonymousType = true, Namespace = Nomina.Ns)]
@@ -147,6 +162,8 @@ namespace QuasaRo.Complementos.Comprobante.Nomina
         [XmlIgnore] public bool TotalUnaExhibicionSpecified { get; set; }
         [XmlAttribute] public decimal TotalParcialidad { get; set; }
         [XmlIgnore] public bool TotalParcialidadSpecified { get; set; }
+        [XmlAttribute] public decimal MontoDiario { get; set; }
+        [XmlIgnore] public bool MontoDiarioSpecified { get; set; }
         [XmlAttribute] public decimal IngresoAcumulable { get; set; }
         [XmlAttribute] public decimal IngresoNoAcumulable { get; set; }
         [XmlAnyAttribute] public XmlAttribute[] AnyAttr { get; set; }
