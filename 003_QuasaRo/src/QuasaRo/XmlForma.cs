@@ -407,4 +407,288 @@ namespace QuasaRo
         HD,
         QD,
     }
+
+    // Nodo requestForPayment de AMECE 7.1 que usan las addendas de Vitro (en su espacio de nombres), Grupo
+    // Modelo, Sanchez y Martin y Procter (sin espacio), con los nodos que llenan sus fachadas. Los nodos
+    // que una fachada no llena quedan nulos y no se escriben.
+    [XmlRootAttribute("requestForPayment")]
+    public class AddendaRequestForPayment {
+        public const string NsVitro = "http://www.vitro.com/AddendaVitro";
+
+        public AddendaRequestForPaymentRequestForPaymentIdentification requestForPaymentIdentification;
+        public AddendaRequestForPaymentSpecialInstruction specialInstruction;
+        public AddendaRequestForPaymentOrderIdentification orderIdentification;
+        [XmlArrayItemAttribute("referenceIdentification")]
+        public System.Collections.Generic.List<AddendaRequestForPaymentReferencia> AdditionalInformation;
+        [XmlArrayItemAttribute("referenceIdentification")]
+        public System.Collections.Generic.List<AddendaRequestForPaymentReferencia> DeliveryNote;
+        public AddendaRequestForPaymentBuyer buyer;
+        public AddendaRequestForPaymentSeller seller;
+        public AddendaRequestForPaymentShipTo shipTo;
+        public AddendaRequestForPaymentInvoiceCreator InvoiceCreator;
+        public AddendaRequestForPaymentCurrency currency;
+        public AddendaRequestForPaymentPaymentTerms paymentTerms;
+        public string shipmentDetail;
+        public AddendaRequestForPaymentAllowanceCharge allowanceCharge;
+        [XmlElementAttribute("lineItem")]
+        public System.Collections.Generic.List<AddendaRequestForPaymentLineItem> lineItem = new System.Collections.Generic.List<AddendaRequestForPaymentLineItem>();
+        public AddendaRequestForPaymentMonto totalAmount;
+        public AddendaRequestForPaymentMonto baseAmount;
+        public AddendaRequestForPaymentTax tax;
+        public AddendaRequestForPaymentMonto payableAmount;
+
+        [XmlAttributeAttribute] public string type = "SimpleInvoiceType";
+        [XmlAttributeAttribute] public string contentVersion = "1.3.1";
+        [XmlAttributeAttribute] public string documentStructureVersion = "AMC7.1";
+        [XmlAttributeAttribute] public AddendaRequestForPaymentDocumentStatus documentStatus;
+        [XmlAttributeAttribute(DataType = "date")] public DateTime DeliveryDate;
+        [XmlIgnoreAttribute] public bool DeliveryDateSpecified;
+
+        // Pasos que comparten las fachadas de requestForPayment.
+
+        public void PonOrden(string referenceIdentification) {
+            orderIdentification = new AddendaRequestForPaymentOrderIdentification {
+                referenceIdentification = new AddendaRequestForPaymentOrderIdentificationReferenceIdentification { type = AddendaRequestForPaymentOrderIdentificationReferenceIdentificationType.ON, Value = referenceIdentification }
+            };
+        }
+
+        public void PonMoneda(string currencyISOCode, decimal rateOfChange, bool conTipoCambio) {
+            currency = new AddendaRequestForPaymentCurrency {
+                currencyISOCode = (AddendaRequestForPaymentCurrencyCurrencyISOCode)Enum.Parse(typeof(AddendaRequestForPaymentCurrencyCurrencyISOCode), currencyISOCode),
+                currencyFunction = AddendaRequestForPaymentCurrencyCurrencyFunction.BILLING_CURRENCY,
+                rateOfChange = rateOfChange,
+                rateOfChangeSpecified = conTipoCambio
+            };
+        }
+
+        /// <summary>
+        /// Agrega una partida; el que llama completa sus impuestos o totales si los lleva.
+        /// </summary>
+        public AddendaRequestForPaymentLineItem AgregaPartida(string orderLineNumber, string gtin, string alternateTradeItemIdentification, string longText, string invoicedQuantity, string unitOfMeasure, decimal grossPrice, decimal netPrice, string referenceIdentification) {
+            var partida = new AddendaRequestForPaymentLineItem {
+                number = orderLineNumber,
+                tradeItemIdentification = gtin == null ? null : new AddendaRequestForPaymentLineItemTradeItemIdentification { gtin = gtin },
+                alternateTradeItemIdentification = new AddendaRequestForPaymentLineItemAlternateTradeItemIdentification { type = AddendaRequestForPaymentLineItemAlternateTradeItemIdentificationType.SUPPLIER_ASSIGNED, Value = alternateTradeItemIdentification },
+                tradeItemDescriptionInformation = new AddendaRequestForPaymentLineItemTradeItemDescriptionInformation { language = AddendaRequestForPaymentLineItemTradeItemDescriptionInformationLanguage.ES, longText = longText },
+                invoicedQuantity = new AddendaRequestForPaymentLineItemInvoicedQuantity { unitOfMeasure = unitOfMeasure, Value = invoicedQuantity },
+                grossPrice = new AddendaRequestForPaymentMonto { Amount = grossPrice },
+                netPrice = new AddendaRequestForPaymentMonto { Amount = netPrice },
+                AdditionalInformation = new AddendaRequestForPaymentLineItemAdditionalInformation {
+                    referenceIdentification = new AddendaRequestForPaymentLineItemAdditionalInformationReferenceIdentification { type = AddendaRequestForPaymentLineItemAdditionalInformationReferenceIdentificationType.ON, Value = referenceIdentification }
+                }
+            };
+            lineItem.Add(partida);
+            return partida;
+        }
+
+        public static AddendaRequestForPaymentLineItemTradeItemTaxInformation IvaTrasladado(decimal taxPercentage, decimal taxAmount) {
+            return new AddendaRequestForPaymentLineItemTradeItemTaxInformation {
+                taxTypeDescription = AddendaRequestForPaymentLineItemTradeItemTaxInformationTaxTypeDescription.VAT,
+                tradeItemTaxAmount = new AddendaRequestForPaymentLineItemTradeItemTaxInformationTradeItemTaxAmount { taxPercentage = taxPercentage, taxAmount = taxAmount },
+                taxCategory = AddendaRequestForPaymentLineItemTradeItemTaxInformationTaxCategory.TRANSFERIDO
+            };
+        }
+
+        public static AddendaRequestForPaymentLineItemTotalLineAmount TotalPartida(decimal grossAmount, decimal netAmount) {
+            return new AddendaRequestForPaymentLineItemTotalLineAmount {
+                grossAmount = new AddendaRequestForPaymentMonto { Amount = grossAmount },
+                netAmount = new AddendaRequestForPaymentMonto { Amount = netAmount }
+            };
+        }
+
+        public void PonImpuesto(decimal taxPercentage, decimal taxAmount) {
+            tax = new AddendaRequestForPaymentTax { type = AddendaRequestForPaymentTaxType.VAT, taxPercentage = taxPercentage, taxAmount = taxAmount, taxCategory = AddendaRequestForPaymentTaxTaxCategory.TRANSFERIDO };
+        }
+
+        /// <summary>
+        /// Escribe el nodo en el espacio de nombres dado ("" para ninguno).
+        /// </summary>
+        public string Serialize(string espacio) {
+            return SerializadorXml.Serializa(this, espacio == "" ? "" : "vitro", espacio);
+        }
+    }
+
+    public class AddendaRequestForPaymentRequestForPaymentIdentification {
+        public AddendaRequestForPaymentRequestForPaymentIdentificationEntityType entityType;
+        public string uniqueCreatorIdentification;
+    }
+
+    public class AddendaRequestForPaymentSpecialInstruction {
+        public string text;
+        [XmlAttributeAttribute] public AddendaRequestForPaymentSpecialInstructionCode code;
+    }
+
+    public class AddendaRequestForPaymentOrderIdentification {
+        public AddendaRequestForPaymentOrderIdentificationReferenceIdentification referenceIdentification;
+        [XmlElementAttribute(DataType = "date")] public DateTime ReferenceDate;
+        [XmlIgnoreAttribute] public bool ReferenceDateSpecified;
+    }
+
+    public class AddendaRequestForPaymentOrderIdentificationReferenceIdentification {
+        [XmlAttributeAttribute] public AddendaRequestForPaymentOrderIdentificationReferenceIdentificationType type;
+        [XmlTextAttribute] public string Value;
+    }
+
+    /// <summary>referenceIdentification de AdditionalInformation y DeliveryNote; su tipo es opcional.</summary>
+    public class AddendaRequestForPaymentReferencia {
+        [XmlAttributeAttribute] public string type;
+        [XmlTextAttribute] public string Value;
+    }
+
+    public class AddendaRequestForPaymentBuyer {
+        public string gln;
+        public AddendaRequestForPaymentBuyerContactInformation contactInformation;
+    }
+
+    public class AddendaRequestForPaymentBuyerContactInformation {
+        public AddendaRequestForPaymentBuyerContactInformationPersonOrDepartmentName personOrDepartmentName;
+    }
+
+    public class AddendaRequestForPaymentBuyerContactInformationPersonOrDepartmentName {
+        public string text;
+    }
+
+    public class AddendaRequestForPaymentSeller {
+        public string gln;
+        public AddendaRequestForPaymentSellerAlternatePartyIdentification alternatePartyIdentification;
+    }
+
+    public class AddendaRequestForPaymentSellerAlternatePartyIdentification {
+        [XmlAttributeAttribute] public AddendaRequestForPaymentSellerAlternatePartyIdentificationType type;
+        [XmlTextAttribute] public string Value;
+    }
+
+    public class AddendaRequestForPaymentShipTo {
+        public string gln;
+        public AddendaRequestForPaymentNameAndAddress nameAndAddress;
+    }
+
+    public class AddendaRequestForPaymentNameAndAddress {
+        public string name;
+        public string streetAddressOne;
+        public string city;
+        public string postalCode;
+    }
+
+    public class AddendaRequestForPaymentInvoiceCreator {
+        public string gln;
+        public AddendaRequestForPaymentInvoiceCreatorAlternatePartyIdentification alternatePartyIdentification;
+        public AddendaRequestForPaymentNameAndAddress nameAndAddress;
+    }
+
+    public class AddendaRequestForPaymentInvoiceCreatorAlternatePartyIdentification {
+        [XmlAttributeAttribute] public AddendaRequestForPaymentInvoiceCreatorAlternatePartyIdentificationType type;
+        [XmlTextAttribute] public string Value;
+    }
+
+    public class AddendaRequestForPaymentCurrency {
+        public AddendaRequestForPaymentCurrencyCurrencyFunction currencyFunction;
+        public decimal rateOfChange;
+        [XmlIgnoreAttribute] public bool rateOfChangeSpecified;
+        [XmlAttributeAttribute] public AddendaRequestForPaymentCurrencyCurrencyISOCode currencyISOCode;
+    }
+
+    public class AddendaRequestForPaymentPaymentTerms {
+        public AddendaRequestForPaymentPaymentTermsNetPayment netPayment;
+        [XmlAttributeAttribute] public AddendaRequestForPaymentPaymentTermsPaymentTermsEvent paymentTermsEvent;
+        [XmlAttributeAttribute] public AddendaRequestForPaymentPaymentTermsPaymentTermsRelationTime PaymentTermsRelationTime;
+    }
+
+    public class AddendaRequestForPaymentPaymentTermsNetPayment {
+        public AddendaRequestForPaymentPaymentTermsNetPaymentPaymentTimePeriod paymentTimePeriod;
+        [XmlAttributeAttribute] public AddendaRequestForPaymentPaymentTermsNetPaymentNetPaymentTermsType netPaymentTermsType;
+    }
+
+    public class AddendaRequestForPaymentPaymentTermsNetPaymentPaymentTimePeriod {
+        public AddendaRequestForPaymentPaymentTermsNetPaymentPaymentTimePeriodTimePeriodDue timePeriodDue;
+    }
+
+    public class AddendaRequestForPaymentPaymentTermsNetPaymentPaymentTimePeriodTimePeriodDue {
+        public string value;
+        [XmlAttributeAttribute] public AddendaRequestForPaymentPaymentTermsNetPaymentPaymentTimePeriodTimePeriodDueTimePeriod timePeriod;
+    }
+
+    public class AddendaRequestForPaymentAllowanceCharge {
+        public AddendaRequestForPaymentAllowanceChargeMonetaryAmountOrPercentage monetaryAmountOrPercentage;
+        [XmlAttributeAttribute] public AddendaRequestForPaymentAllowanceChargeAllowanceChargeType allowanceChargeType;
+        [XmlAttributeAttribute] public AddendaRequestForPaymentAllowanceChargeSettlementType settlementType;
+    }
+
+    public class AddendaRequestForPaymentAllowanceChargeMonetaryAmountOrPercentage {
+        public AddendaRequestForPaymentAllowanceChargeMonetaryAmountOrPercentageRate rate;
+    }
+
+    public class AddendaRequestForPaymentAllowanceChargeMonetaryAmountOrPercentageRate {
+        public decimal percentage;
+        [XmlAttributeAttribute("base")] public AddendaRequestForPaymentAllowanceChargeMonetaryAmountOrPercentageRateBase Base;
+    }
+
+    public class AddendaRequestForPaymentLineItem {
+        public AddendaRequestForPaymentLineItemTradeItemIdentification tradeItemIdentification;
+        public AddendaRequestForPaymentLineItemAlternateTradeItemIdentification alternateTradeItemIdentification;
+        public AddendaRequestForPaymentLineItemTradeItemDescriptionInformation tradeItemDescriptionInformation;
+        public AddendaRequestForPaymentLineItemInvoicedQuantity invoicedQuantity;
+        public AddendaRequestForPaymentMonto grossPrice;
+        public AddendaRequestForPaymentMonto netPrice;
+        public AddendaRequestForPaymentLineItemAdditionalInformation AdditionalInformation;
+        public AddendaRequestForPaymentLineItemTradeItemTaxInformation tradeItemTaxInformation;
+        public AddendaRequestForPaymentLineItemTotalLineAmount totalLineAmount;
+        [XmlAttributeAttribute] public string type = "SimpleInvoiceLineItemType";
+        [XmlAttributeAttribute] public string number;
+    }
+
+    public class AddendaRequestForPaymentLineItemTradeItemIdentification {
+        public string gtin;
+    }
+
+    public class AddendaRequestForPaymentLineItemAlternateTradeItemIdentification {
+        [XmlAttributeAttribute] public AddendaRequestForPaymentLineItemAlternateTradeItemIdentificationType type;
+        [XmlTextAttribute] public string Value;
+    }
+
+    public class AddendaRequestForPaymentLineItemTradeItemDescriptionInformation {
+        public string longText;
+        [XmlAttributeAttribute] public AddendaRequestForPaymentLineItemTradeItemDescriptionInformationLanguage language;
+    }
+
+    public class AddendaRequestForPaymentLineItemInvoicedQuantity {
+        [XmlAttributeAttribute] public string unitOfMeasure;
+        [XmlTextAttribute] public string Value;
+    }
+
+    public class AddendaRequestForPaymentLineItemAdditionalInformation {
+        public AddendaRequestForPaymentLineItemAdditionalInformationReferenceIdentification referenceIdentification;
+    }
+
+    public class AddendaRequestForPaymentLineItemAdditionalInformationReferenceIdentification {
+        [XmlAttributeAttribute] public AddendaRequestForPaymentLineItemAdditionalInformationReferenceIdentificationType type;
+        [XmlTextAttribute] public string Value;
+    }
+
+    public class AddendaRequestForPaymentLineItemTradeItemTaxInformation {
+        public AddendaRequestForPaymentLineItemTradeItemTaxInformationTaxTypeDescription taxTypeDescription;
+        public AddendaRequestForPaymentLineItemTradeItemTaxInformationTradeItemTaxAmount tradeItemTaxAmount;
+        public AddendaRequestForPaymentLineItemTradeItemTaxInformationTaxCategory taxCategory;
+    }
+
+    public class AddendaRequestForPaymentLineItemTradeItemTaxInformationTradeItemTaxAmount {
+        public decimal taxPercentage;
+        public decimal taxAmount;
+    }
+
+    public class AddendaRequestForPaymentLineItemTotalLineAmount {
+        public AddendaRequestForPaymentMonto grossAmount;
+        public AddendaRequestForPaymentMonto netAmount;
+    }
+
+    public class AddendaRequestForPaymentMonto {
+        public decimal Amount;
+    }
+
+    public class AddendaRequestForPaymentTax {
+        public decimal taxPercentage;
+        public decimal taxAmount;
+        public AddendaRequestForPaymentTaxTaxCategory taxCategory;
+        [XmlAttributeAttribute] public AddendaRequestForPaymentTaxType type;
+    }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
 
@@ -72,6 +73,15 @@ namespace QuasaRo.Cfdv33
         public string Serialize()
         {
             return SerializadorXml.Serializa(this, "cfdi", Ns, "xsi", "http://www.w3.org/2001/XMLSchema-instance");
+        }
+
+        /// <summary>
+        /// Escribe el comprobante en el archivo, en UTF-8. Las fachadas de addendas pasan además el nombre
+        /// de la empresa y un número de opción (0, o 1 en AHMSA); nada en ellas dice qué cambiarían, así que lo escrito no depende de ellos.
+        /// </summary>
+        public void SaveToFile(string archivo, string empresa = null, int opcion = 0)
+        {
+            File.WriteAllText(archivo, Serialize(), new UTF8Encoding(false));
         }
     }
 

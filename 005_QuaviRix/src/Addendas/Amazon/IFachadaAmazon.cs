@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 using QuasaRo.Addendas.Amazon;
-using QuasaRo.VariablesComunes;
 
 namespace QuaviRix.Addendas.Amazon
 {

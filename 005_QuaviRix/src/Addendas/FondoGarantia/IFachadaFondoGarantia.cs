@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 using QuasaRo.Addendas.FondoGarantia;
-using QuasaRo.VariablesComunes;
 
 namespace QuaviRix.Addendas.FondoGarantia
 {

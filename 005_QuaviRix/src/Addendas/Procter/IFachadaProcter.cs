@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 using QuasaRo.Addendas.Procter;
-using QuasaRo.VariablesComunes;
 
 namespace QuaviRix.Addendas.Procter
 {

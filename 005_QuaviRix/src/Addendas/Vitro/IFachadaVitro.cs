@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 using QuasaRo.Addendas.Vitro;
-using QuasaRo.VariablesComunes;
 
 namespace QuaviRix.Addendas.Vitro
 {
