@@ -1,6 +1,8 @@
 using System;
 using System.Globalization;
+using System.Linq;
 using System.Text;
+using System.Xml;
 
 namespace QuasaRo
 {
@@ -48,6 +50,53 @@ namespace QuasaRo
             for (var interna = ex.InnerException; interna != null; interna = interna.InnerException)
                 mensaje.Append(" ").Append(interna.Message);
             return new Exception(mensaje.ToString(), ex);
+        }
+
+        /// <summary>
+        /// El texto como importe con exactamente ese número de decimales, como se escribe en el XML.
+        /// </summary>
+        internal static decimal Redondea(string valor, int decimales)
+        {
+            return decimal.Parse(GetSafeDecimal(valor).ToString("F" + decimales, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// Nulo si el campo viene vacío, para que su atributo opcional no se escriba.
+        /// </summary>
+        internal static string Opcional(string valor)
+        {
+            return ComprobarCampo(valor) ? valor.Trim() : null;
+        }
+
+        /// <summary>
+        /// Importe opcional como texto con ese número de decimales; nulo si viene vacío.
+        /// </summary>
+        internal static string Monto(string valor, int decimales)
+        {
+            return ComprobarCampo(valor) ? Redondea(valor, decimales).ToString(CultureInfo.InvariantCulture) : null;
+        }
+
+        private static readonly XmlDocument Nodos = new XmlDocument();
+        private static readonly string[] OrdenConcepto = { "InformacionAduanera", "CuentaPredial", "ComplementoConcepto", "Parte" };
+
+        /// <summary>
+        /// Nodo XML con los atributos dados (nombre, valor, ...) que traen valor, en ese orden.
+        /// </summary>
+        internal static XmlElement Nodo(string prefijo, string nombre, string espacio, params string[] atributos)
+        {
+            XmlElement nodo = Nodos.CreateElement(prefijo, nombre, espacio);
+            for (int i = 0; i + 1 < atributos.Length; i += 2)
+                if (ComprobarCampo(atributos[i + 1]))
+                    nodo.SetAttribute(atributos[i], atributos[i + 1].Trim());
+            return nodo;
+        }
+
+        /// <summary>
+        /// Agrega un nodo a los de un concepto (3.2 o 3.3), en el orden del esquema.
+        /// </summary>
+        internal static XmlElement[] AgregaNodoConcepto(XmlElement[] nodos, XmlElement nodo)
+        {
+            return (nodos ?? new XmlElement[0]).Concat(new[] { nodo }).OrderBy(n => Array.IndexOf(OrdenConcepto, n.LocalName)).ToArray();
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
@@ -15,7 +16,9 @@ namespace QuasaRo.Cfdv32
 
         public ComprobanteEmisor Emisor { get; set; }
         public ComprobanteReceptor Receptor { get; set; }
-        /// <summary>Conceptos e Impuestos.</summary>
+        [XmlArrayItem("Concepto", IsNullable = false)]
+        public List<ComprobanteConcepto> Conceptos { get; set; }
+        public ComprobanteImpuestos Impuestos { get; set; }
         [XmlAnyElement] public XmlElement[] Any { get; set; }
         public ComprobanteComplemento Complemento { get; set; }
         public ComprobanteAddenda Addenda { get; set; }
@@ -23,12 +26,26 @@ namespace QuasaRo.Cfdv32
         [XmlAttribute] public string version { get; set; }
         [XmlAttribute] public string serie { get; set; }
         [XmlAttribute] public string folio { get; set; }
+        [XmlAttribute] public string fecha { get; set; }
         [XmlAttribute] public string sello { get; set; }
+        [XmlAttribute] public string formaDePago { get; set; }
+        [XmlAttribute] public string noCertificado { get; set; }
+        [XmlAttribute] public string certificado { get; set; }
+        [XmlAttribute] public string condicionesDePago { get; set; }
         [XmlAttribute] public decimal subTotal { get; set; }
+        [XmlAttribute] public string descuento { get; set; }
+        [XmlAttribute] public string motivoDescuento { get; set; }
         [XmlAttribute] public string TipoCambio { get; set; }
         [XmlAttribute] public string Moneda { get; set; }
         [XmlAttribute] public decimal total { get; set; }
         [XmlAttribute] public string tipoDeComprobante { get; set; }
+        [XmlAttribute] public string metodoDePago { get; set; }
+        [XmlAttribute] public string LugarExpedicion { get; set; }
+        [XmlAttribute] public string NumCtaPago { get; set; }
+        [XmlAttribute] public string FolioFiscalOrig { get; set; }
+        [XmlAttribute] public string SerieFolioFiscalOrig { get; set; }
+        [XmlAttribute] public string FechaFolioFiscalOrig { get; set; }
+        [XmlAttribute] public string MontoFolioFiscalOrig { get; set; }
         [XmlAnyAttribute] public XmlAttribute[] AnyAttr { get; set; }
 
         public static Comprobante Deserialize(Stream flujo)
@@ -51,17 +68,89 @@ namespace QuasaRo.Cfdv32
     [XmlType(AnonymousType = true, Namespace = Comprobante.Ns)]
     public class ComprobanteEmisor
     {
+        public t_Ubicacion DomicilioFiscal { get; set; }
+        public t_Ubicacion ExpedidoEn { get; set; }
+        [XmlElement("RegimenFiscal")]
+        public List<ComprobanteEmisorRegimenFiscal> RegimenFiscal { get; set; }
         [XmlAnyElement] public XmlElement[] Any { get; set; }
         [XmlAttribute] public string rfc { get; set; }
+        [XmlAttribute] public string nombre { get; set; }
         [XmlAnyAttribute] public XmlAttribute[] AnyAttr { get; set; }
     }
 
     [XmlType(AnonymousType = true, Namespace = Comprobante.Ns)]
     public class ComprobanteReceptor
     {
+        public t_Ubicacion Domicilio { get; set; }
         [XmlAnyElement] public XmlElement[] Any { get; set; }
         [XmlAttribute] public string rfc { get; set; }
+        [XmlAttribute] public string nombre { get; set; }
         [XmlAnyAttribute] public XmlAttribute[] AnyAttr { get; set; }
+    }
+
+    /// <summary>
+    /// Domicilio (t_UbicacionFiscal y t_Ubicacion del esquema).
+    /// </summary>
+    [XmlType(Namespace = Comprobante.Ns)]
+    public class t_Ubicacion
+    {
+        [XmlAttribute] public string calle { get; set; }
+        [XmlAttribute] public string noExterior { get; set; }
+        [XmlAttribute] public string noInterior { get; set; }
+        [XmlAttribute] public string colonia { get; set; }
+        [XmlAttribute] public string localidad { get; set; }
+        [XmlAttribute] public string referencia { get; set; }
+        [XmlAttribute] public string municipio { get; set; }
+        [XmlAttribute] public string estado { get; set; }
+        [XmlAttribute] public string pais { get; set; }
+        [XmlAttribute] public string codigoPostal { get; set; }
+    }
+
+    [XmlType(AnonymousType = true, Namespace = Comprobante.Ns)]
+    public class ComprobanteEmisorRegimenFiscal
+    {
+        [XmlAttribute] public string Regimen { get; set; }
+    }
+
+    [XmlType(AnonymousType = true, Namespace = Comprobante.Ns)]
+    public class ComprobanteConcepto
+    {
+        /// <summary>InformacionAduanera, CuentaPredial, ComplementoConcepto o Parte.</summary>
+        [XmlAnyElement] public XmlElement[] Any { get; set; }
+        [XmlAttribute] public decimal cantidad { get; set; }
+        [XmlAttribute] public string unidad { get; set; }
+        [XmlAttribute] public string noIdentificacion { get; set; }
+        [XmlAttribute] public string descripcion { get; set; }
+        [XmlAttribute] public decimal valorUnitario { get; set; }
+        [XmlAttribute] public decimal importe { get; set; }
+    }
+
+    [XmlType(AnonymousType = true, Namespace = Comprobante.Ns)]
+    public class ComprobanteImpuestos
+    {
+        [XmlArrayItem("Retencion", IsNullable = false)]
+        public List<ComprobanteImpuestosRetencion> Retenciones { get; set; }
+        [XmlArrayItem("Traslado", IsNullable = false)]
+        public List<ComprobanteImpuestosTraslado> Traslados { get; set; }
+        [XmlAttribute] public decimal totalImpuestosRetenidos { get; set; }
+        [XmlIgnore] public bool totalImpuestosRetenidosSpecified { get; set; }
+        [XmlAttribute] public decimal totalImpuestosTrasladados { get; set; }
+        [XmlIgnore] public bool totalImpuestosTrasladadosSpecified { get; set; }
+    }
+
+    [XmlType(AnonymousType = true, Namespace = Comprobante.Ns)]
+    public class ComprobanteImpuestosRetencion
+    {
+        [XmlAttribute] public string impuesto { get; set; }
+        [XmlAttribute] public decimal importe { get; set; }
+    }
+
+    [XmlType(AnonymousType = true, Namespace = Comprobante.Ns)]
+    public class ComprobanteImpuestosTraslado
+    {
+        [XmlAttribute] public string impuesto { get; set; }
+        [XmlAttribute] public decimal tasa { get; set; }
+        [XmlAttribute] public decimal importe { get; set; }
     }
 
     [XmlType(AnonymousType = true, Namespace = Comprobante.Ns)]

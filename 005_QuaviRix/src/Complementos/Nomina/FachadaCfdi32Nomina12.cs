@@ -3,7 +3,6 @@ using System.IO;
 using System.Runtime.InteropServices;
 using System.Text;
 using QuasaRo.Complementos.Comprobante.Nomina;
-using USLib.WebServices.TimbradoCfdi;
 
 namespace QuaviRix.Complementos.Nomina
 {

@@ -51,11 +51,20 @@ namespace QuasaRo.Complementos.Comprobante.Nomina
     [XmlType(AnonymousType = true, Namespace = Nomina.Ns)]
     public class NominaEmisor
     {
-        /// <summary>EntidadSNCF, si la hay.</summary>
+        public NominaEmisorEntidadSNCF EntidadSNCF { get; set; }
         [XmlAnyElement] public XmlElement[] Any { get; set; }
         [XmlAttribute] public string Curp { get; set; }
         [XmlAttribute] public string RegistroPatronal { get; set; }
+        [XmlAttribute] public string RfcPatronOrigen { get; set; }
         [XmlAnyAttribute] public XmlAttribute[] AnyAttr { get; set; }
+    }
+
+    [XmlType(AnonymousType = true, Namespace = Nomina.Ns)]
+    public class NominaEmisorEntidadSNCF
+    {
+        [XmlAttribute] public string OrigenRecurso { get; set; }
+        [XmlAttribute] public decimal MontoRecursoPropio { get; set; }
+        [XmlIgnore] public bool MontoRecursoPropioSpecified { get; set; }
     }
 
     [XmlType(AnonymousType = true, Namespace = Nomina.Ns)]
@@ -119,7 +128,7 @@ namespace QuasaRo.Complementos.Comprobante.Nomina
     [XmlType(AnonymousType = true, Namespace = Nomina.Ns)]
     public class NominaPercepcionesPercepcion
     {
-        /// <summary>AccionesOTitulos, si lo hay (va antes de HorasExtra).</summary>
+        public NominaPercepcionesPercepcionAccionesOTitulos AccionesOTitulos { get; set; }
         [XmlAnyElement] public XmlElement[] Any { get; set; }
         [XmlElement("HorasExtra")]
         public List<NominaPercepcionesPercepcionHorasExtra> HorasExtra { get; set; } = new List<NominaPercepcionesPercepcionHorasExtra>();
@@ -129,6 +138,13 @@ namespace QuasaRo.Complementos.Comprobante.Nomina
         [XmlAttribute] public string Concepto { get; set; }
         [XmlAttribute] public decimal ImporteGravado { get; set; }
         [XmlAttribute] public decimal ImporteExento { get; set; }
+    }
+
+    [XmlType(AnonymousType = true, Namespace = Nomina.Ns)]
+    public class NominaPercepcionesPercepcionAccionesOTitulos
+    {
+        [XmlAttribute] public decimal ValorMercado { get; set; }
+        [XmlAttribute] public decimal PrecioAlOtorgarse { get; set; }
     }
 
     [XmlType(AnonymousType = true, Namespace = Nomina.Ns)]
@@ -147,6 +163,8 @@ namespace QuasaRo.Complementos.Comprobante.Nomina
         [XmlIgnore] public bool TotalUnaExhibicionSpecified { get; set; }
         [XmlAttribute] public decimal TotalParcialidad { get; set; }
         [XmlIgnore] public bool TotalParcialidadSpecified { get; set; }
+        [XmlAttribute] public decimal MontoDiario { get; set; }
+        [XmlIgnore] public bool MontoDiarioSpecified { get; set; }
         [XmlAttribute] public decimal IngresoAcumulable { get; set; }
         [XmlAttribute] public decimal IngresoNoAcumulable { get; set; }
         [XmlAnyAttribute] public XmlAttribute[] AnyAttr { get; set; }
