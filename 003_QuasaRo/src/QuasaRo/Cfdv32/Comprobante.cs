@@ -146,6 +146,9 @@ namespace QuasaRo.Cfdv32
         [XmlIgnore] public bool totalImpuestosRetenidosSpecified { get; set; }
         [XmlAttribute] public decimal totalImpuestosTrasladados { get; set; }
         [XmlIgnore] public bool totalImpuestosTrasladadosSpecified { get; set; }
+        // Al leer, XmlSerializer deja listas vacías donde no había nodo: no se escriben.
+        public bool ShouldSerializeRetenciones() { return Retenciones != null && Retenciones.Count > 0; }
+        public bool ShouldSerializeTraslados() { return Traslados != null && Traslados.Count > 0; }
     }
 
     [XmlType(AnonymousType = true, Namespace = Comprobante.Ns)]
