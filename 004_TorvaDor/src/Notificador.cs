@@ -1,4 +1,3 @@
-using DevExpress.Module.GmailZalneren;
 using DevExpress.XtraEditors;
 using Google.Apis.Auth.OAuth2;
 using Google.Apis.Gmail.v1;
@@ -14,7 +13,6 @@ using System.Text;
 using System.Threading;
 using Google.Apis.Gmail.v1.Data;
 using Google.Apis.Util.Store;
-using Google.Apis.Upload;
 
 
 /// <summary>

@@ -72,7 +72,7 @@ public class csValidaSistema
             data.Sistema = csGlobal.ensamblado;
             data.Version = Application.ProductVersion;
             sistemaWSUpdates.Timeout = 180000;
-            sistemaWSUpdates.Url = "http://ws.updates.example/wsObdavoUpdates.asmx";
+            sistemaWSUpdates.Url = System.Configuration.ConfigurationManager.AppSettings["UrlObdavoUpdates"];
 
             tiempo.Start();
             while (contWSError <= 3)
