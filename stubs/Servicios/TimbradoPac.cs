@@ -1,6 +1,6 @@
 // Sustituto (stand-in) del servicio de timbrado del PAC (operación Timbrar que llama
-// QuasaRo.WebServices.TimbradoCfdi.ClienteTimbrado). Verifica el sello del CFDI 3.3 (SHA-256) o 3.2
-// (SHA-1) con el certificado que trae, le agrega el TimbreFiscalDigital 1.1 o 1.0 con un UUID nuevo,
+// QuasaRo.WebServices.TimbradoCfdi.ClienteTimbrado). Verifica el sello del CFDI 3.3 o de retenciones 1.0
+// (SHA-256) o 3.2 (SHA-1) con el certificado que trae, le agrega el TimbreFiscalDigital 1.1 o 1.0 con un UUID nuevo,
 // sellado con un certificado de prueba "del SAT" que crea al primer arranque en <datos>/sat, guarda el
 // CFDI timbrado en <datos>/cfdi (de ahí contesta el sustituto de consulta de estado) y lo devuelve.
 using System;
@@ -55,14 +55,17 @@ namespace Servicios
                 return;
             }
             XmlElement raiz = cfdi.DocumentElement;
-            bool v33 = raiz.GetAttribute("Version") == "3.3";
+            // Las retenciones 1.0 se sellan y timbran como un CFDI 3.3 (SHA-256, timbre 1.1).
+            bool retenciones = raiz.LocalName == "Retenciones";
+            bool v33 = retenciones || raiz.GetAttribute("Version") == "3.3";
             var cadena = new CadenaOriginal();
-            bool hecha = v33 ? cadena.GenerarCadenaV33(QuasaRo.Cfdv33.Comprobante.Deserialize(xml))
+            bool hecha = retenciones ? cadena.GenerarCadenaRetenciones(QuasaRo.Retenciones.Retenciones.Deserialize(new MemoryStream(Encoding.UTF8.GetBytes(xml)))) != null
+                : v33 ? cadena.GenerarCadenaV33(QuasaRo.Cfdv33.Comprobante.Deserialize(xml))
                 : cadena.GenerarCadenaV32(QuasaRo.Cfdv32.Comprobante.Deserialize(new MemoryStream(Encoding.UTF8.GetBytes(xml))));
             string sello = raiz.GetAttribute(v33 ? "Sello" : "sello");
             if (raiz.GetElementsByTagName("TimbreFiscalDigital", "http://www.sat.gob.mx/TimbreFiscalDigital").Count > 0)
                 Contesta(ctx, "307", "El CFDI contiene un timbre previo", null, null);
-            else if (!hecha || !SelloValido(cadena.Cadena, sello, raiz.GetAttribute(v33 ? "Certificado" : "certificado"), v33 ? "SHA256withRSA" : "SHA1withRSA"))
+            else if (!hecha || !SelloValido(cadena.Cadena, sello, raiz.GetAttribute(retenciones ? "Cert" : v33 ? "Certificado" : "certificado"), v33 ? "SHA256withRSA" : "SHA1withRSA"))
                 Contesta(ctx, "302", "Sello mal formado o inválido", cadena.Cadena, null);
             else
             {

@@ -37,6 +37,7 @@ namespace QuasaRo.Retenciones
             set { FechaExpTexto = XmlConvert.ToString(value, XmlDateTimeSerializationMode.Unspecified); }
         }
         [XmlAttribute] public string CveRetenc { get; set; }
+        [XmlAttribute] public string DescRetenc { get; set; }
         [XmlAnyAttribute] public XmlAttribute[] AnyAttr { get; set; }
 
         public static Retenciones Deserialize(Stream flujo)

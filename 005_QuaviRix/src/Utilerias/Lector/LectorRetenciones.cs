@@ -178,7 +178,7 @@ namespace QuaviRix.Utilerias.Lector
                 _resumenRetencion.selloCFD = resumen.selloCFD;
                 _resumenRetencion.selloSAT = resumen.selloSAT;
                 _resumenRetencion.uuid = resumen.uuid;
-                _resumenRetencion.versionSAT = resumen.Version;
+                _resumenRetencion.versionSAT = resumen.versionSAT;
                 _resumenRetencion.cadenaOriginalSAT = resumen.cadenaOriginalSAT;
                 return _resumenRetencion;
             }

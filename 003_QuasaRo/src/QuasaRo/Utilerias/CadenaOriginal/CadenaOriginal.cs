@@ -129,7 +129,7 @@ namespace QuasaRo.Utilerias.CadenaOriginal
             Tfd + "TimbreFiscalDigital", "Version UUID FechaTimbrado RfcProvCertif Leyenda SelloCFD NoCertificadoSAT");
 
         private static readonly Dictionary<string, string[]> Retencion10 = Reglas(
-            Ret + "Retenciones", "Version FolioInt FechaExp CveRetenc DescRetenc Emisor/ Receptor/ Periodo/ Totales/ Complemento/",
+            Ret + "Retenciones", "Version FolioInt NumCert FechaExp CveRetenc DescRetenc Emisor/ Receptor/ Periodo/ Totales/ Complemento/",
             Ret + "Emisor", "RFCEmisor NomDenRazSocE CURPE",
             Ret + "Receptor", "Nacionalidad",
             Ret + "Nacional", "RFCRecep NomDenRazSocR CURPR",
