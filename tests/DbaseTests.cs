@@ -36,7 +36,7 @@ namespace Tests
         public DbaseTests(EsquemasInstalados e) { esquemas = e; }
 
         // Los parámetros de ActualizaFolios como los arma xBasic.CreaFolio.
-        static SqlParameter[] Folio(string codigo)
+        internal static SqlParameter[] Folio(string codigo)
         {
             var p = new List<SqlParameter>();
             xBasic.AsignaParams("p_TipoMov", 1, "Input", p);

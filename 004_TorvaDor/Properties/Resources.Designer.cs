@@ -53,5 +53,10 @@ namespace TorvaDor.Properties
         {
             get { return (global::System.Drawing.Bitmap)ResourceManager.GetObject("table_gear"); }
         }
+
+        internal static global::DevExpress.Utils.Svg.SvgImage AddBold
+        {
+            get { return (global::DevExpress.Utils.Svg.SvgImage)ResourceManager.GetObject("AddBold"); }
+        }
     }
 }

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using Ionic.Zip;
 using System.IO;
-using SPC;
 
 public class csDescargaActualizacion
 {

@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.IO;
 using System.Security.Cryptography.X509Certificates;
-using SPC;
 using System.Web;
 using Ionic.Zip;
 

@@ -1,4 +1,3 @@
-using SPC;
 using System;
 using System.Data;
 using System.Collections.Generic;

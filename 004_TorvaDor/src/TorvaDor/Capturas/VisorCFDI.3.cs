@@ -9,7 +9,6 @@ using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 using QuasaRo;
-using SPC;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;

@@ -24,7 +24,6 @@ using TorvaDor.Capturas.csMail;
 using TorvaDor.Capturas.csRecursos;
 using TorvaDor.Capturas.csRecursos.csComprobacionPago;
 using TorvaDor.Contoler;
-using SPC;
 using QuasaRo.Utilerias.Compresor;
 using QuasaRo.Utilerias.Constructor;
 using QuasaRo.Utilerias.ExcelReader;
@@ -81,7 +80,7 @@ namespace TorvaDor.Capturas
 		private DevExpress.XtraNavBar.NavBarItem nbiHojaNomina;
 		private DevExpress.XtraNavBar.NavBarItem nbiHojaNominaTabular;
 		private DevExpress.XtraNavBar.NavBarItem nbiRecibos;
-		private SPC.NavigationFrame navFrame;
+		private DevExpress.XtraBars.Navigation.NavigationFrame navFrame;
 		private DevExpress.XtraBars.Navigation.NavigationPage navPageConsulta;
 		private DevExpress.XtraBars.Navigation.NavigationPage navPageDescarga;
 		private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;

@@ -9,7 +9,6 @@ namespace TorvaDor.Capturas
     using DevExpress.XtraBars;
     using TorvaDor.VisorCapturas;
     using System.IO;
-    using SPC;
     using TorvaDor.RepDiasFestivos;
     using MySql.Data.MySqlClient;
     using System.Diagnostics;
