@@ -17,14 +17,20 @@ namespace Tests
         // Muestra la forma modal y, ya visible, hace lo que haría el usuario; si sigue abierta la cierra.
         static void Opera(Form forma, Action accion)
         {
+            Exception falla = null;
             EventHandler alMostrar = (s, e) =>
             {
                 if (forma.Visible)
-                    forma.BeginInvoke((MethodInvoker)(() => { accion(); if (forma.Visible) forma.Close(); }));
+                    forma.BeginInvoke((MethodInvoker)(() =>
+                    {
+                        try { accion(); } catch (Exception ex) { falla = ex; }
+                        if (forma.Visible) forma.Close();
+                    }));
             };
             forma.VisibleChanged += alMostrar;
             forma.ShowDialog();
             forma.VisibleChanged -= alMostrar;
+            if (falla != null) throw falla;
         }
 
         static T Control<T>(Form forma, string nombre) where T : Control
@@ -102,6 +108,40 @@ namespace Tests
             Assert.Equal("1 filas", consulta);
             Assert.Equal("CAMBIADA", filas.Rows[0]["Descripcion"]);
             Assert.True(error.Contains("SQL syntax"), error);
+        }
+    
+        [Fact]
+        public void EditorDeTablasGuardaAltaCambioYBaja()
+        {
+            int baja = AltaFolio("EB");
+            AltaFolio("EC");
+            // Como Principal.bsvBtnEditarTablas_ItemClick.
+            EditorMySQLDevex EditorSQL = new EditorMySQLDevex();
+            EditorSQL.DB = new DefineBase(csGlobal.connEmpresa, 3, "");
+
+            Opera(EditorSQL, () =>
+            {
+                Control<ComboBoxEdit>(EditorSQL, "cbTablas").EditValue = "folios";
+                var vista = (GridView)Control<GridControl>(EditorSQL, "gcTabla").MainView;
+                int nueva = vista.AddNewRow();
+                vista.SetRowCellValue(nueva, "IdPeriodo", csGlobal.idPeriodo);
+                vista.SetRowCellValue(nueva, "Codigo", "EA");
+                for (int i = vista.DataRowCount - 1; i >= 0; i--)
+                {
+                    if (Convert.ToString(vista.GetRowCellValue(i, "Codigo")) == "EC")
+                        vista.SetRowCellValue(i, "Descripcion", "CAMBIADA");
+                    if (Equals(vista.GetRowCellValue(i, "IdFolio"), baja))
+                        vista.DeleteRow(i);
+                }
+                Control<SimpleButton>(EditorSQL, "btnGuardar").PerformClick();
+            });
+            EditorSQL.Dispose();
+
+            DataTable folios = new DefineBase(csGlobal.connEmpresa, 3, "").ComandosDB.Ejecuta(
+                "SELECT Codigo, Descripcion FROM folios WHERE Codigo IN ('EA', 'EB', 'EC') ORDER BY Codigo", true);
+            Assert.Equal(2, folios.Rows.Count);
+            Assert.Equal("EA", folios.Rows[0]["Codigo"]);
+            Assert.Equal("CAMBIADA", folios.Rows[1]["Descripcion"]);
         }
     }
 }

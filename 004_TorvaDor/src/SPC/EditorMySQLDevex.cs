@@ -42,6 +42,14 @@ namespace SPC
         private void cbTablas_SelectedIndexChanged(object sender, EventArgs e)
         {
             lblEstado.Text = string.Empty;
+            Carga();
+        }
+
+        /// <summary>
+        /// Lee las filas de la tabla elegida (también tras guardar, para ver las llaves nuevas).
+        /// </summary>
+        private void Carga()
+        {
             _datos = new DataTable();
             try
             {
@@ -83,7 +91,7 @@ namespace SPC
                 adaptador.AcceptChangesDuringUpdate = false;
                 int filas = adaptador.Update(_datos);
                 DB.ComandosDB.CierraConexion();
-                _datos.AcceptChanges();
+                Carga();
                 lblEstado.Text = string.Format("{0} filas guardadas", filas);
             }
             catch (Exception ex)
