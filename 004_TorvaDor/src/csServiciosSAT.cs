@@ -1,6 +1,7 @@
 using TorvaDor.DescargaMasiva;
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
@@ -14,18 +15,18 @@ public class prServiciosSAT
     #region Declaracion de variables
     Dbase.DefineBase DB = new Dbase.DefineBase(csGlobal.connEmpresa, 3, "");
 
-    string urlAutentica = "https://cfdidescargamasivasolicitud.clouda.sat.gob.mx/Autenticacion/Autenticacion.svc";
+    string urlAutentica = ConfigurationManager.AppSettings["UrlAutenticacionSAT"];
 
 
     X509Certificate2 cert;
     private string urlAutenticaAction = "http://DescargaMasivaTerceros.gob.mx/IAutenticacion/Autentica";
-    private string urlSolicitud = "https://cfdidescargamasivasolicitud.clouda.sat.gob.mx/SolicitaDescargaService.svc";
+    private string urlSolicitud = ConfigurationManager.AppSettings["UrlSolicitaDescargaSAT"];
     private string urlSolicitudEmitidosAction = "http://DescargaMasivaTerceros.sat.gob.mx/ISolicitaDescargaService/SolicitaDescargaEmitidos";
     private string urlSolicitudRecibidosAction = "http://DescargaMasivaTerceros.sat.gob.mx/ISolicitaDescargaService/SolicitaDescargaRecibidos";
     private string urlSolicitudFolioAction = "http://DescargaMasivaTerceros.sat.gob.mx/ISolicitaDescargaService/SolicitaDescargaFolio";
-    private string urlVerificarSolicitud = "https://cfdidescargamasivasolicitud.clouda.sat.gob.mx/VerificaSolicitudDescargaService.svc";
+    private string urlVerificarSolicitud = ConfigurationManager.AppSettings["UrlVerificaSolicitudSAT"];
     private string urlVerificarSolicitudAction = "http://DescargaMasivaTerceros.sat.gob.mx/IVerificaSolicitudDescargaService/VerificaSolicitudDescarga";
-    private string urlDescargarSolicitud = "https://cfdidescargamasiva.clouda.sat.gob.mx/DescargaMasivaService.svc";
+    private string urlDescargarSolicitud = ConfigurationManager.AppSettings["UrlDescargaMasivaSAT"];
     private string urlDescargarSolicitudAction = "http://DescargaMasivaTerceros.sat.gob.mx/IDescargaMasivaTercerosService/Descargar";
     string pass = string.Empty;
 
@@ -98,7 +99,7 @@ public class prServiciosSAT
                 {
                     DataRow drPFX = dtCert.Rows[0];
                     byte[] byteCert = (byte[])drPFX["PFX"];
-                    pass = xBasic.Decrypt(xBasic.AsignaCampo(drPFX, "LlavePassword"), "<CLAVE_DESCIFRADO>");
+                    pass = xBasic.Decrypt(xBasic.AsignaCampo(drPFX, "LlavePassword"), ConfigurationManager.AppSettings["ClaveCertificado"]);
 
 
                     cert = new X509Certificate2(byteCert, pass, X509KeyStorageFlags.MachineKeySet | X509KeyStorageFlags.Exportable | X509KeyStorageFlags.PersistKeySet);

@@ -113,6 +113,84 @@ BEGIN
     END IF;
 END $$
 
+-- CFDI cargados (prCFDI): datos, archivo comprimido con GZip, importes por Llave para contabilizar y
+-- DIOT precargada (csDIOT2025 serializado) de los recibidos.
+CREATE TABLE IF NOT EXISTS cfdis (
+    IdCFDI INT NOT NULL AUTO_INCREMENT,
+    Version VARCHAR(5) NOT NULL DEFAULT '',
+    TipoDoc CHAR(1) NOT NULL DEFAULT '',
+    UUID CHAR(36) NOT NULL,
+    Serie VARCHAR(25) NOT NULL DEFAULT '',
+    Folio VARCHAR(40) NOT NULL DEFAULT '',
+    Fecha DATETIME NULL,
+    FechaTimbrado DATETIME NULL,
+    RFCEmisor VARCHAR(13) NOT NULL DEFAULT '',
+    NombreEmisor VARCHAR(300) NOT NULL DEFAULT '',
+    RFCReceptor VARCHAR(13) NOT NULL DEFAULT '',
+    NombreReceptor VARCHAR(300) NOT NULL DEFAULT '',
+    Moneda VARCHAR(3) NOT NULL DEFAULT '',
+    TipoCambio DECIMAL(19,6) NOT NULL DEFAULT 1,
+    Total DECIMAL(19,6) NOT NULL DEFAULT 0,
+    Periodo CHAR(6) NOT NULL DEFAULT '',
+    Estado VARCHAR(30) NOT NULL DEFAULT '',
+    IdPoliza INT NOT NULL DEFAULT 0,
+    IdSolicitud VARCHAR(40) NOT NULL DEFAULT '',
+    IdUsuario INT NOT NULL DEFAULT 0,
+    FechaCreacion DATETIME NULL,
+    PRIMARY KEY (IdCFDI),
+    UNIQUE KEY uk_cfdis (UUID),
+    KEY ix_cfdis_periodo (Periodo)
+) ENGINE=InnoDB $$
+
+CREATE TABLE IF NOT EXISTS cfdisarchivos (
+    IdArchivo INT NOT NULL AUTO_INCREMENT,
+    IdCFDI INT NOT NULL,
+    NombreArchivo VARCHAR(250) NOT NULL DEFAULT '',
+    Archivo LONGBLOB NULL,
+    PRIMARY KEY (IdArchivo),
+    KEY ix_cfdisarchivos (IdCFDI)
+) ENGINE=InnoDB $$
+
+CREATE TABLE IF NOT EXISTS cfdisimportes (
+    IdCFDIImporte INT NOT NULL AUTO_INCREMENT,
+    IdCFDI INT NOT NULL,
+    Llave VARCHAR(30) NOT NULL,
+    Valor DECIMAL(19,6) NOT NULL DEFAULT 0,
+    PRIMARY KEY (IdCFDIImporte),
+    UNIQUE KEY uk_cfdisimportes (IdCFDI, Llave)
+) ENGINE=InnoDB $$
+
+CREATE TABLE IF NOT EXISTS cfdisdiot (
+    IdCFDIDIOT INT NOT NULL AUTO_INCREMENT,
+    IdCFDI INT NOT NULL,
+    Periodo CHAR(6) NOT NULL DEFAULT '',
+    DIOT LONGBLOB NULL,
+    PRIMARY KEY (IdCFDIDIOT),
+    KEY ix_cfdisdiot (IdCFDI)
+) ENGINE=InnoDB $$
+
+-- Solicitudes de descarga masiva al SAT. Estado: 0 activa, 1 descargada, 2 cancelada.
+-- TipoComprobante: 0 emitidos, 1 recibidos.
+CREATE TABLE IF NOT EXISTS descargassat (
+    IdDescarga INT NOT NULL AUTO_INCREMENT,
+    Estado INT NOT NULL DEFAULT 0,
+    IdSolicitudSAT VARCHAR(40) NOT NULL,
+    TipoComprobante INT NOT NULL DEFAULT 0,
+    FechaInicial DATETIME NULL,
+    FechaFinal DATETIME NULL,
+    IdUsuario INT NOT NULL DEFAULT 0,
+    FechaCreacion DATETIME NULL,
+    PRIMARY KEY (IdDescarga)
+) ENGINE=InnoDB $$
+
+DROP PROCEDURE IF EXISTS ActualizaDescargasSAT $$
+CREATE PROCEDURE ActualizaDescargasSAT(IN p_Estado INT, IN p_IdSolicitudSAT VARCHAR(40), IN p_TipoComprobante INT,
+    IN p_FechaInicial VARCHAR(19), IN p_FechaFinal VARCHAR(19), IN p_IdUsuario INT)
+BEGIN
+    INSERT INTO descargassat (Estado, IdSolicitudSAT, TipoComprobante, FechaInicial, FechaFinal, IdUsuario, FechaCreacion)
+    VALUES (p_Estado, p_IdSolicitudSAT, p_TipoComprobante, p_FechaInicial, p_FechaFinal, p_IdUsuario, NOW());
+END $$
+
 -- Agrega los registros iniciales que falten: parámetros y el periodo del mes en curso.
 DROP PROCEDURE IF EXISTS ActualizaDatosIniciales $$
 CREATE PROCEDURE ActualizaDatosIniciales()

@@ -2,7 +2,7 @@ using System.Data;
 using System.Data.SqlClient;
 
 /// <summary>
-/// Comprobantes fiscales cargados (tabla cfdis). Aquí sólo lo que xBasic lee.
+/// Comprobantes fiscales cargados (tabla cfdis).
 /// </summary>
 public class csqlCFDI
 {
@@ -11,6 +11,60 @@ public class csqlCFDI
     public DataTable LeeComprobanteXIdCFDI(int idCFDI)
     {
         return DB.ComandosDB.Ejecuta("SQL", "SELECT * FROM cfdis WHERE IdCFDI = @IdCFDI",
+            new[] { new SqlParameter("@IdCFDI", idCFDI) }, true);
+    }
+
+    public DataTable LeeComprobanteXUUID(string uuid)
+    {
+        return DB.ComandosDB.Ejecuta("SQL", "SELECT * FROM cfdis WHERE UUID = @UUID",
+            new[] { new SqlParameter("@UUID", uuid) }, true);
+    }
+}
+
+/// <summary>
+/// Archivo XML de cada comprobante, comprimido con GZip (tabla cfdisarchivos).
+/// </summary>
+public class csqlCFDIArchivo
+{
+    Dbase.DefineBase DB = new Dbase.DefineBase(csGlobal.connEmpresa, 3, "");
+
+    public DataTable LeeComprobantesXIdCFDI(int idCFDI)
+    {
+        return DB.ComandosDB.Ejecuta("SQL", "SELECT IdCFDI, NombreArchivo, Archivo FROM cfdisarchivos WHERE IdCFDI = @IdCFDI ORDER BY IdArchivo",
+            new[] { new SqlParameter("@IdCFDI", idCFDI) }, true);
+    }
+
+    public DataTable LeeComprobantesXPeriodo(string periodo)
+    {
+        return DB.ComandosDB.Ejecuta("SQL", "SELECT a.IdCFDI, a.NombreArchivo, a.Archivo FROM cfdisarchivos a JOIN cfdis c ON c.IdCFDI = a.IdCFDI WHERE c.Periodo = @Periodo",
+            new[] { new SqlParameter("@Periodo", periodo) }, true);
+    }
+}
+
+/// <summary>
+/// Importes de cada comprobante por Llave (tabla cfdisimportes), los que la contabilización aplica.
+/// </summary>
+public class csqlCFDIImportes
+{
+    Dbase.DefineBase DB = new Dbase.DefineBase(csGlobal.connEmpresa, 3, "");
+
+    public DataTable LeeImportesXIdCFDI(int idCFDI)
+    {
+        return DB.ComandosDB.Ejecuta("SQL", "SELECT IdCFDI, Llave, Valor FROM cfdisimportes WHERE IdCFDI = @IdCFDI",
+            new[] { new SqlParameter("@IdCFDI", idCFDI) }, true);
+    }
+}
+
+/// <summary>
+/// DIOT precargada de los comprobantes recibidos (tabla cfdisdiot).
+/// </summary>
+public class csqlCFDIDIOT
+{
+    Dbase.DefineBase DB = new Dbase.DefineBase(csGlobal.connEmpresa, 3, "");
+
+    public DataTable LeeDIOTXIdCFDI(int idCFDI)
+    {
+        return DB.ComandosDB.Ejecuta("SQL", "SELECT IdCFDI, Periodo, DIOT FROM cfdisdiot WHERE IdCFDI = @IdCFDI",
             new[] { new SqlParameter("@IdCFDI", idCFDI) }, true);
     }
 }
