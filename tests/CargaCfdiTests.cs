@@ -64,6 +64,23 @@ namespace Tests
             Assert.Empty(new csqlCFDIDIOT().LeeDIOTXIdCFDI(carga.LstComprobantes[0].IdCFDI).Rows);
         }
 
+        [Fact]
+        public void VistaIngresosMuestraLosTotalesDelCfdiGuardado()
+        {
+            string carpeta = Directory.CreateDirectory(Path.Combine(csGlobal.rutaDocs, "vista")).FullName;
+            File.WriteAllText(Path.Combine(carpeta, "a.xml"), Cfdi(Guid.NewGuid().ToString(), Empresa, "XAXX010101000", DateTime.Today));
+            prCFDI carga = new prCFDI();
+            carga.Directorio = carpeta;
+            carga.ShowDialog();
+
+            VistaIngresos vista = new VistaIngresos();
+            vista.IdCFDI = carga.LstComprobantes[0].IdCFDI;
+            vista.Show();
+            Assert.Equal(1160m, ((DevExpress.XtraEditors.TextEdit)vista.Controls.Find("txtTotal", true)[0]).EditValue);
+            Assert.Equal(160m, ((DevExpress.XtraEditors.TextEdit)vista.Controls.Find("txtTraslados", true)[0]).EditValue);
+            vista.Close();
+        }
+
         // FIEL de prueba (autofirmada) guardada como la lee prServiciosSAT.
         static void GuardaCertificado()
         {
