@@ -16,10 +16,10 @@ namespace Tests
     public class EmisionCfdiTests
     {
         const string Correcta = "Validación de estructura correcta";
-        const string Password = "12345678a";
+        internal const string Password = "12345678a";
         static readonly string Carpeta = Path.Combine(Path.GetTempPath(), "emision-" + Guid.NewGuid().ToString("N"));
-        static readonly string Cer = Path.Combine(Carpeta, "csd.cer");
-        static readonly string Key = Path.Combine(Carpeta, "csd.key");
+        internal static readonly string Cer = Path.Combine(Carpeta, "csd.cer");
+        internal static readonly string Key = Path.Combine(Carpeta, "csd.key");
 
         static EmisionCfdiTests()
         {
@@ -38,7 +38,7 @@ namespace Tests
             Assert.True(texto != null && texto.Contains(parte), parte + " no está en " + texto);
         }
 
-        static string Factura33()
+        internal static string Factura33()
         {
             var fachada = new FachadaCfdv33();
             fachada.P00Setup(2, 2, 2, 2, Cer, Key, Password, "PAC", true, "usuario", "clave", Carpeta, "A-1");

@@ -33,9 +33,9 @@ namespace QuaviRix
             respuesta.MensajeError = r.MensajeError;
             respuesta.MensajeErrorDetallado = r.MensajeErrorDetallado;
             respuesta.OperacionExitosa = r.OperacionExitosa;
-            // The acknowledgement XML arrives as bytes and is decoded as UTF-8; a null XmlAcuse
-            // makes GetString throw ArgumentNullException, failed cancellations included.
-            respuesta.XmlAcuse = Encoding.UTF8.GetString(r.XmlAcuse);
+            // The acknowledgement XML arrives as bytes and is decoded as UTF-8; a failed cancellation
+            // may bring none.
+            respuesta.XmlAcuse = r.XmlAcuse == null ? null : Encoding.UTF8.GetString(r.XmlAcuse);
 
             return respuesta;
         }
@@ -50,8 +50,8 @@ namespace QuaviRix
             respuesta.MensajeError = r.MensajeError;
             respuesta.MensajeErrorDetallado = r.MensajeErrorDetallado;
             respuesta.OperacionExitosa = r.OperacionExitosa;
-            // Same decoding as the CerKey variant; a null acknowledgement throws here.
-            respuesta.XmlAcuse = Encoding.UTF8.GetString(r.XmlAcuse);
+            // Same decoding as the CerKey variant.
+            respuesta.XmlAcuse = r.XmlAcuse == null ? null : Encoding.UTF8.GetString(r.XmlAcuse);
 
             return respuesta;
         }
@@ -80,7 +80,7 @@ namespace QuaviRix
             respuesta.MensajeError = r.MensajeError;
             respuesta.MensajeErrorDetallado = r.MensajeErrorDetallado;
             respuesta.OperacionExitosa = r.OperacionExitosa;
-            respuesta.XmlAcuse = Encoding.UTF8.GetString(r.XmlAcuse);
+            respuesta.XmlAcuse = r.XmlAcuse == null ? null : Encoding.UTF8.GetString(r.XmlAcuse);
 
             return respuesta;
         }

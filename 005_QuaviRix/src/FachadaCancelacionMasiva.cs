@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 using System.Runtime.InteropServices;
-using QuasaRo;
+using QuasaRo.com.sedeb2b.cfdiws;
 using System.Collections.Generic;
 
 namespace QuaviRix
