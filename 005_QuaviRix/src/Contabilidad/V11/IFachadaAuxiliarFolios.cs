@@ -2,10 +2,7 @@ using System;
 using System.Runtime;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
-using USLib.ContabilidadElectronica.AuxiliarFoliosV11;
 using QuasaRo;
-using USLib.ContabilidadElectronica.Signature;
-using USLib.Util;
 
 namespace QuaviRix.Contabilidad.V11 {
     /// <summary>

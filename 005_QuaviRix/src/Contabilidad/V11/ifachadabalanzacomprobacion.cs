@@ -2,10 +2,7 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime;
 using System.Runtime.InteropServices;
-using USLib.ContabilidadElectronica.BalanzaComprobacionV11;
 using QuasaRo;
-using USLib.ContabilidadElectronica.Signature;
-using USLib.Util;
 
 namespace QuaviRix.Contabilidad.V11 {
     /// <summary>

@@ -3,9 +3,6 @@ using System.Runtime;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 using QuasaRo;
-using USLib.ContabilidadElectronica.CatCue;
-using USLib.ContabilidadElectronica.Signature;
-using USLib.Util;
 
 namespace QuaviRix.Contabilidad.V11 {
     /// <summary>

@@ -24,6 +24,7 @@ namespace QuasaRo.Utilerias.CadenaOriginal
         private const string Ret = "http://www.sat.gob.mx/esquemas/retencionpago/1 ";
         private const string Div = "http://www.sat.gob.mx/esquemas/retencionpago/1/dividendos ";
         private const string Det = "http://www.sat.gob.mx/detallista ";
+        private const string ContE11 = "www.sat.gob.mx/esquemas/ContabilidadE/1_1/";
 
         // Reglas: por nodo ("espacio nombre" o "espacio padre/nombre") la lista de atributos en el
         // orden del SAT; un elemento que termina en "/" procesa ahí los hijos de ese nombre. Si la
@@ -138,6 +139,31 @@ namespace QuasaRo.Utilerias.CadenaOriginal
             Ret + "Totales", "montoTotOperacion montoTotGrav montoTotExent montoTotRet",
             Ret + "ImpRetenidos", "BaseRet Impuesto montoRet TipoPagoRet");
 
+        // Contabilidad electrónica 1.1 (XSLT del SAT de cada documento): Sello, noCertificado y
+        // Certificado no entran.
+        private static readonly Dictionary<string, string[]> Contabilidad11 = Reglas(
+            ContE11 + "CatalogoCuentas Catalogo", "Version RFC Mes Anio Ctas/",
+            ContE11 + "CatalogoCuentas Ctas", "CodAgrup NumCta Desc SubCtaDe Nivel Natur",
+            ContE11 + "BalanzaComprobacion Balanza", "Version RFC Mes Anio TipoEnvio FechaModBal Ctas/",
+            ContE11 + "BalanzaComprobacion Ctas", "NumCta SaldoIni Debe Haber SaldoFin",
+            ContE11 + "PolizasPeriodo Polizas", "Version RFC Mes Anio TipoSolicitud NumOrden NumTramite Poliza/",
+            ContE11 + "PolizasPeriodo Poliza", "NumUnIdenPol Fecha Concepto Transaccion/",
+            ContE11 + "PolizasPeriodo Transaccion", "NumCta DesCta Concepto Debe Haber CompNal/ CompNalOtr/ CompExt/ Cheque/ Transferencia/ OtrMetodoPago/",
+            ContE11 + "PolizasPeriodo CompNal", "UUID_CFDI RFC MontoTotal Moneda TipCamb",
+            ContE11 + "PolizasPeriodo CompNalOtr", "CFD_CBB_Serie CFD_CBB_NumFol RFC MontoTotal Moneda TipCamb",
+            ContE11 + "PolizasPeriodo CompExt", "NumFactExt TaxID MontoTotal Moneda TipCamb",
+            ContE11 + "PolizasPeriodo Cheque", "Num BanEmisNal BanEmisExt CtaOri Fecha Benef RFC Monto Moneda TipCamb",
+            ContE11 + "PolizasPeriodo Transferencia", "CtaOri BancoOriNal BancoOriExt CtaDest BancoDestNal BancoDestExt Fecha Benef RFC Monto Moneda TipCamb",
+            ContE11 + "PolizasPeriodo OtrMetodoPago", "MetPagoPol Fecha Benef RFC Monto Moneda TipCamb",
+            ContE11 + "AuxiliarFolios RepAuxFol", "Version RFC Mes Anio TipoSolicitud NumOrden NumTramite DetAuxFol/",
+            ContE11 + "AuxiliarFolios DetAuxFol", "NumUnIdenPol Fecha ComprNal/ ComprNalOtr/ ComprExt/",
+            ContE11 + "AuxiliarFolios ComprNal", "UUID_CFDI MontoTotal RFC MetPagoAux Moneda TipCamb",
+            ContE11 + "AuxiliarFolios ComprNalOtr", "CFD_CBB_Serie CFD_CBB_NumFol MontoTotal RFC MetPagoAux Moneda TipCamb",
+            ContE11 + "AuxiliarFolios ComprExt", "NumFactExt TaxID MontoTotal MetPagoAux Moneda TipCamb",
+            ContE11 + "AuxiliarCtas AuxiliarCtas", "Version RFC Mes Anio TipoSolicitud NumOrden NumTramite Cuenta/",
+            ContE11 + "AuxiliarCtas Cuenta", "NumCta DesCta SaldoIni SaldoFin DetalleAux/",
+            ContE11 + "AuxiliarCtas DetalleAux", "Fecha NumUnIdenPol Concepto Debe Haber");
+
         /// <summary>
         /// La última cadena generada.
         /// </summary>
@@ -174,6 +200,16 @@ namespace QuasaRo.Utilerias.CadenaOriginal
         public string GenerarCadenaRetenciones(Retenciones.Retenciones retenciones)
         {
             Genera(() => retenciones.Serialize(), Retencion10);
+            return Cadena;
+        }
+
+        /// <summary>
+        /// Cadena original de un documento de contabilidad electrónica 1.1 (catálogo, balanza, pólizas
+        /// o auxiliares); nula si no se pudo generar.
+        /// </summary>
+        public string GenerarCadenaContabilidadV11(string xml)
+        {
+            Genera(() => xml, Contabilidad11);
             return Cadena;
         }
 
