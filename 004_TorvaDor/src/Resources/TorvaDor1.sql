@@ -134,3 +134,108 @@ BEGIN
 END $$
 
 CALL ActualizaDatosIniciales() $$
+
+-- issue 9 (periodos): saldos iniciales por periodo y cuenta, que el traspaso de saldos llena con los
+-- finales del periodo anterior. Del catálogo de cuentas y de las pólizas sólo van aquí las columnas
+-- que leen los saldos y la póliza anual; sus issues completan las tablas.
+CREATE TABLE IF NOT EXISTS catalogocuentas (
+    IdCuenta INT NOT NULL AUTO_INCREMENT,
+    Nivel INT NOT NULL DEFAULT 1,
+    Cuenta VARCHAR(30) NOT NULL,
+    Nombre VARCHAR(100) NOT NULL DEFAULT '',
+    Naturaleza CHAR(1) NOT NULL DEFAULT 'D',
+    CuentaSAT VARCHAR(10) NOT NULL DEFAULT '',
+    PRIMARY KEY (IdCuenta),
+    UNIQUE KEY uk_catalogocuentas (Cuenta)
+) ENGINE=InnoDB $$
+
+CREATE TABLE IF NOT EXISTS polizas (
+    IdPoliza INT NOT NULL AUTO_INCREMENT,
+    IdPeriodo INT NOT NULL,
+    IdFolioPoliza INT NOT NULL DEFAULT 0,
+    Folio VARCHAR(20) NOT NULL DEFAULT '',
+    Fecha DATE NULL,
+    Concepto VARCHAR(250) NOT NULL DEFAULT '',
+    TotalCargos DECIMAL(18,2) NOT NULL DEFAULT 0,
+    TotalAbonos DECIMAL(18,2) NOT NULL DEFAULT 0,
+    IdUsuario INT NOT NULL DEFAULT 0,
+    FechaCreacion DATETIME NULL,
+    FechaActualizacion DATETIME NULL,
+    PRIMARY KEY (IdPoliza),
+    KEY ix_polizas (IdPeriodo)
+) ENGINE=InnoDB $$
+
+CREATE TABLE IF NOT EXISTS partpolizas (
+    IdPartPoliza INT NOT NULL AUTO_INCREMENT,
+    IdPoliza INT NOT NULL,
+    IdPeriodo INT NOT NULL,
+    IdCuenta INT NOT NULL,
+    Concepto VARCHAR(250) NOT NULL DEFAULT '',
+    Cargo DECIMAL(18,2) NOT NULL DEFAULT 0,
+    Abono DECIMAL(18,2) NOT NULL DEFAULT 0,
+    IdCFDI INT NOT NULL DEFAULT 0,
+    PrecargaDIOT TINYINT(1) NOT NULL DEFAULT 0,
+    DIOT MEDIUMBLOB NULL,
+    IdUsuario INT NOT NULL DEFAULT 0,
+    FechaCreacion DATETIME NULL,
+    PRIMARY KEY (IdPartPoliza),
+    KEY ix_partpolizas (IdPoliza),
+    KEY ix_partpolizas_cuenta (IdPeriodo, IdCuenta)
+) ENGINE=InnoDB $$
+
+CREATE TABLE IF NOT EXISTS saldos (
+    IdPeriodo INT NOT NULL,
+    IdCuenta INT NOT NULL,
+    SaldoInicial DECIMAL(18,2) NOT NULL DEFAULT 0,
+    PRIMARY KEY (IdPeriodo, IdCuenta)
+) ENGINE=InnoDB $$
+
+-- Saldo final de cada cuenta del periodo origen como saldo inicial del destino (en la naturaleza
+-- de la cuenta: D cargos menos abonos, A abonos menos cargos); el traspaso repetido lo reemplaza.
+DROP PROCEDURE IF EXISTS ActualizaTraspasoSaldos $$
+CREATE PROCEDURE ActualizaTraspasoSaldos(IN p_IdPeriodoOrigen INT, IN p_IdPeriodoDestino INT)
+BEGIN
+    DELETE FROM saldos WHERE IdPeriodo = p_IdPeriodoDestino;
+    INSERT INTO saldos (IdPeriodo, IdCuenta, SaldoInicial)
+    SELECT p_IdPeriodoDestino, m.IdCuenta, SUM(m.Importe)
+      FROM (SELECT IdCuenta, SaldoInicial AS Importe FROM saldos WHERE IdPeriodo = p_IdPeriodoOrigen
+            UNION ALL
+            SELECT pp.IdCuenta, IF(c.Naturaleza = 'A', pp.Abono - pp.Cargo, pp.Cargo - pp.Abono)
+              FROM partpolizas pp INNER JOIN catalogocuentas c ON c.IdCuenta = pp.IdCuenta
+             WHERE pp.IdPeriodo = p_IdPeriodoOrigen) m
+     GROUP BY m.IdCuenta;
+END $$
+
+-- Encabezado de póliza, con los parámetros de prPolizas: 1 alta (regresa el IdPoliza), 2 cambio
+-- (sus partidas se borran y prPolizas las vuelve a dar de alta), 3 baja con sus partidas.
+DROP PROCEDURE IF EXISTS ActualizaPolizas $$
+CREATE PROCEDURE ActualizaPolizas(IN p_TipoMov INT, IN p_IdPeriodo INT, IN p_IdFolioPoliza INT, IN p_Folio VARCHAR(20),
+    IN p_Fecha DATE, IN p_Concepto VARCHAR(250), IN p_TotalCargos DECIMAL(18,2), IN p_TotalAbonos DECIMAL(18,2),
+    IN p_IdUsuario INT, IN p_IdPoliza INT, OUT p_LastIdPoliza INT)
+BEGIN
+    SET p_LastIdPoliza = 0;
+    IF p_TipoMov = 1 THEN
+        INSERT INTO polizas (IdPeriodo, IdFolioPoliza, Folio, Fecha, Concepto, TotalCargos, TotalAbonos, IdUsuario, FechaCreacion)
+        VALUES (p_IdPeriodo, p_IdFolioPoliza, p_Folio, p_Fecha, p_Concepto, p_TotalCargos, p_TotalAbonos, p_IdUsuario, NOW());
+        SET p_LastIdPoliza = LAST_INSERT_ID();
+    ELSE
+        DELETE FROM partpolizas WHERE IdPoliza = p_IdPoliza;
+        IF p_TipoMov = 2 THEN
+            UPDATE polizas SET IdFolioPoliza = p_IdFolioPoliza, Fecha = p_Fecha, Concepto = p_Concepto,
+                   TotalCargos = p_TotalCargos, TotalAbonos = p_TotalAbonos, IdUsuario = p_IdUsuario, FechaActualizacion = NOW()
+             WHERE IdPoliza = p_IdPoliza;
+        ELSE
+            DELETE FROM polizas WHERE IdPoliza = p_IdPoliza;
+        END IF;
+    END IF;
+END $$
+
+DROP PROCEDURE IF EXISTS ActualizaPartPolizas $$
+CREATE PROCEDURE ActualizaPartPolizas(IN p_IdPoliza INT, IN p_IdPeriodo INT, IN p_IdCuenta INT, IN p_Concepto VARCHAR(250),
+    IN p_Cargo DECIMAL(18,2), IN p_Abono DECIMAL(18,2), IN p_IdCFDI INT, IN p_PrecargaDIOT TINYINT, IN p_IdUsuario INT,
+    OUT p_LastIdPartida INT)
+BEGIN
+    INSERT INTO partpolizas (IdPoliza, IdPeriodo, IdCuenta, Concepto, Cargo, Abono, IdCFDI, PrecargaDIOT, IdUsuario, FechaCreacion)
+    VALUES (p_IdPoliza, p_IdPeriodo, p_IdCuenta, p_Concepto, p_Cargo, p_Abono, IFNULL(p_IdCFDI, 0), IFNULL(p_PrecargaDIOT, 0), p_IdUsuario, NOW());
+    SET p_LastIdPartida = LAST_INSERT_ID();
+END $$

@@ -27,4 +27,10 @@ public class csqlFolios
         return DB.ComandosDB.Ejecuta("SQL", "SELECT IdFolio, Automatico FROM folios WHERE Codigo = @Codigo AND IdPeriodo = @IdPeriodo",
             new[] { new SqlParameter("@Codigo", codigo), new SqlParameter("@IdPeriodo", csGlobal.idPeriodo) }, true);
     }
+
+    public DataTable LeeFoliosXIdPeriodo(int idPeriodo)
+    {
+        return DB.ComandosDB.Ejecuta("SQL", "SELECT IdFolio, Codigo, Descripcion, Automatico, Fecha FROM folios WHERE IdPeriodo = @IdPeriodo",
+            new[] { new SqlParameter("@IdPeriodo", idPeriodo) }, true);
+    }
 }
