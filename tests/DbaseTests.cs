@@ -30,7 +30,12 @@ namespace Tests
         public bool Instalados;
     }
 
-    public class DbaseTests : IClassFixture<EsquemasInstalados>
+    // Las clases que usan la base comparten una sola instalación de los esquemas.
+    [CollectionDefinition("BD")]
+    public class BD : ICollectionFixture<EsquemasInstalados> { }
+
+    [Collection("BD")]
+    public class DbaseTests
     {
         readonly EsquemasInstalados esquemas;
         public DbaseTests(EsquemasInstalados e) { esquemas = e; }

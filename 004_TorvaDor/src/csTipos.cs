@@ -10,13 +10,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Mask;
-using Google.Apis.Gmail.v1;
-using Google.Apis.Auth.OAuth2;
-using Google.Apis.Services;
-using Ionic.Zip;
 using System.Net.Mail;
 using System.Runtime.Remoting.Messaging;
-using MimeKit;
 using DevExpress.XtraPrinting;
 using System.Web.Services.Description;
 

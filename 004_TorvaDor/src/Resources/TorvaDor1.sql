@@ -134,3 +134,122 @@ BEGIN
 END $$
 
 CALL ActualizaDatosIniciales() $$
+
+-- issue 10: catálogo de cuentas (tipos de cuenta, código agrupador del SAT, cuentas y su alta/cambio/baja).
+CREATE TABLE IF NOT EXISTS tiposcontables (
+    Tipo INT NOT NULL,
+    Descripcion VARCHAR(100) NOT NULL DEFAULT '',
+    Naturaleza CHAR(1) NOT NULL DEFAULT 'D',
+    PRIMARY KEY (Tipo)
+) ENGINE=InnoDB $$
+
+INSERT IGNORE INTO tiposcontables (Tipo, Descripcion, Naturaleza) VALUES
+    (1, 'ACTIVO', 'D'), (2, 'PASIVO', 'A'), (3, 'CAPITAL', 'A'), (4, 'INGRESOS', 'A'),
+    (5, 'COSTOS', 'D'), (6, 'GASTOS', 'D'), (7, 'RESULTADO INTEGRAL DE FINANCIAMIENTO', 'D') $$
+
+-- Código agrupador de cuentas del SAT (Anexo 24): sólo los niveles 1 y 2 de los grupos de uso común.
+CREATE TABLE IF NOT EXISTS satcuentas (
+    Cuenta VARCHAR(10) NOT NULL,
+    Descripcion VARCHAR(200) NOT NULL DEFAULT '',
+    Nivel INT NOT NULL DEFAULT 1,
+    PRIMARY KEY (Cuenta)
+) ENGINE=InnoDB $$
+
+INSERT IGNORE INTO satcuentas (Cuenta, Descripcion, Nivel) VALUES
+    ('100', 'Activo', 1), ('100.01', 'Activo a corto plazo', 2), ('100.02', 'Activo a largo plazo', 2),
+    ('101', 'Caja', 1), ('101.01', 'Caja y efectivo', 2),
+    ('102', 'Bancos', 1), ('102.01', 'Bancos nacionales', 2), ('102.02', 'Bancos extranjeros', 2),
+    ('103', 'Inversiones', 1), ('103.01', 'Inversiones temporales', 2),
+    ('105', 'Clientes', 1), ('105.01', 'Clientes nacionales', 2), ('105.02', 'Clientes extranjeros', 2),
+    ('107', 'Deudores diversos', 1), ('107.01', 'Funcionarios y empleados', 2),
+    ('115', 'Inventario', 1), ('115.01', 'Inventario', 2),
+    ('118', 'Impuestos acreditables pagados', 1), ('118.01', 'IVA acreditable pagado', 2),
+    ('119', 'Impuestos acreditables por pagar', 1), ('119.01', 'IVA pendiente de pago', 2),
+    ('120', 'Anticipo a proveedores', 1), ('120.01', 'Anticipo a proveedores nacionales', 2),
+    ('151', 'Terrenos', 1), ('151.01', 'Terrenos', 2),
+    ('152', 'Edificios', 1), ('152.01', 'Edificios', 2),
+    ('153', 'Maquinaria y equipo', 1), ('153.01', 'Maquinaria y equipo', 2),
+    ('154', 'Automóviles, autobuses, camiones de carga, tractocamiones, montacargas y remolques', 1),
+    ('154.01', 'Automóviles, autobuses, camiones de carga, tractocamiones, montacargas y remolques', 2),
+    ('155', 'Mobiliario y equipo de oficina', 1), ('155.01', 'Mobiliario y equipo de oficina', 2),
+    ('156', 'Equipo de cómputo', 1), ('156.01', 'Equipo de cómputo', 2),
+    ('171', 'Depreciación acumulada de activos fijos', 1), ('171.01', 'Depreciación acumulada de edificios', 2),
+    ('184', 'Depósitos en garantía', 1), ('184.01', 'Depósitos de fianzas', 2),
+    ('200', 'Pasivo', 1), ('200.01', 'Pasivo a corto plazo', 2), ('200.02', 'Pasivo a largo plazo', 2),
+    ('201', 'Proveedores', 1), ('201.01', 'Proveedores nacionales', 2), ('201.02', 'Proveedores extranjeros', 2),
+    ('205', 'Acreedores diversos a corto plazo', 1), ('205.01', 'Socios, accionistas o representante legal', 2),
+    ('208', 'Impuestos trasladados cobrados', 1), ('208.01', 'IVA trasladado cobrado', 2),
+    ('209', 'Impuestos trasladados no cobrados', 1), ('209.01', 'IVA trasladado no cobrado', 2),
+    ('210', 'Provisión de sueldos y salarios por pagar', 1), ('210.01', 'Provisión de sueldos y salarios por pagar', 2),
+    ('211', 'Provisión de contribuciones de seguridad social por pagar', 1), ('211.01', 'Provisión de IMSS patronal por pagar', 2),
+    ('213', 'Impuestos y derechos por pagar', 1), ('213.01', 'IVA por pagar', 2), ('213.03', 'ISR por pagar', 2),
+    ('216', 'Impuestos retenidos', 1), ('216.01', 'Impuestos retenidos de ISR por sueldos y salarios', 2),
+    ('300', 'Capital contable', 1),
+    ('301', 'Capital social', 1), ('301.01', 'Capital fijo', 2), ('301.02', 'Capital variable', 2),
+    ('304', 'Resultado de ejercicios anteriores', 1), ('304.01', 'Utilidad de ejercicios anteriores', 2),
+    ('304.02', 'Pérdida de ejercicios anteriores', 2),
+    ('305', 'Resultado del ejercicio', 1), ('305.01', 'Utilidad del ejercicio', 2), ('305.02', 'Pérdida del ejercicio', 2),
+    ('400', 'Ingresos', 1),
+    ('401', 'Ingresos', 1), ('401.01', 'Ventas y/o servicios gravados a la tasa general', 2),
+    ('402', 'Devoluciones, descuentos o bonificaciones sobre ingresos', 1),
+    ('402.01', 'Devoluciones, descuentos o bonificaciones sobre ventas y/o servicios a la tasa general', 2),
+    ('403', 'Otros ingresos', 1), ('403.01', 'Otros Ingresos', 2),
+    ('500', 'Costos', 1),
+    ('501', 'Costo de venta y/o servicio', 1), ('501.01', 'Costo de venta', 2),
+    ('600', 'Gastos', 1),
+    ('601', 'Gastos generales', 1), ('601.01', 'Sueldos y salarios', 2), ('601.84', 'Otros gastos generales', 2),
+    ('602', 'Gastos de venta', 1), ('602.01', 'Sueldos y salarios', 2),
+    ('603', 'Gastos de administración', 1), ('603.01', 'Sueldos y salarios', 2),
+    ('700', 'Resultado integral de financiamiento', 1),
+    ('701', 'Gastos financieros', 1), ('701.01', 'Pérdida cambiaria', 2),
+    ('702', 'Productos financieros', 1), ('702.01', 'Utilidad cambiaria', 2) $$
+
+-- Nivel 0 es la cuenta de mayor; ParentId 0, sin cuenta padre.
+CREATE TABLE IF NOT EXISTS catalogocuentas (
+    IdCuenta INT NOT NULL AUTO_INCREMENT,
+    ParentId INT NOT NULL DEFAULT 0,
+    Nivel INT NOT NULL DEFAULT 0,
+    Cuenta VARCHAR(30) NOT NULL,
+    Nombre VARCHAR(200) NOT NULL DEFAULT '',
+    Tipo INT NOT NULL DEFAULT 0,
+    Naturaleza CHAR(1) NOT NULL DEFAULT 'D',
+    CuentaSAT VARCHAR(10) NOT NULL DEFAULT '',
+    IdUsuario INT NOT NULL DEFAULT 0,
+    FechaCreacion DATETIME NULL,
+    FechaActualizacion DATETIME NULL,
+    PRIMARY KEY (IdCuenta),
+    UNIQUE KEY uk_catalogocuentas (Cuenta),
+    KEY ix_catalogocuentas_parent (ParentId)
+) ENGINE=InnoDB $$
+
+-- Sólo lo que lee la revisión de la baja de una cuenta; las pólizas completan la tabla.
+CREATE TABLE IF NOT EXISTS partpolizas (
+    IdPartPoliza INT NOT NULL AUTO_INCREMENT,
+    IdPoliza INT NOT NULL DEFAULT 0,
+    IdCuenta INT NOT NULL DEFAULT 0,
+    PRIMARY KEY (IdPartPoliza),
+    KEY ix_partpolizas_cuenta (IdCuenta)
+) ENGINE=InnoDB $$
+
+-- p_TipoMov: 1 alta (regresa el nuevo IdCuenta en p_LastIdCuenta), 2 cambio, 3 baja de la cuenta y sus subcuentas.
+DROP PROCEDURE IF EXISTS ActualizaCatalogoCuentas $$
+CREATE PROCEDURE ActualizaCatalogoCuentas(IN p_TipoMov INT, IN p_ParentId INT, IN p_Nivel INT, IN p_Cuenta VARCHAR(30),
+    IN p_Nombre VARCHAR(200), IN p_Tipo INT, IN p_Naturaleza CHAR(1), IN p_CuentaSAT VARCHAR(10), IN p_IdUsuario INT,
+    IN p_IdCuenta INT, OUT p_LastIdCuenta INT)
+BEGIN
+    SET p_LastIdCuenta = 0;
+    IF p_TipoMov = 1 THEN
+        INSERT INTO catalogocuentas (ParentId, Nivel, Cuenta, Nombre, Tipo, Naturaleza, CuentaSAT, IdUsuario, FechaCreacion)
+        VALUES (IFNULL(p_ParentId, 0), p_Nivel, p_Cuenta, p_Nombre, p_Tipo, p_Naturaleza, IFNULL(p_CuentaSAT, ''), p_IdUsuario, NOW());
+        SET p_LastIdCuenta = LAST_INSERT_ID();
+    ELSEIF p_TipoMov = 2 THEN
+        UPDATE catalogocuentas SET Cuenta = p_Cuenta, Nombre = p_Nombre, Tipo = p_Tipo, Naturaleza = p_Naturaleza,
+               CuentaSAT = IFNULL(p_CuentaSAT, ''), IdUsuario = p_IdUsuario, FechaActualizacion = NOW()
+         WHERE IdCuenta = p_IdCuenta;
+    ELSEIF p_TipoMov = 3 THEN
+        DELETE FROM catalogocuentas WHERE IdCuenta IN (
+            WITH RECURSIVE cuentas AS (SELECT IdCuenta FROM catalogocuentas WHERE IdCuenta = p_IdCuenta
+                UNION ALL SELECT c.IdCuenta FROM catalogocuentas c INNER JOIN cuentas s ON c.ParentId = s.IdCuenta)
+            SELECT IdCuenta FROM cuentas);
+    END IF;
+END $$

@@ -146,7 +146,7 @@ namespace TorvaDor.Capturas
         bool Revalida(out string error)
         {
             error = String.Empty;
-            Dbase.csqlCatalogoCuentas sqlCtaCta = new csqlCatalogoCuentas();
+            csqlCatalogoCuentas sqlCtaCta = new csqlCatalogoCuentas();
 
             // The first row's "Cuentas" column is read as the account count.
             using (System.Data.DataTable dtCtaCtas = sqlCtaCta.GetNumeroCuentas())

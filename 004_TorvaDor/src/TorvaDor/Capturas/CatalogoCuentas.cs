@@ -120,7 +120,7 @@ namespace TorvaDor.Capturas
             try
             {
                 lstCuentas.Clear();
-                Capturas.Consultas.csqlCatalogoCuentas xCatalogo = new Capturas.Consultas.csqlCatalogoCuentas();
+                csqlCatalogoCuentas xCatalogo = new csqlCatalogoCuentas();
 
                 using (DataTable dtDatosOpcion = xCatalogo.LeeCatalogoCuentas())
                 {
@@ -190,7 +190,7 @@ namespace TorvaDor.Capturas
 
                 try
                 {
-                    foreach (TorvaDor.csCuentaContable oCuenta in this.lstCuentasBD)
+                    foreach (csCuentaContable oCuenta in this.lstCuentasBD)
                     {
                         // The same list is reused for every account, so it is emptied first to
                         // avoid piling up parameters from earlier rows.
@@ -219,7 +219,7 @@ namespace TorvaDor.Capturas
                                 oCuenta.IdCuentaBD = Convert.ToInt32(parms[(parms.Count - 1)].Value);
 
                             //Actualiza parent por si creo una subcuenta
-                            foreach (TorvaDor.csCuentaContable oSubCuenta in this.lstCuentasBD)
+                            foreach (csCuentaContable oSubCuenta in this.lstCuentasBD)
                             {
                                 if (oSubCuenta.ParentId == oCuenta.IdCuenta)
                                     oSubCuenta.ParentId = oCuenta.IdCuentaBD;
@@ -290,10 +290,10 @@ namespace TorvaDor.Capturas
                 }
 
                 //Valido que cada columna traiga la informacion necesaria
-                Capturas.Consultas.csqlTiposContables xTiposCta = new Capturas.Consultas.csqlTiposContables();
+                csqlTiposContables xTiposCta = new csqlTiposContables();
                 DataTable dtTipoCta = xTiposCta.LeeTiposContables();
 
-                Capturas.Consultas.csqlSAT xCuentaSAT = new Capturas.Consultas.csqlSAT();
+                csqlSAT xCuentaSAT = new csqlSAT();
                 DataTable dtCuentaSAT = xCuentaSAT.LeeSATCuentas();
 
                 // Both lists are cleared before the rows are checked, so a file that fails part
@@ -481,7 +481,6 @@ namespace TorvaDor.Capturas
 
                 if (opResult == DialogResult.Cancel)
                 {
-                    csGlobal.cuenta = string.Empty;
                     e.Cancel = true;
                 }
                 else
@@ -492,6 +491,8 @@ namespace TorvaDor.Capturas
                         if (lstCuentasBD.Count > 0)
                             e.Cancel = true;
                     }
+                    else
+                        csGlobal.cuenta = string.Empty;
                 }
             }
         }
@@ -564,7 +565,7 @@ namespace TorvaDor.Capturas
                                 if (Cuenta.IdCuentaBD != 0)
                                 {
                                     //Valido que no existan polizas creadas
-                                    Capturas.Consultas.csqlPartPolizas xPolizas = new Capturas.Consultas.csqlPartPolizas();
+                                    csqlPartPolizas xPolizas = new csqlPartPolizas();
                                     using (DataTable dtPolizas = xPolizas.GetPolizasxIdCuenta(Cuenta.IdCuentaBD))
                                     {
                                         // The query is expected to return one row with a Polizas
@@ -739,7 +740,7 @@ namespace TorvaDor.Capturas
                 {
                     Cursor.Current = Cursors.WaitCursor;
 
-                    Capturas.Consultas.csqlCatalogoCuentas xLayout = new Capturas.Consultas.csqlCatalogoCuentas();
+                    csqlCatalogoCuentas xLayout = new csqlCatalogoCuentas();
 
                     DataTable dtLayout = xLayout.LeeCatalogoLayout();
 

@@ -1,0 +1,19 @@
+using System.Data;
+using System.Data.SqlClient;
+
+/// <summary>
+/// Partidas de las pólizas (tabla partpolizas).
+/// </summary>
+public class csqlPartPolizas
+{
+    Dbase.DefineBase DB = new Dbase.DefineBase(csGlobal.connEmpresa, 3, "");
+
+    // Partidas que usan la cuenta o alguna de sus subcuentas.
+    public DataTable GetPolizasxIdCuenta(int idCuenta)
+    {
+        return DB.ComandosDB.Ejecuta("SQL", "WITH RECURSIVE cuentas AS (SELECT IdCuenta FROM catalogocuentas WHERE IdCuenta = @IdCuenta" +
+            " UNION ALL SELECT c.IdCuenta FROM catalogocuentas c INNER JOIN cuentas s ON c.ParentId = s.IdCuenta)" +
+            " SELECT COUNT(*) AS Polizas FROM partpolizas WHERE IdCuenta IN (SELECT IdCuenta FROM cuentas)",
+            new[] { new SqlParameter("@IdCuenta", idCuenta) }, true);
+    }
+}
