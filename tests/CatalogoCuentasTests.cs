@@ -29,24 +29,23 @@ namespace Tests
             csGlobal.niveles = 4;
             csGlobal.nivel = new[] { 4, 3, 3, 3 };
             Sql("DELETE FROM partpolizas; DELETE FROM catalogocuentas");
-            // Los diálogos modales: guarda en guardaEn y cierra los mensajes.
+            // Los diálogos modales: el de guardar escribe en guardaEn; los mensajes se cierran.
             dialogos.Tick += (s, a) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
-                    ComboBox nombre = Todos(f).OfType<ComboBox>().FirstOrDefault();
+                    ComboBox nombre = Todos(f).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
                     if (nombre == null) { f.Close(); continue; }
                     nombre.Text = guardaEn;
                     Todos(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
                 }
             };
-            dialogos.Start();
         }
 
         public void Dispose()
         {
             dialogos.Stop();
-            if (!frm.IsDisposed) { frm.lstCuentasBD.Clear(); frm.Close(); }
+            if (frm != null && !frm.IsDisposed) { frm.lstCuentasBD.Clear(); frm.Close(); }
         }
 
         static DataTable Sql(string sql) { return new Dbase.DefineBase(csGlobal.connEmpresa, 3, "").ComandosDB.Ejecuta(sql, true); }
@@ -57,6 +56,7 @@ namespace Tests
         {
             csPermiso permiso = new csPermiso();
             permiso.GetPermiso("16");
+            dialogos.Start(); // en el hilo de la prueba, el que corre los diálogos
             CatalogoCuentas f = new CatalogoCuentas();
             f.Icon = xBasic.setIcon();
             f.Permiso = permiso;
@@ -104,9 +104,9 @@ namespace Tests
         [Fact]
         public void NoEliminaUnaMayorConPolizasEnSuSubcuenta()
         {
-            Sql("CALL ActualizaCatalogoCuentas(1, 0, 0, '6000-000-000-000', 'GASTOS', 6, 'D', '600', 1, 0, @m);" +
-                " CALL ActualizaCatalogoCuentas(1, @m, 1, '6000-001-000-000', 'RENTA', 6, 'D', '601.84', 1, 0, @s);" +
-                " INSERT INTO partpolizas (IdPoliza, IdCuenta) VALUES (1, @s)");
+            Sql("INSERT INTO catalogocuentas (IdCuenta, ParentId, Nivel, Cuenta, Nombre, Tipo, Naturaleza, CuentaSAT) VALUES" +
+                " (901, 0, 0, '6000-000-000-000', 'GASTOS', 6, 'D', '600'), (902, 901, 1, '6000-001-000-000', 'RENTA', 6, 'D', '601.84');" +
+                " INSERT INTO partpolizas (IdPoliza, IdCuenta) VALUES (1, 902)");
             CatalogoCuentas f = Abre();
             TreeList arbol = Campo<TreeList>(f, "tlCuentas");
             arbol.FocusedNode = arbol.Nodes[0];
