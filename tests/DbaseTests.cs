@@ -30,13 +30,18 @@ namespace Tests
         public bool Instalados;
     }
 
-    public class DbaseTests : IClassFixture<EsquemasInstalados>
+    // Las clases que usan la base comparten una sola instalación de los esquemas.
+    [CollectionDefinition("BD")]
+    public class BD : ICollectionFixture<EsquemasInstalados> { }
+
+    [Collection("BD")]
+    public class DbaseTests
     {
         readonly EsquemasInstalados esquemas;
         public DbaseTests(EsquemasInstalados e) { esquemas = e; }
 
         // Los parámetros de ActualizaFolios como los arma xBasic.CreaFolio.
-        static SqlParameter[] Folio(string codigo)
+        internal static SqlParameter[] Folio(string codigo)
         {
             var p = new List<SqlParameter>();
             xBasic.AsignaParams("p_TipoMov", 1, "Input", p);

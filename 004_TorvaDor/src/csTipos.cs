@@ -1,4 +1,3 @@
-using SPC;
 using System;
 using System.Data;
 using System.Collections.Generic;
@@ -10,13 +9,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Mask;
-using Google.Apis.Gmail.v1;
-using Google.Apis.Auth.OAuth2;
-using Google.Apis.Services;
-using Ionic.Zip;
 using System.Net.Mail;
 using System.Runtime.Remoting.Messaging;
-using MimeKit;
 using DevExpress.XtraPrinting;
 using System.Web.Services.Description;
 
