@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Mask;
-using Ionic.Zip;
 using System.Net.Mail;
 using System.Runtime.Remoting.Messaging;
 using DevExpress.XtraPrinting;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using Dbase;
 
-using TorvaDor.Funciones;
 using TorvaDor.Properties;
 
 using DevExpress.XtraBars;
