@@ -469,7 +469,11 @@ public class xBasic
 	
 	public static void LimpiaErrores(Control Page, ErrorProvider errorProv)
 	{
-		foreach (Control ctr in Page.Controls) {
+		// Mono pone el icono de error como control hijo del padre: se recorre una copia y se saltan
+		// esos iconos, o cada SetError agregaría otro al recorrido.
+		foreach (Control ctr in new List<Control>(System.Linq.Enumerable.OfType<Control>(Page.Controls))) {
+			if (ctr.GetType().DeclaringType == typeof(ErrorProvider))
+				continue;
 			errorProv.SetError(ctr, string.Empty);
 			if (ctr.HasChildren) {
 				LimpiaErrores(ctr, errorProv);

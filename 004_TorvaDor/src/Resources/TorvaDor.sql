@@ -46,3 +46,23 @@ CREATE TABLE IF NOT EXISTS usuarios (
 INSERT IGNORE INTO empresas (IdEmpresa, Nombre, RFC, FechaCreacion) VALUES (1, 'EMPRESA 1', 'XAXX010101000', NOW()) $$
 INSERT IGNORE INTO roles (IdRol, Descripcion, FechaCreacion) VALUES (1, 'ADMINISTRADOR', NOW()) $$
 INSERT IGNORE INTO usuarios (IdUsuario, IdRol, Codigo, Nombre, FechaCreacion) VALUES (1, 1, 'ADMIN', 'ADMINISTRADOR', NOW()) $$
+
+-- issue 13: empresas. p_TipoMov: 1 alta (regresa el nuevo IdEmpresa en p_LastIdEmpresa), 2 cambio, 3 baja.
+DROP PROCEDURE IF EXISTS ActualizaEmpresas $$
+CREATE PROCEDURE ActualizaEmpresas(IN p_TipoMov INT, IN p_Nombre VARCHAR(250), IN p_RFC VARCHAR(13),
+    IN p_CURP VARCHAR(18), IN p_Domicilio VARCHAR(250), IN p_NumExt VARCHAR(20), IN p_NumInt VARCHAR(20),
+    IN p_Colonia VARCHAR(100), IN p_IdUsuario INT, IN p_IdEmpresa INT, OUT p_LastIdEmpresa INT)
+BEGIN
+    SET p_LastIdEmpresa = 0;
+    IF p_TipoMov = 1 THEN
+        INSERT INTO empresas (Nombre, RFC, CURP, Domicilio, NumExt, NumInt, Colonia, IdUsuario, FechaCreacion)
+        VALUES (p_Nombre, p_RFC, p_CURP, p_Domicilio, p_NumExt, p_NumInt, p_Colonia, p_IdUsuario, NOW());
+        SET p_LastIdEmpresa = LAST_INSERT_ID();
+    ELSEIF p_TipoMov = 2 THEN
+        UPDATE empresas SET Nombre = p_Nombre, RFC = p_RFC, CURP = p_CURP, Domicilio = p_Domicilio, NumExt = p_NumExt,
+               NumInt = p_NumInt, Colonia = p_Colonia, IdUsuario = p_IdUsuario, FechaActualizacion = NOW()
+         WHERE IdEmpresa = p_IdEmpresa;
+    ELSEIF p_TipoMov = 3 THEN
+        DELETE FROM empresas WHERE IdEmpresa = p_IdEmpresa;
+    END IF;
+END $$
