@@ -74,7 +74,7 @@ public class Notificador
                         // An empty stored password is skipped rather than decrypted, leaving
                         // password null so the SMTP check below refuses to send.
                         if (dr["CAMPO"].ToString() == "PASSWORD" && xBasic.AsignaCampo(dr, "DATO") != null && xBasic.AsignaCampo(dr, "DATO") != string.Empty)
-                            password = xBasic.Decrypt(xBasic.AsignaCampo(dr, "DATO"), "<DECRYPTION_KEY>");
+                            password = xBasic.Decrypt(xBasic.AsignaCampo(dr, "DATO"), System.Configuration.ConfigurationManager.AppSettings["ClaveCorreo"]);
                         if (dr["CAMPO"].ToString() == "HOST")
                             host = xBasic.AsignaCampo(dr, "DATO");
                         // A non-numeric PUERTO throws here and is rethrown from the constructor.

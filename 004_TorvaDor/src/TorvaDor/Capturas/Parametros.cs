@@ -108,7 +108,7 @@ namespace TorvaDor.Capturas
                             if (dato == string.Empty)
                                 continue;
                             // Se cifra con la clave con la que Notificador la descifra.
-                            dato = xBasic.Encrypt(dato, "<DECRYPTION_KEY>");
+                            dato = xBasic.Encrypt(dato, System.Configuration.ConfigurationManager.AppSettings["ClaveCorreo"]);
                         }
                         List<SqlParameter> parametros = new List<SqlParameter>();
                         xBasic.AsignaParams("p_Grupo", grupo.Tag.ToString(), "Input", parametros);
@@ -124,7 +124,7 @@ namespace TorvaDor.Capturas
                     List<SqlParameter> parametros = new List<SqlParameter>();
                     parametros.Add(new SqlParameter("p_PFX", pfx));
                     // Se cifra con la clave con la que csServiciosSAT la descifra.
-                    xBasic.AsignaParams("p_LlavePassword", xBasic.Encrypt(txtLlavePassword.Text, "<CLAVE_DESCIFRADO>"), "Input", parametros);
+                    xBasic.AsignaParams("p_LlavePassword", xBasic.Encrypt(txtLlavePassword.Text, System.Configuration.ConfigurationManager.AppSettings["ClaveCertificado"]), "Input", parametros);
                     parametros.Add(new SqlParameter("p_FechaInicio", cert.NotBefore));
                     parametros.Add(new SqlParameter("p_FechaTermino", cert.NotAfter));
                     xBasic.AsignaParams("p_IdUsuario", csGlobal.usuarioProg, "Input", parametros);
