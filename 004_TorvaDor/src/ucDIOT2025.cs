@@ -13,7 +13,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using SATSQL;
 using TorvaDor.Capturas;
 
 public partial class ucDIOT2025 : UserControl

@@ -13,9 +13,6 @@ using Dbase;
 using System.Data;
 using System.ComponentModel;
 using TorvaDor.Capturas;
-using TorvaDor.SQL.SAT;
-using TorvaDor.SQL.Polizas;
-using TorvaDor.SQL.Utils;
 
 namespace TorvaDor
 {

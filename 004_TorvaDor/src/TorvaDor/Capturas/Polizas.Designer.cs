@@ -77,7 +77,7 @@ namespace TorvaDor.Capturas
             this.colP_IdPartPoliza = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colP_PrecargaDIOT = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colP_IdCuenta = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.tlCuentas = new RepositoryItemTreeListLookUpEditCuentas();
+            this.tlCuentas = new DevExpress.XtraEditors.RepositoryItemTreeListLookUpEditCuentas();
             this.repositoryItemCustomTreeListLookUpEdit1TreeList = new DevExpress.XtraTreeList.TreeList();
             this.colC_IdCuenta = new DevExpress.XtraTreeList.Columns.TreeListColumn();
             this.colC_ParentId = new DevExpress.XtraTreeList.Columns.TreeListColumn();
@@ -843,7 +843,7 @@ namespace TorvaDor.Capturas
         private DevExpress.XtraGrid.Columns.GridColumn col_Fecha;
         private DevExpress.XtraGrid.Columns.GridColumn col_Automatico;
         private DevExpress.XtraBars.BarButtonItem rbtnImprimir;
-        private RepositoryItemTreeListLookUpEditCuentas tlCuentas;
+        private DevExpress.XtraEditors.RepositoryItemTreeListLookUpEditCuentas tlCuentas;
         private DevExpress.XtraTreeList.TreeList repositoryItemCustomTreeListLookUpEdit1TreeList;
         private DevExpress.XtraTreeList.Columns.TreeListColumn colC_IdCuenta;
         private DevExpress.XtraTreeList.Columns.TreeListColumn colC_ParentId;

@@ -1,5 +1,3 @@
-namespace MisaRio.Aplicaciones.CuentasXPagar
-{
     partial class ucDIOT2025
     {
         #region Código generado por el Diseñador de componentes
@@ -1665,4 +1663,3 @@ namespace MisaRio.Aplicaciones.CuentasXPagar
 
         #endregion
     }
-}
