@@ -300,15 +300,6 @@ CREATE TABLE IF NOT EXISTS catalogocuentas (
     KEY ix_catalogocuentas_parent (ParentId)
 ) ENGINE=InnoDB $$
 
--- Sólo lo que lee la revisión de la baja de una cuenta; las pólizas completan la tabla.
-CREATE TABLE IF NOT EXISTS partpolizas (
-    IdPartPoliza INT NOT NULL AUTO_INCREMENT,
-    IdPoliza INT NOT NULL DEFAULT 0,
-    IdCuenta INT NOT NULL DEFAULT 0,
-    PRIMARY KEY (IdPartPoliza),
-    KEY ix_partpolizas_cuenta (IdCuenta)
-) ENGINE=InnoDB $$
-
 -- p_TipoMov: 1 alta (regresa el nuevo IdCuenta en p_LastIdCuenta), 2 cambio, 3 baja de la cuenta y sus subcuentas.
 DROP PROCEDURE IF EXISTS ActualizaCatalogoCuentas $$
 CREATE PROCEDURE ActualizaCatalogoCuentas(IN p_TipoMov INT, IN p_ParentId INT, IN p_Nivel INT, IN p_Cuenta VARCHAR(30),
@@ -330,4 +321,147 @@ BEGIN
                 UNION ALL SELECT c.IdCuenta FROM catalogocuentas c INNER JOIN cuentas s ON c.ParentId = s.IdCuenta)
             SELECT IdCuenta FROM cuentas);
     END IF;
+
+-- issue 9 (periodos): saldos iniciales por periodo y cuenta, que el traspaso de saldos llena con los
+-- finales del periodo anterior. Las pólizas y sus partidas (issue 16) van aquí porque las leen los
+-- saldos y la póliza anual.
+CREATE TABLE IF NOT EXISTS polizas (
+    IdPoliza INT NOT NULL AUTO_INCREMENT,
+    IdPeriodo INT NOT NULL,
+    IdFolioPoliza INT NOT NULL DEFAULT 0,
+    Folio VARCHAR(20) NOT NULL DEFAULT '',
+    Fecha DATE NULL,
+    Concepto VARCHAR(250) NOT NULL DEFAULT '',
+    TotalCargos DECIMAL(18,2) NOT NULL DEFAULT 0,
+    TotalAbonos DECIMAL(18,2) NOT NULL DEFAULT 0,
+    IdUsuario INT NOT NULL DEFAULT 0,
+    FechaCreacion DATETIME NULL,
+    FechaActualizacion DATETIME NULL,
+    PRIMARY KEY (IdPoliza),
+    KEY ix_polizas (IdPeriodo)
+) ENGINE=InnoDB $$
+
+CREATE TABLE IF NOT EXISTS partpolizas (
+    IdPartPoliza INT NOT NULL AUTO_INCREMENT,
+    IdPoliza INT NOT NULL,
+    IdPeriodo INT NOT NULL,
+    IdCuenta INT NOT NULL,
+    Concepto VARCHAR(250) NOT NULL DEFAULT '',
+    Cargo DECIMAL(18,2) NOT NULL DEFAULT 0,
+    Abono DECIMAL(18,2) NOT NULL DEFAULT 0,
+    IdCFDI INT NOT NULL DEFAULT 0,
+    PrecargaDIOT TINYINT(1) NOT NULL DEFAULT 0,
+    DIOT MEDIUMBLOB NULL,
+    IdUsuario INT NOT NULL DEFAULT 0,
+    FechaCreacion DATETIME NULL,
+    PRIMARY KEY (IdPartPoliza),
+    KEY ix_partpolizas (IdPoliza),
+    KEY ix_partpolizas_cuenta (IdPeriodo, IdCuenta)
+) ENGINE=InnoDB $$
+
+CREATE TABLE IF NOT EXISTS saldos (
+    IdPeriodo INT NOT NULL,
+    IdCuenta INT NOT NULL,
+    SaldoInicial DECIMAL(18,2) NOT NULL DEFAULT 0,
+    PRIMARY KEY (IdPeriodo, IdCuenta)
+) ENGINE=InnoDB $$
+
+-- Saldo final de cada cuenta del periodo origen como saldo inicial del destino (en la naturaleza
+-- de la cuenta: D cargos menos abonos, A abonos menos cargos); el traspaso repetido lo reemplaza.
+DROP PROCEDURE IF EXISTS ActualizaTraspasoSaldos $$
+CREATE PROCEDURE ActualizaTraspasoSaldos(IN p_IdPeriodoOrigen INT, IN p_IdPeriodoDestino INT)
+BEGIN
+    DELETE FROM saldos WHERE IdPeriodo = p_IdPeriodoDestino;
+    INSERT INTO saldos (IdPeriodo, IdCuenta, SaldoInicial)
+    SELECT p_IdPeriodoDestino, m.IdCuenta, SUM(m.Importe)
+      FROM (SELECT IdCuenta, SaldoInicial AS Importe FROM saldos WHERE IdPeriodo = p_IdPeriodoOrigen
+            UNION ALL
+            SELECT pp.IdCuenta, IF(c.Naturaleza = 'A', pp.Abono - pp.Cargo, pp.Cargo - pp.Abono)
+              FROM partpolizas pp INNER JOIN catalogocuentas c ON c.IdCuenta = pp.IdCuenta
+             WHERE pp.IdPeriodo = p_IdPeriodoOrigen) m
+     GROUP BY m.IdCuenta;
 END $$
+
+-- Encabezado de póliza, con los parámetros de prPolizas: 1 alta (regresa el IdPoliza), 2 cambio
+-- (sus partidas se borran y prPolizas las vuelve a dar de alta), 3 baja con sus partidas. En el alta
+-- el folio de un tipo automático es su código y el consecutivo siguiente al ancho del tipo; cambio y
+-- baja sueltan los CFDI de la póliza, que ActualizaPartPolizas vuelve a ligar.
+DROP PROCEDURE IF EXISTS ActualizaPolizas $$
+CREATE PROCEDURE ActualizaPolizas(IN p_TipoMov INT, IN p_IdPeriodo INT, IN p_IdFolioPoliza INT, IN p_Folio VARCHAR(20),
+    IN p_Fecha DATE, IN p_Concepto VARCHAR(250), IN p_TotalCargos DECIMAL(18,2), IN p_TotalAbonos DECIMAL(18,2),
+    IN p_IdUsuario INT, IN p_IdPoliza INT, OUT p_LastIdPoliza INT)
+BEGIN
+    DECLARE v_Folio VARCHAR(20) DEFAULT IFNULL(p_Folio, '');
+    SET p_LastIdPoliza = 0;
+    IF p_TipoMov = 1 THEN
+        UPDATE folios SET Consecutivo = Consecutivo + 1 WHERE IdFolio = p_IdFolioPoliza AND Automatico = 1;
+        IF ROW_COUNT() > 0 THEN
+            SELECT CONCAT(Codigo, LPAD(Consecutivo, GREATEST(Ancho, CHAR_LENGTH(Consecutivo)), '0')) INTO v_Folio
+              FROM folios WHERE IdFolio = p_IdFolioPoliza;
+        END IF;
+        INSERT INTO polizas (IdPeriodo, IdFolioPoliza, Folio, Fecha, Concepto, TotalCargos, TotalAbonos, IdUsuario, FechaCreacion)
+        VALUES (p_IdPeriodo, p_IdFolioPoliza, v_Folio, p_Fecha, p_Concepto, p_TotalCargos, p_TotalAbonos, p_IdUsuario, NOW());
+        SET p_LastIdPoliza = LAST_INSERT_ID();
+    ELSE
+        UPDATE cfdis SET IdPoliza = 0 WHERE IdPoliza = p_IdPoliza;
+        DELETE FROM partpolizas WHERE IdPoliza = p_IdPoliza;
+        IF p_TipoMov = 2 THEN
+            UPDATE polizas SET IdFolioPoliza = p_IdFolioPoliza, Fecha = p_Fecha, Concepto = p_Concepto,
+                   TotalCargos = p_TotalCargos, TotalAbonos = p_TotalAbonos, IdUsuario = p_IdUsuario, FechaActualizacion = NOW()
+             WHERE IdPoliza = p_IdPoliza;
+        ELSE
+            DELETE FROM polizas WHERE IdPoliza = p_IdPoliza;
+        END IF;
+    END IF;
+END $$
+
+DROP PROCEDURE IF EXISTS ActualizaPartPolizas $$
+CREATE PROCEDURE ActualizaPartPolizas(IN p_IdPoliza INT, IN p_IdPeriodo INT, IN p_IdCuenta INT, IN p_Concepto VARCHAR(250),
+    IN p_Cargo DECIMAL(18,2), IN p_Abono DECIMAL(18,2), IN p_IdCFDI INT, IN p_PrecargaDIOT TINYINT, IN p_IdUsuario INT,
+    OUT p_LastIdPartida INT)
+BEGIN
+    INSERT INTO partpolizas (IdPoliza, IdPeriodo, IdCuenta, Concepto, Cargo, Abono, IdCFDI, PrecargaDIOT, IdUsuario, FechaCreacion)
+    VALUES (p_IdPoliza, p_IdPeriodo, p_IdCuenta, p_Concepto, p_Cargo, p_Abono, IFNULL(p_IdCFDI, 0), IFNULL(p_PrecargaDIOT, 0), p_IdUsuario, NOW());
+    SET p_LastIdPartida = LAST_INSERT_ID();
+    -- El CFDI de la partida queda contabilizado en la póliza.
+    IF p_IdCFDI > 0 THEN
+        UPDATE cfdis SET IdPoliza = p_IdPoliza WHERE IdCFDI = p_IdCFDI;
+    END IF;
+END $$
+
+-- issue 16 (pólizas): catálogos del SAT de la DIOT que consultan ucDIOT2024 y ucDIOT2025 (tipo de
+-- tercero, tipo de operación con los tipos de tercero que la admiten, países de c_Pais); una parte.
+CREATE TABLE IF NOT EXISTS sattipotercero (
+    IdTipoTercero VARCHAR(2) NOT NULL,
+    TipoTercero VARCHAR(60) NOT NULL DEFAULT '',
+    PRIMARY KEY (IdTipoTercero)
+) ENGINE=InnoDB $$
+
+INSERT IGNORE INTO sattipotercero (IdTipoTercero, TipoTercero) VALUES
+    ('04', 'PROVEEDOR NACIONAL'), ('05', 'PROVEEDOR EXTRANJERO'), ('15', 'PROVEEDOR GLOBAL') $$
+
+CREATE TABLE IF NOT EXISTS sattipooperacion (
+    IdTipoOperacion VARCHAR(2) NOT NULL,
+    TipoOperacion VARCHAR(80) NOT NULL DEFAULT '',
+    Terceros VARCHAR(20) NOT NULL DEFAULT '',
+    PRIMARY KEY (IdTipoOperacion)
+) ENGINE=InnoDB $$
+
+INSERT IGNORE INTO sattipooperacion (IdTipoOperacion, TipoOperacion, Terceros) VALUES
+    ('02', 'ENAJENACIÓN DE BIENES', '04,05'), ('03', 'PRESTACIÓN DE SERVICIOS PROFESIONALES', '04,05'),
+    ('06', 'USO O GOCE TEMPORAL DE BIENES', '04,05'), ('07', 'IMPORTACIÓN DE BIENES O SERVICIOS', '05'),
+    ('08', 'IMPORTACIÓN POR TRANSFERENCIA VIRTUAL', '05'), ('85', 'OTROS', '04,05'),
+    ('87', 'OPERACIONES GLOBALES', '15') $$
+
+CREATE TABLE IF NOT EXISTS satpaises (
+    Codigo VARCHAR(3) NOT NULL,
+    Descripcion VARCHAR(80) NOT NULL DEFAULT '',
+    PRIMARY KEY (Codigo)
+) ENGINE=InnoDB $$
+
+INSERT IGNORE INTO satpaises (Codigo, Descripcion) VALUES
+    ('ARG', 'Argentina'), ('BRA', 'Brasil'), ('CAN', 'Canadá'), ('CHL', 'Chile'), ('CHN', 'China'),
+    ('COL', 'Colombia'), ('DEU', 'Alemania'), ('ESP', 'España'), ('FRA', 'Francia'),
+    ('GBR', 'Reino Unido de la Gran Bretaña e Irlanda del Norte'), ('IND', 'India'), ('ITA', 'Italia'),
+    ('JPN', 'Japón'), ('KOR', 'Corea (la República de)'), ('MEX', 'México'), ('NLD', 'Países Bajos'),
+    ('USA', 'Estados Unidos (los)'), ('ZZZ', 'Países no declarados') $$

@@ -271,9 +271,9 @@ namespace TorvaDor
                                 p.PrecargaDIOT = true;
                                 p.DIOT2025 = xBasic.DecodificaDIOT2025((Byte[])dr["DIOT"]);
                                 csqlRFCs func2 = new csqlRFCs();
-                                // This assumes the RFC exists in the RFC table. With no row,
-                                // Rows[0] throws and the whole save fails.
+                                // An RFC missing from the RFC table keeps the preloaded data.
                                 using (DataTable dtRFC = func2.LeeRFCXRFC(p.DIOT2025.RFC))
+                                if (dtRFC.Rows.Count > 0)
                                 {
                                     DataRow drRFC = dtRFC.Rows[0];
                                     p.DIOT2025.IdFiscal = xBasic.AsignaCampo(drRFC, "IdFiscal", (string)null);
