@@ -321,6 +321,7 @@ BEGIN
                 UNION ALL SELECT c.IdCuenta FROM catalogocuentas c INNER JOIN cuentas s ON c.ParentId = s.IdCuenta)
             SELECT IdCuenta FROM cuentas);
     END IF;
+END $$
 
 -- issue 9 (periodos): saldos iniciales por periodo y cuenta, que el traspaso de saldos llena con los
 -- finales del periodo anterior. Las pólizas y sus partidas (issue 16) van aquí porque las leen los
@@ -343,9 +344,9 @@ CREATE TABLE IF NOT EXISTS polizas (
 
 CREATE TABLE IF NOT EXISTS partpolizas (
     IdPartPoliza INT NOT NULL AUTO_INCREMENT,
-    IdPoliza INT NOT NULL,
-    IdPeriodo INT NOT NULL,
-    IdCuenta INT NOT NULL,
+    IdPoliza INT NOT NULL DEFAULT 0,
+    IdPeriodo INT NOT NULL DEFAULT 0,
+    IdCuenta INT NOT NULL DEFAULT 0,
     Concepto VARCHAR(250) NOT NULL DEFAULT '',
     Cargo DECIMAL(18,2) NOT NULL DEFAULT 0,
     Abono DECIMAL(18,2) NOT NULL DEFAULT 0,

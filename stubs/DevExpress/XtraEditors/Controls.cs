@@ -64,10 +64,12 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
     }
 
-    public class SplitGroupPanel : Panel
+    public class SplitGroupPanel : Panel, ISupportInitialize
     {
         public new BorderStyles BorderStyle { get; set; }
         public int MinSize { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     /// <summary>Dos paneles con divisor; SplitterPosition es el ancho (o alto) del panel fijo.</summary>
