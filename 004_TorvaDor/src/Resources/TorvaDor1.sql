@@ -331,3 +331,126 @@ BEGIN
             SELECT IdCuenta FROM cuentas);
     END IF;
 END $$
+
+-- issue 15: RFCs de clientes, proveedores y empleados (rfcs, ActualizaRFCS) y catálogos del SAT de la DIOT.
+CREATE TABLE IF NOT EXISTS satpaises (
+    Codigo VARCHAR(3) NOT NULL,
+    Descripcion VARCHAR(100) NOT NULL DEFAULT '',
+    PRIMARY KEY (Codigo)
+) ENGINE=InnoDB $$
+
+INSERT IGNORE INTO satpaises (Codigo, Descripcion) VALUES
+    ('ARG', 'Argentina'), ('AUS', 'Australia'), ('BEL', 'Bélgica'), ('BRA', 'Brasil'), ('CAN', 'Canadá'),
+    ('CHE', 'Suiza'), ('CHL', 'Chile'), ('CHN', 'China'), ('COL', 'Colombia'), ('CRI', 'Costa Rica'),
+    ('DEU', 'Alemania'), ('ESP', 'España'), ('FRA', 'Francia'), ('GBR', 'Reino Unido'), ('GTM', 'Guatemala'),
+    ('IND', 'India'), ('ITA', 'Italia'), ('JPN', 'Japón'), ('KOR', 'Corea del Sur'), ('NLD', 'Países Bajos'),
+    ('PAN', 'Panamá'), ('PER', 'Perú'), ('SGP', 'Singapur'), ('TWN', 'Taiwán'), ('USA', 'Estados Unidos de América'),
+    ('ZZZ', 'Otro') $$
+
+CREATE TABLE IF NOT EXISTS sattipotercero (
+    IdTipoTercero VARCHAR(2) NOT NULL,
+    TipoTercero VARCHAR(60) NOT NULL DEFAULT '',
+    PRIMARY KEY (IdTipoTercero)
+) ENGINE=InnoDB $$
+
+INSERT IGNORE INTO sattipotercero (IdTipoTercero, TipoTercero) VALUES
+    ('04', 'Proveedor nacional'), ('05', 'Proveedor extranjero'), ('15', 'Proveedor global') $$
+
+-- Tipos de operación que admite cada tipo de tercero.
+CREATE TABLE IF NOT EXISTS sattipooperacion (
+    IdTipoTercero VARCHAR(2) NOT NULL,
+    IdTipoOperacion VARCHAR(2) NOT NULL,
+    TipoOperacion VARCHAR(60) NOT NULL DEFAULT '',
+    PRIMARY KEY (IdTipoTercero, IdTipoOperacion)
+) ENGINE=InnoDB $$
+
+INSERT IGNORE INTO sattipooperacion (IdTipoTercero, IdTipoOperacion, TipoOperacion) VALUES
+    ('04', '02', 'Enajenación de bienes'), ('04', '03', 'Prestación de servicios profesionales'),
+    ('04', '06', 'Uso o goce temporal de bienes'), ('04', '85', 'Otros'),
+    ('05', '02', 'Enajenación de bienes'), ('05', '03', 'Prestación de servicios profesionales'),
+    ('05', '06', 'Uso o goce temporal de bienes'), ('05', '07', 'Importación de bienes o servicios'),
+    ('05', '08', 'Importación por transferencia virtual'), ('05', '85', 'Otros'),
+    ('15', '85', 'Otros'), ('15', '87', 'Operaciones globales') $$
+
+-- Plantillas contables (mínimo que lee la configuración de los RFCs; issue 11 las completa) y tipos de importe:
+-- Tipo es la Llave con que prCFDI guarda cada importe en cfdisimportes; Cargo/Abono de las partidas son IdImporte.
+CREATE TABLE IF NOT EXISTS tiposimportes (
+    IdImporte INT NOT NULL,
+    Tipo VARCHAR(30) NOT NULL,
+    Descripcion VARCHAR(100) NOT NULL DEFAULT '',
+    PRIMARY KEY (IdImporte),
+    UNIQUE KEY uk_tiposimportes (Tipo)
+) ENGINE=InnoDB $$
+
+INSERT IGNORE INTO tiposimportes (IdImporte, Tipo, Descripcion) VALUES
+    (1, 'IMPORTE', 'Importe de los conceptos'), (2, 'DESCUENTO', 'Descuento'), (3, 'SUBTOTAL', 'Subtotal (importe menos descuento)'),
+    (4, 'IVA', 'IVA trasladado'), (5, 'IEPS', 'IEPS trasladado'), (6, 'RETISR', 'ISR retenido'), (7, 'RETIVA', 'IVA retenido'),
+    (8, 'PERCEPCIONES', 'Total de percepciones'), (9, 'DEDUCCIONES', 'Total de deducciones'), (10, 'OTROSPAGOS', 'Total de otros pagos'),
+    (11, 'PAGOS', 'Monto de los pagos'), (12, 'TOTAL', 'Total del comprobante') $$
+
+CREATE TABLE IF NOT EXISTS plantillascontables (
+    IdPlantillaContable INT NOT NULL AUTO_INCREMENT,
+    Codigo VARCHAR(20) NOT NULL,
+    Descripcion VARCHAR(200) NOT NULL DEFAULT '',
+    IdUsuario INT NOT NULL DEFAULT 0,
+    FechaCreacion DATETIME NULL,
+    FechaActualizacion DATETIME NULL,
+    PRIMARY KEY (IdPlantillaContable),
+    UNIQUE KEY uk_plantillascontables (Codigo)
+) ENGINE=InnoDB $$
+
+CREATE TABLE IF NOT EXISTS partplantillascontables (
+    IdPartPlantillaContable INT NOT NULL AUTO_INCREMENT,
+    IdPlantillaContable INT NOT NULL,
+    IdCuenta INT NOT NULL DEFAULT 0,
+    Cargo INT NOT NULL DEFAULT 0,
+    Abono INT NOT NULL DEFAULT 0,
+    IdUsuario INT NOT NULL DEFAULT 0,
+    PRIMARY KEY (IdPartPlantillaContable),
+    KEY ix_partplantillascontables (IdPlantillaContable)
+) ENGINE=InnoDB $$
+
+-- Tipo: 1 cliente, 2 proveedor, 3 empleado. Configuracion: csRFC serializado (BinaryFormatter).
+CREATE TABLE IF NOT EXISTS rfcs (
+    IdRFC INT NOT NULL AUTO_INCREMENT,
+    Tipo INT NOT NULL,
+    RFC VARCHAR(20) NOT NULL,
+    Nombre VARCHAR(300) NOT NULL DEFAULT '',
+    TipoZonaFronteriza INT NOT NULL DEFAULT 0,
+    TipoTercero VARCHAR(2) NOT NULL DEFAULT '',
+    TipoOperacion VARCHAR(2) NOT NULL DEFAULT '',
+    IdFiscal VARCHAR(40) NOT NULL DEFAULT '',
+    Pais VARCHAR(3) NOT NULL DEFAULT '',
+    Nacionalidad VARCHAR(100) NOT NULL DEFAULT '',
+    Jurisdiccion VARCHAR(100) NOT NULL DEFAULT '',
+    Configuracion MEDIUMBLOB NULL,
+    IdUsuario INT NOT NULL DEFAULT 0,
+    FechaCreacion DATETIME NULL,
+    FechaActualizacion DATETIME NULL,
+    PRIMARY KEY (IdRFC),
+    KEY ix_rfcs_tipo_rfc (Tipo, RFC)
+) ENGINE=InnoDB $$
+
+-- p_TipoMov: 1 alta (regresa el nuevo IdRFC en p_LastIdRFC), 2 cambio, 3 baja.
+DROP PROCEDURE IF EXISTS ActualizaRFCS $$
+CREATE PROCEDURE ActualizaRFCS(IN p_TipoMov INT, IN p_Tipo INT, IN p_RFC VARCHAR(20), IN p_TipoZonaFronteriza INT,
+    IN p_Nombre VARCHAR(300), IN p_TipoTercero VARCHAR(2), IN p_TipoOperacion VARCHAR(2), IN p_IdFiscal VARCHAR(40),
+    IN p_Pais VARCHAR(3), IN p_Nacionalidad VARCHAR(100), IN p_Jurisdiccion VARCHAR(100), IN p_IdUsuario INT,
+    IN p_IdRFC INT, OUT p_LastIdRFC INT)
+BEGIN
+    SET p_LastIdRFC = 0;
+    IF p_TipoMov = 1 THEN
+        INSERT INTO rfcs (Tipo, RFC, Nombre, TipoZonaFronteriza, TipoTercero, TipoOperacion, IdFiscal, Pais, Nacionalidad,
+               Jurisdiccion, IdUsuario, FechaCreacion, FechaActualizacion)
+        VALUES (p_Tipo, p_RFC, p_Nombre, IFNULL(p_TipoZonaFronteriza, 0), p_TipoTercero, p_TipoOperacion, p_IdFiscal, p_Pais,
+               p_Nacionalidad, p_Jurisdiccion, p_IdUsuario, NOW(), NOW());
+        SET p_LastIdRFC = LAST_INSERT_ID();
+    ELSEIF p_TipoMov = 2 THEN
+        UPDATE rfcs SET RFC = p_RFC, Nombre = p_Nombre, TipoZonaFronteriza = IFNULL(p_TipoZonaFronteriza, 0),
+               TipoTercero = p_TipoTercero, TipoOperacion = p_TipoOperacion, IdFiscal = p_IdFiscal, Pais = p_Pais,
+               Nacionalidad = p_Nacionalidad, Jurisdiccion = p_Jurisdiccion, IdUsuario = p_IdUsuario, FechaActualizacion = NOW()
+         WHERE IdRFC = p_IdRFC;
+    ELSEIF p_TipoMov = 3 THEN
+        DELETE FROM rfcs WHERE IdRFC = p_IdRFC;
+    END IF;
+END $$

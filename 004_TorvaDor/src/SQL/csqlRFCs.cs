@@ -2,7 +2,7 @@ using System.Data;
 using System.Data.SqlClient;
 
 /// <summary>
-/// RFCs de clientes y proveedores (tabla rfcs). Aquí sólo lo que xBasic lee.
+/// RFCs de clientes (Tipo 1), proveedores (2) y empleados (3), tabla rfcs.
 /// </summary>
 public class csqlRFCs
 {
@@ -18,5 +18,31 @@ public class csqlRFCs
     {
         return DB.ComandosDB.Ejecuta("SQL", "SELECT * FROM rfcs WHERE RFC = @RFC",
             new[] { new SqlParameter("@RFC", rfc) }, true);
+    }
+
+    public DataTable LeeRFCXIdRFC(int idRFC)
+    {
+        return DB.ComandosDB.Ejecuta("SQL", "SELECT * FROM rfcs WHERE IdRFC = @IdRFC",
+            new[] { new SqlParameter("@IdRFC", idRFC) }, true);
+    }
+
+    public DataTable LeeRFCxIdFiscal(string idFiscal)
+    {
+        return DB.ComandosDB.Ejecuta("SQL", "SELECT * FROM rfcs WHERE IdFiscal = @IdFiscal",
+            new[] { new SqlParameter("@IdFiscal", idFiscal) }, true);
+    }
+
+    public DataTable LeeRFCxTipoRFC(int tipo, string rfc)
+    {
+        return DB.ComandosDB.Ejecuta("SQL", "SELECT * FROM rfcs WHERE Tipo = @Tipo AND RFC = @RFC",
+            new[] { new SqlParameter("@Tipo", tipo), new SqlParameter("@RFC", rfc) }, true);
+    }
+
+    // IdRFC, Tipo y RFC van primero: las DIOT agregan renglones genéricos con esas tres columnas.
+    public DataTable LeeRFCXTipo(int tipo)
+    {
+        return DB.ComandosDB.Ejecuta("SQL", "SELECT IdRFC, Tipo, RFC, Nombre, TipoTercero, TipoOperacion, IdFiscal, Pais," +
+            " Nacionalidad, Jurisdiccion, TipoZonaFronteriza, Configuracion, IdUsuario, FechaCreacion, FechaActualizacion" +
+            " FROM rfcs WHERE Tipo = @Tipo ORDER BY RFC", new[] { new SqlParameter("@Tipo", tipo) }, true);
     }
 }

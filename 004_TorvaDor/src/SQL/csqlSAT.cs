@@ -1,4 +1,5 @@
 using System.Data;
+using System.Data.SqlClient;
 
 /// <summary>
 /// Catálogos del SAT.
@@ -12,5 +13,36 @@ public class csqlSAT
     {
         return DB.ComandosDB.Ejecuta("SELECT Cuenta, Descripcion, Nivel, CONCAT(Cuenta, ' ', Descripcion) AS DisplayCuenta" +
             " FROM satcuentas ORDER BY Cuenta", true);
+    }
+    // Catálogos de la DIOT: países (c_Pais, ZZZ = otro), tipos de tercero y tipos de operación por tipo de tercero.
+    public DataTable LeeSATPaises()
+    {
+        return DB.ComandosDB.Ejecuta("SELECT Codigo, Descripcion FROM satpaises ORDER BY Descripcion", true);
+    }
+
+    public DataTable LeeSATTipoTercero()
+    {
+        return DB.ComandosDB.Ejecuta("SELECT IdTipoTercero, TipoTercero FROM sattipotercero ORDER BY IdTipoTercero", true);
+    }
+
+    public DataTable LeeSATTipoOperacionNacional()
+    {
+        return LeeSATTipoOperacion("04");
+    }
+
+    public DataTable LeeSATTipoOperacionExtranjero()
+    {
+        return LeeSATTipoOperacion("05");
+    }
+
+    public DataTable LeeSATTipoOperacionGlobal()
+    {
+        return LeeSATTipoOperacion("15");
+    }
+
+    private DataTable LeeSATTipoOperacion(string tipoTercero)
+    {
+        return DB.ComandosDB.Ejecuta("SQL", "SELECT IdTipoOperacion, TipoOperacion FROM sattipooperacion WHERE IdTipoTercero = @IdTipoTercero" +
+            " ORDER BY IdTipoOperacion", new[] { new SqlParameter("@IdTipoTercero", tipoTercero) }, true);
     }
 }

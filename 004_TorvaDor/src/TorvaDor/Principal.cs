@@ -861,8 +861,8 @@ namespace TorvaDor
                         Capturas.RFCs DRFCs1 = new Capturas.RFCs();
                         DRFCs1.Text = "Edición de RFC de empleado";
                         DRFCs1.Permiso = permiso;
-                        DRFCs1.TipoMovimiento = 3;
-                        DRFCs1.Tipo = 2;
+                        DRFCs1.TipoMovimiento = 2; //Edición
+                        DRFCs1.Tipo = 3; //RFC de empleado
                         DRFCs1.BtnCancelarCaption = "Eliminar";
                         DRFCs1.Id = frmCatalogo.RFC.IdRFC; 
                         DRFCs1.ShowDialog();

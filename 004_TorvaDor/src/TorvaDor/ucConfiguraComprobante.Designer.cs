@@ -24,7 +24,7 @@ namespace TorvaDor
             this.gPartidas = new DevExpress.XtraGrid.GridControl();
             this.gvPartidas = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colP_IdCuenta = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.tlCuentas = new Capturas.RepositoryItemTreeListLookUpEditCuentas();
+            this.tlCuentas = new DevExpress.XtraEditors.RepositoryItemTreeListLookUpEditCuentas();
             this.repositoryItemCustomTreeListLookUpEdit1TreeList = new DevExpress.XtraTreeList.TreeList();
             this.colC_IdCuenta = new DevExpress.XtraTreeList.Columns.TreeListColumn();
             this.colC_ParentId = new DevExpress.XtraTreeList.Columns.TreeListColumn();
@@ -179,7 +179,7 @@ namespace TorvaDor
             this.colC_Cuenta,
             this.colC_Nombre,
             this.colC_DisplayCuenta});
-            this.repositoryItemCustomTreeListLookUpEdit1TreeList.KeyFieldName = "IDCuenta";
+            this.repositoryItemCustomTreeListLookUpEdit1TreeList.KeyFieldName = "IdCuenta";
             this.repositoryItemCustomTreeListLookUpEdit1TreeList.Location = new System.Drawing.Point(0, 0);
             this.repositoryItemCustomTreeListLookUpEdit1TreeList.Name = "repositoryItemCustomTreeListLookUpEdit1TreeList";
             this.repositoryItemCustomTreeListLookUpEdit1TreeList.OptionsFilter.FilterMode = DevExpress.XtraTreeList.FilterMode.EntireBranch;
@@ -424,7 +424,7 @@ namespace TorvaDor
         private DevExpress.XtraGrid.Columns.GridColumn col_Descripcion;
         private DevExpress.XtraEditors.ControlNavigator cnPartidas;
         private System.Windows.Forms.Label lblComprobante;
-        private Capturas.RepositoryItemTreeListLookUpEditCuentas tlCuentas;
+        private DevExpress.XtraEditors.RepositoryItemTreeListLookUpEditCuentas tlCuentas;
         private DevExpress.XtraTreeList.TreeList repositoryItemCustomTreeListLookUpEdit1TreeList;
         private DevExpress.XtraTreeList.Columns.TreeListColumn colC_IdCuenta;
         private DevExpress.XtraTreeList.Columns.TreeListColumn colC_ParentId;

@@ -175,9 +175,9 @@ namespace TorvaDor
                         break;
                     case "Abono":
                         // Both Cargo and Abono are checked under the Abono column, so the rule
-                        // runs once per row whatever order the columns are in. Both null means no
+                        // runs once per row whatever order the columns are in. Both 0 means no
                         // amount type was chosen.
-                        if (grid.GetRowCellValue(grid.FocusedRowHandle, "Cargo") == DBNull.Value && grid.GetRowCellValue(grid.FocusedRowHandle, "Abono") == DBNull.Value)
+                        if (Convert.ToInt32(grid.GetRowCellValue(grid.FocusedRowHandle, "Cargo")) == 0 && Convert.ToInt32(grid.GetRowCellValue(grid.FocusedRowHandle, "Abono")) == 0)
                         {
                             col = column;
                             error = "Favor de indicar el tipo de importe a considerar ya sea como cargo o bien como abono";

@@ -117,6 +117,13 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraEditors.ViewInfo
 {
+    /// <summary>Lo que pinta una celda de texto de la rejilla: la imagen de contexto se dibuja antes del texto.</summary>
+    public class TextEditViewInfo
+    {
+        public System.Drawing.Image ContextImage { get; set; }
+        public void CalcViewInfo() { }
+    }
+
     public class BaseStyleControlViewInfo
     {
         public BaseStyleControlViewInfo(Control owner) { OwnerControl = owner; }

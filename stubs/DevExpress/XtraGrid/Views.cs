@@ -547,7 +547,19 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (CustomDrawCell == null || e.RowIndex >= DataRowCount) return;
             var a = new AppearanceObject { BackColor = e.CellStyle.BackColor, ForeColor = e.CellStyle.ForeColor, Font = e.CellStyle.Font };
             var c = new RowCellCustomDrawEventArgs(e.Graphics, e.CellBounds, e.RowIndex, col, GetRowCellValue(e.RowIndex, col), Convert.ToString(e.FormattedValue), a);
+            var info = new XtraEditors.ViewInfo.TextEditViewInfo();
+            ((Grid.ViewInfo.GridCellInfo)c.Cell).ViewInfo = info;
             CustomDrawCell(this, c);
+            if (!c.Handled && info.ContextImage != null)
+            {
+                // La imagen de contexto va a la izquierda del texto, como en DevExpress.
+                e.Paint(e.ClipBounds, DataGridViewPaintParts.All & ~DataGridViewPaintParts.ContentForeground);
+                Image img = info.ContextImage;
+                e.Graphics.DrawImage(img, e.CellBounds.X + 2, e.CellBounds.Y + (e.CellBounds.Height - img.Height) / 2);
+                var texto = new Rectangle(e.CellBounds.X + img.Width + 4, e.CellBounds.Y, Math.Max(0, e.CellBounds.Width - img.Width - 4), e.CellBounds.Height);
+                TextRenderer.DrawText(e.Graphics, c.DisplayText, e.CellStyle.Font, texto, e.CellStyle.ForeColor, TextFormatFlags.VerticalCenter);
+                c.Handled = true;
+            }
             e.Handled = c.Handled;
         }
     }

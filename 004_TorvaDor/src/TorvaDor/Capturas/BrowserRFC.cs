@@ -1,4 +1,3 @@
-using TorvaDor.Clases;
 using System;
 using System.Data;
 using System.Diagnostics;

@@ -205,7 +205,6 @@ namespace TorvaDor.Capturas {
             this.gvGrid.OptionsPrint.ExpandAllDetails = true;
             this.gvGrid.OptionsPrint.PrintDetails = true;
             this.gvGrid.OptionsView.ShowFooter = true;
-            this.gvGrid.CustomDrawColumnHeader += new DevExpress.XtraGrid.Views.Grid.ColumnHeaderCustomDrawEventHandler(this.gvGrid_CustomDrawColumnHeader);
             this.gvGrid.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.gvGrid_CustomDrawCell);
             // 
             // col_IdRFC
