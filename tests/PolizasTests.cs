@@ -31,10 +31,7 @@ namespace Tests
             csGlobal.usuarioProg = 1;
             csGlobal.periodo = Convert.ToInt32(new csqlPeriodos().GetPeriodoXIdPerido(csGlobal.idPeriodo).Rows[0]["Periodo"]);
             Sql("INSERT IGNORE INTO catalogocuentas (IdCuenta, ParentId, Nivel, Cuenta, Nombre, Tipo, Naturaleza) VALUES" +
-                " (9601, 0, 0, '9601', 'BANCOS', 1, 'D'), (9602, 0, 0, '9602', 'VENTAS', 4, 'A');" +
-                // La tabla de RFC es del catálogo de RFCs (issue 15); las búsquedas de la DIOT la leen.
-                " CREATE TABLE IF NOT EXISTS rfcs (IdRFC INT AUTO_INCREMENT PRIMARY KEY, Tipo INT, RFC VARCHAR(13), Nombre VARCHAR(250)," +
-                " IdFiscal VARCHAR(40), Pais VARCHAR(3), Jurisdiccion VARCHAR(100), Nacionalidad VARCHAR(100), TipoTercero VARCHAR(2), TipoOperacion VARCHAR(2))");
+                " (9601, 0, 0, '9601', 'BANCOS', 1, 'D'), (9602, 0, 0, '9602', 'VENTAS', 4, 'A')");
             DataTable folio = new csqlFolios().LeeUsaFolioxCodigo("PZ");
             if (folio.Rows.Count == 0)
             {
