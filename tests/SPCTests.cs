@@ -15,7 +15,7 @@ namespace Tests
         public SPCTests(EsquemasInstalados e) { csGlobal.idRol = 1; }
 
         // Muestra la forma modal y, ya visible, hace lo que haría el usuario; si sigue abierta la cierra.
-        static void Opera(Form forma, Action accion)
+        internal static void Opera(Form forma, Action accion)
         {
             Exception falla = null;
             EventHandler alMostrar = (s, e) =>
@@ -33,7 +33,7 @@ namespace Tests
             if (falla != null) throw falla;
         }
 
-        static T Control<T>(Form forma, string nombre) where T : Control
+        internal static T Control<T>(Form forma, string nombre) where T : Control
         {
             return (T)forma.Controls.Find(nombre, true)[0];
         }

@@ -212,3 +212,45 @@ BEGIN
 END $$
 
 CALL ActualizaDatosIniciales() $$
+
+-- issue 12 (formatos de impresión): formato de la póliza que Polizas imprime por csVisorFormatos, que
+-- pasa p_IdDocumento (IdPoliza) y p_IdEmpresa. Lee polizas, partpolizas y catalogocuentas (sus issues
+-- crean las tablas) y el nombre de la empresa del esquema padre.
+DROP PROCEDURE IF EXISTS FormatoPoliza $$
+CREATE PROCEDURE FormatoPoliza(IN p_IdDocumento INT, IN p_IdEmpresa INT)
+BEGIN
+    SELECT e.Nombre AS Empresa, p.Folio, p.Fecha, p.Concepto AS ConceptoPoliza, c.Cuenta, c.Nombre AS NombreCuenta,
+           pp.Concepto, pp.Cargo, pp.Abono
+      FROM polizas p
+     INNER JOIN partpolizas pp ON pp.IdPoliza = p.IdPoliza
+      LEFT JOIN catalogocuentas c ON c.IdCuenta = pp.IdCuenta
+      LEFT JOIN TorvaDor.empresas e ON e.IdEmpresa = p_IdEmpresa
+     WHERE p.IdPoliza = p_IdDocumento
+     ORDER BY pp.IdPartPoliza;
+END $$
+
+INSERT INTO reportes (Modulo, Nombre, Diseno, IdUsuario, FechaCreacion)
+SELECT 'FORMATOS', 'POLIZA CONTABLE',
+'<XtraReport Title="Póliza contable" DataMember="Poliza">
+  <Parameters>
+    <Parameter Name="p_IdDocumento" Type="System.Int32" Value="0" Visible="false" />
+    <Parameter Name="p_IdEmpresa" Type="System.Int32" Value="0" Visible="false" />
+  </Parameters>
+  <SqlDataSource ConnectionName="TorvaDor">
+    <StoredProcQuery Name="Poliza" StoredProcName="FormatoPoliza">
+      <Parameter Name="p_IdDocumento" Value="?p_IdDocumento" />
+      <Parameter Name="p_IdEmpresa" Value="?p_IdEmpresa" />
+    </StoredProcQuery>
+  </SqlDataSource>
+  <Columns>
+    <Column Field="Folio" Caption="Folio" Width="40" />
+    <Column Field="Fecha" Caption="Fecha" Width="50" Format="{0:dd/MM/yyyy}" />
+    <Column Field="Cuenta" Caption="Cuenta" Width="70" />
+    <Column Field="NombreCuenta" Caption="Nombre" Width="110" />
+    <Column Field="Concepto" Caption="Concepto" />
+    <Column Field="Cargo" Caption="Cargo" Width="65" Format="{0:N2}" />
+    <Column Field="Abono" Caption="Abono" Width="65" Format="{0:N2}" />
+  </Columns>
+</XtraReport>', 0, NOW()
+  FROM DUAL
+ WHERE NOT EXISTS (SELECT 1 FROM reportes WHERE Modulo = 'FORMATOS' AND Nombre = 'POLIZA CONTABLE') $$
