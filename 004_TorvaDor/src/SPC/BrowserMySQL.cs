@@ -36,7 +36,7 @@ namespace SPC
         /// </summary>
         public bool ConScroll { get; set; }
 
-        public int TipoMov { get; private set; }
+        public int TipoMov { get; set; }
         public DataRow Seleccion { get; private set; }
 
         protected override void OnVisibleChanged(EventArgs e)

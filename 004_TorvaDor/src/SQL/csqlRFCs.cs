@@ -14,6 +14,13 @@ public class csqlRFCs
             new[] { new SqlParameter("@Tipo", tipo), new SqlParameter("@RFC", rfc) }, true);
     }
 
+    // Las columnas que leen las búsquedas de RFC de la DIOT; IdRFC, Tipo y RFC van primero.
+    public DataTable LeeRFCXTipo(int tipo)
+    {
+        return DB.ComandosDB.Ejecuta("SQL", "SELECT IdRFC, Tipo, RFC, Nombre, IdFiscal, Pais, Jurisdiccion, Nacionalidad, TipoTercero, TipoOperacion" +
+            " FROM rfcs WHERE Tipo = @Tipo ORDER BY RFC", new[] { new SqlParameter("@Tipo", tipo) }, true);
+    }
+
     public DataTable LeeRFCXRFC(string rfc)
     {
         return DB.ComandosDB.Ejecuta("SQL", "SELECT * FROM rfcs WHERE RFC = @RFC",
