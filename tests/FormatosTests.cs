@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Dbase;
 using DevExpress.XtraEditors;
 using SPC;
+using TorvaDor;
 using Xunit;
 using static Tests.SPCTests;
 
@@ -65,17 +66,26 @@ namespace Tests
         public void VisorMuestraLasPartidasDeLaPoliza()
         {
             var DB = new DefineBase(csGlobal.connEmpresa, 3, "");
-            // Las tablas de pólizas y cuentas son de otros issues: sin ellas no hay póliza que mostrar.
-            if (DB.ComandosDB.Ejecuta("SELECT 1 FROM information_schema.TABLES WHERE TABLE_SCHEMA = DATABASE() " +
-                "AND TABLE_NAME IN ('polizas', 'partpolizas', 'catalogocuentas')", true).Rows.Count < 3)
-                return;
-            int idPoliza = Convert.ToInt32(DB.ComandosDB.Ejecuta(
-                "INSERT INTO catalogocuentas (Cuenta, Nombre) VALUES ('F101', 'CAJA F'), ('F401', 'VENTAS F'); " +
-                "INSERT INTO polizas (IdPeriodo, Folio, Fecha, Concepto) VALUES (" + csGlobal.idPeriodo + ", 'F1', CURDATE(), 'VENTA'); " +
-                "SET @p = LAST_INSERT_ID(); " +
-                "INSERT INTO partpolizas (IdPoliza, IdPeriodo, IdCuenta, Concepto, Cargo, Abono) " +
-                "SELECT @p, " + csGlobal.idPeriodo + ", IdCuenta, 'VENTA', IF(Cuenta = 'F101', 1500, 0), IF(Cuenta = 'F401', 1500, 0) " +
-                "FROM catalogocuentas WHERE Cuenta IN ('F101', 'F401') ORDER BY Cuenta; SELECT @p", true).Rows[0][0]);
+            DB.ComandosDB.Ejecuta("INSERT INTO catalogocuentas (Cuenta, Nombre) VALUES ('F101', 'CAJA F'), ('F401', 'VENTAS F')", true);
+            DataTable cuentas = DB.ComandosDB.Ejecuta("SELECT IdCuenta FROM catalogocuentas WHERE Cuenta IN ('F101', 'F401') ORDER BY Cuenta", true);
+            var parametros = DbaseTests.Folio("FP");
+            DB.ComandosDB.Ejecuta("SP", "ActualizaFolios", parametros, true);
+
+            // Como Polizas.GuardarDatos guarda una póliza nueva.
+            prPolizas poliza = new prPolizas();
+            poliza.DBPoliza = DB;
+            poliza.TipoMov = 1;
+            poliza.Periodo = DateTime.Now.ToString("yyyyMM");
+            poliza.Fecha = DateTime.Today;
+            poliza.Concepto = "VENTA";
+            poliza.IdFolio = Convert.ToInt32(parametros[parametros.Length - 1].Value);
+            poliza.TotalCargos = poliza.TotalAbonos = 1500m;
+            poliza.LstPartidas.Add(new csPoliza { IdCuenta = Convert.ToInt32(cuentas.Rows[0][0]), Concepto = "COBRO", Cargo = 1500m });
+            poliza.LstPartidas.Add(new csPoliza { IdCuenta = Convert.ToInt32(cuentas.Rows[1][0]), Concepto = "VENTA", Abono = 1500m });
+            DB.ComandosDB.AbreConexion();
+            poliza.GuardaDatos();
+            DB.ComandosDB.CierraConexion();
+            int idPoliza = poliza.IdPoliza;
             int idFormato = Convert.ToInt32(new csqlFormatos().LeeFormatoxNombre("POLIZA CONTABLE").Rows[0]["IdReporte"]);
 
             // La vista previa es modal: el timer lee sus renglones y la cierra.
@@ -96,7 +106,7 @@ namespace Tests
 
             Assert.Equal(2, renglones.Length);
             string importe = string.Format("{0:N2}", 1500m);
-            Assert.Equal(new[] { "F1", "F101", "CAJA F", "VENTA", importe, string.Format("{0:N2}", 0m) }, renglones[0].Where((c, i) => i != 1));
+            Assert.Equal(new[] { "FP000001", "F101", "CAJA F", "COBRO", importe, string.Format("{0:N2}", 0m) }, renglones[0].Where((c, i) => i != 1));
             Assert.Equal("F401", renglones[1][2]);
             Assert.Equal(importe, renglones[1][6]);
         }
