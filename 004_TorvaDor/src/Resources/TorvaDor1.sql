@@ -321,6 +321,7 @@ BEGIN
                 UNION ALL SELECT c.IdCuenta FROM catalogocuentas c INNER JOIN cuentas s ON c.ParentId = s.IdCuenta)
             SELECT IdCuenta FROM cuentas);
     END IF;
+END $$
 
 -- issue 9 (periodos): saldos iniciales por periodo y cuenta, que el traspaso de saldos llena con los
 -- finales del periodo anterior. Las pólizas y sus partidas (issue 16) van aquí porque las leen los
