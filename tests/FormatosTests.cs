@@ -11,9 +11,10 @@ using static Tests.SPCTests;
 
 namespace Tests
 {
-    public class FormatosTests : IClassFixture<EsquemasInstalados>
+    [Collection("BD")]
+    public class FormatosTests
     {
-        public FormatosTests(EsquemasInstalados e) { csGlobal.idRol = 1; csGlobal.idEmpresa = 1; csGlobal.usuarioProg = 1; }
+        public FormatosTests() { csGlobal.idRol = 1; csGlobal.idEmpresa = 1; csGlobal.usuarioProg = 1; }
 
         // Como Principal.bsvBtnFormatos_ItemClick arma el diseñador.
         static ReportsDesignerMySQL Disenador(int tipoMovimiento)
