@@ -300,8 +300,6 @@ CREATE TABLE IF NOT EXISTS catalogocuentas (
     KEY ix_catalogocuentas_parent (ParentId)
 ) ENGINE=InnoDB $$
 
--- partpolizas: en el bloque de la issue 9.
-
 -- p_TipoMov: 1 alta (regresa el nuevo IdCuenta en p_LastIdCuenta), 2 cambio, 3 baja de la cuenta y sus subcuentas.
 DROP PROCEDURE IF EXISTS ActualizaCatalogoCuentas $$
 CREATE PROCEDURE ActualizaCatalogoCuentas(IN p_TipoMov INT, IN p_ParentId INT, IN p_Nivel INT, IN p_Cuenta VARCHAR(30),
@@ -326,8 +324,8 @@ BEGIN
 END $$
 
 -- issue 9 (periodos): saldos iniciales por periodo y cuenta, que el traspaso de saldos llena con los
--- finales del periodo anterior. De las pólizas sólo van aquí las columnas y procedimientos que usan
--- los saldos y la póliza anual (los de prPolizas); su issue completa las tablas.
+-- finales del periodo anterior. Las pólizas y sus partidas (issue 16) van aquí porque las leen los
+-- saldos y la póliza anual.
 CREATE TABLE IF NOT EXISTS polizas (
     IdPoliza INT NOT NULL AUTO_INCREMENT,
     IdPeriodo INT NOT NULL,
@@ -386,18 +384,27 @@ BEGIN
 END $$
 
 -- Encabezado de póliza, con los parámetros de prPolizas: 1 alta (regresa el IdPoliza), 2 cambio
--- (sus partidas se borran y prPolizas las vuelve a dar de alta), 3 baja con sus partidas.
+-- (sus partidas se borran y prPolizas las vuelve a dar de alta), 3 baja con sus partidas. En el alta
+-- el folio de un tipo automático es su código y el consecutivo siguiente al ancho del tipo; cambio y
+-- baja sueltan los CFDI de la póliza, que ActualizaPartPolizas vuelve a ligar.
 DROP PROCEDURE IF EXISTS ActualizaPolizas $$
 CREATE PROCEDURE ActualizaPolizas(IN p_TipoMov INT, IN p_IdPeriodo INT, IN p_IdFolioPoliza INT, IN p_Folio VARCHAR(20),
     IN p_Fecha DATE, IN p_Concepto VARCHAR(250), IN p_TotalCargos DECIMAL(18,2), IN p_TotalAbonos DECIMAL(18,2),
     IN p_IdUsuario INT, IN p_IdPoliza INT, OUT p_LastIdPoliza INT)
 BEGIN
+    DECLARE v_Folio VARCHAR(20) DEFAULT IFNULL(p_Folio, '');
     SET p_LastIdPoliza = 0;
     IF p_TipoMov = 1 THEN
+        UPDATE folios SET Consecutivo = Consecutivo + 1 WHERE IdFolio = p_IdFolioPoliza AND Automatico = 1;
+        IF ROW_COUNT() > 0 THEN
+            SELECT CONCAT(Codigo, LPAD(Consecutivo, GREATEST(Ancho, CHAR_LENGTH(Consecutivo)), '0')) INTO v_Folio
+              FROM folios WHERE IdFolio = p_IdFolioPoliza;
+        END IF;
         INSERT INTO polizas (IdPeriodo, IdFolioPoliza, Folio, Fecha, Concepto, TotalCargos, TotalAbonos, IdUsuario, FechaCreacion)
-        VALUES (p_IdPeriodo, p_IdFolioPoliza, p_Folio, p_Fecha, p_Concepto, p_TotalCargos, p_TotalAbonos, p_IdUsuario, NOW());
+        VALUES (p_IdPeriodo, p_IdFolioPoliza, v_Folio, p_Fecha, p_Concepto, p_TotalCargos, p_TotalAbonos, p_IdUsuario, NOW());
         SET p_LastIdPoliza = LAST_INSERT_ID();
     ELSE
+        UPDATE cfdis SET IdPoliza = 0 WHERE IdPoliza = p_IdPoliza;
         DELETE FROM partpolizas WHERE IdPoliza = p_IdPoliza;
         IF p_TipoMov = 2 THEN
             UPDATE polizas SET IdFolioPoliza = p_IdFolioPoliza, Fecha = p_Fecha, Concepto = p_Concepto,
@@ -417,7 +424,176 @@ BEGIN
     INSERT INTO partpolizas (IdPoliza, IdPeriodo, IdCuenta, Concepto, Cargo, Abono, IdCFDI, PrecargaDIOT, IdUsuario, FechaCreacion)
     VALUES (p_IdPoliza, p_IdPeriodo, p_IdCuenta, p_Concepto, p_Cargo, p_Abono, IFNULL(p_IdCFDI, 0), IFNULL(p_PrecargaDIOT, 0), p_IdUsuario, NOW());
     SET p_LastIdPartida = LAST_INSERT_ID();
+    -- El CFDI de la partida queda contabilizado en la póliza.
+    IF p_IdCFDI > 0 THEN
+        UPDATE cfdis SET IdPoliza = p_IdPoliza WHERE IdCFDI = p_IdCFDI;
+    END IF;
 END $$
+
+-- issue 15: RFCs de clientes, proveedores y empleados (rfcs, ActualizaRFCS) y catálogos del SAT de la DIOT.
+CREATE TABLE IF NOT EXISTS satpaises (
+    Codigo VARCHAR(3) NOT NULL,
+    Descripcion VARCHAR(100) NOT NULL DEFAULT '',
+    PRIMARY KEY (Codigo)
+) ENGINE=InnoDB $$
+
+INSERT IGNORE INTO satpaises (Codigo, Descripcion) VALUES
+    ('ARG', 'Argentina'), ('AUS', 'Australia'), ('BEL', 'Bélgica'), ('BRA', 'Brasil'), ('CAN', 'Canadá'),
+    ('CHE', 'Suiza'), ('CHL', 'Chile'), ('CHN', 'China'), ('COL', 'Colombia'), ('CRI', 'Costa Rica'),
+    ('DEU', 'Alemania'), ('ESP', 'España'), ('FRA', 'Francia'), ('GBR', 'Reino Unido'), ('GTM', 'Guatemala'),
+    ('IND', 'India'), ('ITA', 'Italia'), ('JPN', 'Japón'), ('KOR', 'Corea del Sur'), ('NLD', 'Países Bajos'),
+    ('PAN', 'Panamá'), ('PER', 'Perú'), ('SGP', 'Singapur'), ('TWN', 'Taiwán'), ('USA', 'Estados Unidos de América'),
+    ('ZZZ', 'Otro') $$
+
+CREATE TABLE IF NOT EXISTS sattipotercero (
+    IdTipoTercero VARCHAR(2) NOT NULL,
+    TipoTercero VARCHAR(60) NOT NULL DEFAULT '',
+    PRIMARY KEY (IdTipoTercero)
+) ENGINE=InnoDB $$
+
+INSERT IGNORE INTO sattipotercero (IdTipoTercero, TipoTercero) VALUES
+    ('04', 'Proveedor nacional'), ('05', 'Proveedor extranjero'), ('15', 'Proveedor global') $$
+
+-- Tipos de operación que admite cada tipo de tercero.
+CREATE TABLE IF NOT EXISTS sattipooperacion (
+    IdTipoTercero VARCHAR(2) NOT NULL,
+    IdTipoOperacion VARCHAR(2) NOT NULL,
+    TipoOperacion VARCHAR(60) NOT NULL DEFAULT '',
+    PRIMARY KEY (IdTipoTercero, IdTipoOperacion)
+) ENGINE=InnoDB $$
+
+INSERT IGNORE INTO sattipooperacion (IdTipoTercero, IdTipoOperacion, TipoOperacion) VALUES
+    ('04', '02', 'Enajenación de bienes'), ('04', '03', 'Prestación de servicios profesionales'),
+    ('04', '06', 'Uso o goce temporal de bienes'), ('04', '85', 'Otros'),
+    ('05', '02', 'Enajenación de bienes'), ('05', '03', 'Prestación de servicios profesionales'),
+    ('05', '06', 'Uso o goce temporal de bienes'), ('05', '07', 'Importación de bienes o servicios'),
+    ('05', '08', 'Importación por transferencia virtual'), ('05', '85', 'Otros'),
+    ('15', '85', 'Otros'), ('15', '87', 'Operaciones globales') $$
+
+-- Plantillas contables (mínimo que lee la configuración de los RFCs; issue 11 las completa) y tipos de importe:
+-- Tipo es la Llave con que prCFDI guarda cada importe en cfdisimportes; Cargo/Abono de las partidas son IdImporte.
+CREATE TABLE IF NOT EXISTS tiposimportes (
+    IdImporte INT NOT NULL,
+    Tipo VARCHAR(30) NOT NULL,
+    Descripcion VARCHAR(100) NOT NULL DEFAULT '',
+    PRIMARY KEY (IdImporte),
+    UNIQUE KEY uk_tiposimportes (Tipo)
+) ENGINE=InnoDB $$
+
+INSERT IGNORE INTO tiposimportes (IdImporte, Tipo, Descripcion) VALUES
+    (1, 'IMPORTE', 'Importe de los conceptos'), (2, 'DESCUENTO', 'Descuento'), (3, 'SUBTOTAL', 'Subtotal (importe menos descuento)'),
+    (4, 'IVA', 'IVA trasladado'), (5, 'IEPS', 'IEPS trasladado'), (6, 'RETISR', 'ISR retenido'), (7, 'RETIVA', 'IVA retenido'),
+    (8, 'PERCEPCIONES', 'Total de percepciones'), (9, 'DEDUCCIONES', 'Total de deducciones'), (10, 'OTROSPAGOS', 'Total de otros pagos'),
+    (11, 'PAGOS', 'Monto de los pagos'), (12, 'TOTAL', 'Total del comprobante') $$
+
+CREATE TABLE IF NOT EXISTS plantillascontables (
+    IdPlantillaContable INT NOT NULL AUTO_INCREMENT,
+    Codigo VARCHAR(20) NOT NULL,
+    Descripcion VARCHAR(200) NOT NULL DEFAULT '',
+    IdUsuario INT NOT NULL DEFAULT 0,
+    FechaCreacion DATETIME NULL,
+    FechaActualizacion DATETIME NULL,
+    PRIMARY KEY (IdPlantillaContable),
+    UNIQUE KEY uk_plantillascontables (Codigo)
+) ENGINE=InnoDB $$
+
+CREATE TABLE IF NOT EXISTS partplantillascontables (
+    IdPartPlantillaContable INT NOT NULL AUTO_INCREMENT,
+    IdPlantillaContable INT NOT NULL,
+    IdCuenta INT NOT NULL DEFAULT 0,
+    Cargo INT NOT NULL DEFAULT 0,
+    Abono INT NOT NULL DEFAULT 0,
+    IdUsuario INT NOT NULL DEFAULT 0,
+    PRIMARY KEY (IdPartPlantillaContable),
+    KEY ix_partplantillascontables (IdPlantillaContable)
+) ENGINE=InnoDB $$
+
+-- Tipo: 1 cliente, 2 proveedor, 3 empleado. Configuracion: csRFC serializado (BinaryFormatter).
+CREATE TABLE IF NOT EXISTS rfcs (
+    IdRFC INT NOT NULL AUTO_INCREMENT,
+    Tipo INT NOT NULL,
+    RFC VARCHAR(20) NOT NULL,
+    Nombre VARCHAR(300) NOT NULL DEFAULT '',
+    TipoZonaFronteriza INT NOT NULL DEFAULT 0,
+    TipoTercero VARCHAR(2) NOT NULL DEFAULT '',
+    TipoOperacion VARCHAR(2) NOT NULL DEFAULT '',
+    IdFiscal VARCHAR(40) NOT NULL DEFAULT '',
+    Pais VARCHAR(3) NOT NULL DEFAULT '',
+    Nacionalidad VARCHAR(100) NOT NULL DEFAULT '',
+    Jurisdiccion VARCHAR(100) NOT NULL DEFAULT '',
+    Configuracion MEDIUMBLOB NULL,
+    IdUsuario INT NOT NULL DEFAULT 0,
+    FechaCreacion DATETIME NULL,
+    FechaActualizacion DATETIME NULL,
+    PRIMARY KEY (IdRFC),
+    KEY ix_rfcs_tipo_rfc (Tipo, RFC)
+) ENGINE=InnoDB $$
+
+-- p_TipoMov: 1 alta (regresa el nuevo IdRFC en p_LastIdRFC), 2 cambio, 3 baja.
+DROP PROCEDURE IF EXISTS ActualizaRFCS $$
+CREATE PROCEDURE ActualizaRFCS(IN p_TipoMov INT, IN p_Tipo INT, IN p_RFC VARCHAR(20), IN p_TipoZonaFronteriza INT,
+    IN p_Nombre VARCHAR(300), IN p_TipoTercero VARCHAR(2), IN p_TipoOperacion VARCHAR(2), IN p_IdFiscal VARCHAR(40),
+    IN p_Pais VARCHAR(3), IN p_Nacionalidad VARCHAR(100), IN p_Jurisdiccion VARCHAR(100), IN p_IdUsuario INT,
+    IN p_IdRFC INT, OUT p_LastIdRFC INT)
+BEGIN
+    SET p_LastIdRFC = 0;
+    IF p_TipoMov = 1 THEN
+        INSERT INTO rfcs (Tipo, RFC, Nombre, TipoZonaFronteriza, TipoTercero, TipoOperacion, IdFiscal, Pais, Nacionalidad,
+               Jurisdiccion, IdUsuario, FechaCreacion, FechaActualizacion)
+        VALUES (p_Tipo, p_RFC, p_Nombre, IFNULL(p_TipoZonaFronteriza, 0), p_TipoTercero, p_TipoOperacion, p_IdFiscal, p_Pais,
+               p_Nacionalidad, p_Jurisdiccion, p_IdUsuario, NOW(), NOW());
+        SET p_LastIdRFC = LAST_INSERT_ID();
+    ELSEIF p_TipoMov = 2 THEN
+        UPDATE rfcs SET RFC = p_RFC, Nombre = p_Nombre, TipoZonaFronteriza = IFNULL(p_TipoZonaFronteriza, 0),
+               TipoTercero = p_TipoTercero, TipoOperacion = p_TipoOperacion, IdFiscal = p_IdFiscal, Pais = p_Pais,
+               Nacionalidad = p_Nacionalidad, Jurisdiccion = p_Jurisdiccion, IdUsuario = p_IdUsuario, FechaActualizacion = NOW()
+         WHERE IdRFC = p_IdRFC;
+    ELSEIF p_TipoMov = 3 THEN
+        DELETE FROM rfcs WHERE IdRFC = p_IdRFC;
+    END IF;
+END $$
+
+-- issue 12 (formatos de impresión): formato de la póliza que Polizas imprime por csVisorFormatos, que
+-- pasa p_IdDocumento (IdPoliza) y p_IdEmpresa. Lee polizas, partpolizas y catalogocuentas (sus issues
+-- crean las tablas) y el nombre de la empresa del esquema padre.
+DROP PROCEDURE IF EXISTS FormatoPoliza $$
+CREATE PROCEDURE FormatoPoliza(IN p_IdDocumento INT, IN p_IdEmpresa INT)
+BEGIN
+    SELECT e.Nombre AS Empresa, p.Folio, p.Fecha, p.Concepto AS ConceptoPoliza, c.Cuenta, c.Nombre AS NombreCuenta,
+           pp.Concepto, pp.Cargo, pp.Abono
+      FROM polizas p
+     INNER JOIN partpolizas pp ON pp.IdPoliza = p.IdPoliza
+      LEFT JOIN catalogocuentas c ON c.IdCuenta = pp.IdCuenta
+      LEFT JOIN TorvaDor.empresas e ON e.IdEmpresa = p_IdEmpresa
+     WHERE p.IdPoliza = p_IdDocumento
+     ORDER BY pp.IdPartPoliza;
+END $$
+
+INSERT INTO reportes (Modulo, Nombre, Diseno, IdUsuario, FechaCreacion)
+SELECT 'FORMATOS', 'POLIZA CONTABLE',
+'<XtraReport Title="Póliza contable" DataMember="Poliza">
+  <Parameters>
+    <Parameter Name="p_IdDocumento" Type="System.Int32" Value="0" Visible="false" />
+    <Parameter Name="p_IdEmpresa" Type="System.Int32" Value="0" Visible="false" />
+  </Parameters>
+  <SqlDataSource ConnectionName="TorvaDor">
+    <StoredProcQuery Name="Poliza" StoredProcName="FormatoPoliza">
+      <Parameter Name="p_IdDocumento" Value="?p_IdDocumento" />
+      <Parameter Name="p_IdEmpresa" Value="?p_IdEmpresa" />
+    </StoredProcQuery>
+  </SqlDataSource>
+  <Columns>
+    <Column Field="Folio" Caption="Folio" Width="40" />
+    <Column Field="Fecha" Caption="Fecha" Width="50" Format="{0:dd/MM/yyyy}" />
+    <Column Field="Cuenta" Caption="Cuenta" Width="70" />
+    <Column Field="NombreCuenta" Caption="Nombre" Width="110" />
+    <Column Field="Concepto" Caption="Concepto" />
+    <Column Field="Cargo" Caption="Cargo" Width="65" Format="{0:N2}" />
+    <Column Field="Abono" Caption="Abono" Width="65" Format="{0:N2}" />
+  </Columns>
+</XtraReport>', 0, NOW()
+  FROM DUAL
+ WHERE NOT EXISTS (SELECT 1 FROM reportes WHERE Modulo = 'FORMATOS' AND Nombre = 'POLIZA CONTABLE') $$
 
 -- issue 13: opciones del menú (el Tag de cada opción del ribbon) sobre las que se dan permisos a cada rol.
 CREATE TABLE IF NOT EXISTS menus (

@@ -16,4 +16,13 @@ public class csqlPartPolizas
             " SELECT COUNT(*) AS Polizas FROM partpolizas WHERE IdCuenta IN (SELECT IdCuenta FROM cuentas)",
             new[] { new SqlParameter("@IdCuenta", idCuenta) }, true);
     }
+
+    // Partidas con su cuenta y la fecha de la póliza, con la que se lee la DIOT guardada.
+    public DataTable LeePartidasXIdPoliza(int idPoliza)
+    {
+        return DB.ComandosDB.Ejecuta("SQL", "SELECT pp.IdPartPoliza, pp.IdCuenta, c.Cuenta, CONCAT(c.Cuenta, ' ', c.Nombre) AS DisplayCuenta," +
+            " pp.Concepto, pp.Cargo, pp.Abono, pp.IdCFDI, pp.PrecargaDIOT, pp.DIOT, p.Fecha FROM partpolizas pp" +
+            " INNER JOIN polizas p ON p.IdPoliza = pp.IdPoliza INNER JOIN catalogocuentas c ON c.IdCuenta = pp.IdCuenta" +
+            " WHERE pp.IdPoliza = @IdPoliza ORDER BY pp.IdPartPoliza", new[] { new SqlParameter("@IdPoliza", idPoliza) }, true);
+    }
 }

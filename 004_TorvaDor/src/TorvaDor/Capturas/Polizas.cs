@@ -328,14 +328,15 @@ namespace TorvaDor.Capturas
                             else
                             {
                                 // From 2025 on, the 2024 decoder is still tried first. When it
-                                // succeeds, its values are copied into the row's existing DIOT2025
-                                // object and DIOT2024 is cleared. When it returns null or throws,
+                                // succeeds, its values are copied into a new DIOT2025 object and
+                                // DIOT2024 is cleared. When it returns null or throws,
                                 // the data is read with the 2025 decoder.
                                 try
                                 {
                                     row.DIOT2024 = xBasic.DecodificaDIOT2024((byte[])dr["DIOT"]);
                                     if (row.DIOT2024 != null)
                                     {
+                                        row.DIOT2025 = new csDIOT2025();
                                         row.DIOT2025.RFC = row.DIOT2024.RFC;
                                         row.DIOT2025.TipoTercero = row.DIOT2024.TipoTercero;
                                         row.DIOT2025.TipoOperacion = row.DIOT2024.TipoOperacion;
@@ -1371,6 +1372,10 @@ namespace TorvaDor.Capturas
                         // decoding.
                         if (dtFecha.Value.Year < 2025)
                         {
+                            // A line with no DIOT yet gets an empty 2024 report for the panel to edit.
+                            if (row.DIOT2024 == null)
+                                row.DIOT2024 = new csDIOT();
+
                             ucDIOT2024 ucDIOT = new ucDIOT2024
                             {
                                 Poliza = row,
