@@ -590,7 +590,7 @@ INSERT IGNORE INTO tiposimportes (IdImporte, Tipo, Descripcion) VALUES
 
 CREATE TABLE IF NOT EXISTS plantillascontables (
     IdPlantillaContable INT NOT NULL AUTO_INCREMENT,
-    Codigo VARCHAR(20) NOT NULL,
+    Codigo VARCHAR(25) NOT NULL,
     Descripcion VARCHAR(200) NOT NULL DEFAULT '',
     IdUsuario INT NOT NULL DEFAULT 0,
     FechaCreacion DATETIME NULL,
@@ -653,4 +653,83 @@ BEGIN
     ELSEIF p_TipoMov = 3 THEN
         DELETE FROM rfcs WHERE IdRFC = p_IdRFC;
     END IF;
+END $$
+
+-- issue 11: plantillas contables (sus tablas y tipos de importe van arriba, con issue 15) y pólizas modelo.
+-- Los encabezados: p_TipoMov 1 alta (regresa el nuevo Id), 2 cambio, 3 baja. En el cambio se borran las
+-- partidas, porque la captura las vuelve a mandar todas; en la baja se van con el encabezado.
+DROP PROCEDURE IF EXISTS ActualizaPlantillasContables $$
+CREATE PROCEDURE ActualizaPlantillasContables(IN p_TipoMov INT, IN p_Codigo VARCHAR(25), IN p_Descripcion VARCHAR(200),
+    IN p_IdUsuario INT, IN p_IdPlantillaContable INT, OUT p_LastIdPlantillaContable INT)
+BEGIN
+    SET p_LastIdPlantillaContable = 0;
+    IF p_TipoMov = 1 THEN
+        INSERT INTO plantillascontables (Codigo, Descripcion, IdUsuario, FechaCreacion)
+        VALUES (p_Codigo, p_Descripcion, p_IdUsuario, NOW());
+        SET p_LastIdPlantillaContable = LAST_INSERT_ID();
+    ELSE
+        DELETE FROM partplantillascontables WHERE IdPlantillaContable = p_IdPlantillaContable;
+        IF p_TipoMov = 2 THEN
+            UPDATE plantillascontables SET Descripcion = p_Descripcion, IdUsuario = p_IdUsuario, FechaActualizacion = NOW()
+             WHERE IdPlantillaContable = p_IdPlantillaContable;
+        ELSEIF p_TipoMov = 3 THEN
+            DELETE FROM plantillascontables WHERE IdPlantillaContable = p_IdPlantillaContable;
+        END IF;
+    END IF;
+END $$
+
+-- p_Cargo y p_Abono: IdImporte de tiposimportes (0 si la partida no lleva ese lado).
+DROP PROCEDURE IF EXISTS ActualizaPartPlantillasContables $$
+CREATE PROCEDURE ActualizaPartPlantillasContables(IN p_IdPlantillaContable INT, IN p_IdCuenta INT, IN p_Cargo INT,
+    IN p_Abono INT, IN p_IdUsuario INT)
+BEGIN
+    INSERT INTO partplantillascontables (IdPlantillaContable, IdCuenta, Cargo, Abono, IdUsuario)
+    VALUES (p_IdPlantillaContable, p_IdCuenta, p_Cargo, p_Abono, p_IdUsuario);
+END $$
+
+CREATE TABLE IF NOT EXISTS polizasmodelo (
+    IdPolizaModelo INT NOT NULL AUTO_INCREMENT,
+    Codigo VARCHAR(45) NOT NULL,
+    Descripcion VARCHAR(255) NOT NULL DEFAULT '',
+    IdUsuario INT NOT NULL DEFAULT 0,
+    FechaCreacion DATETIME NULL,
+    FechaActualizacion DATETIME NULL,
+    PRIMARY KEY (IdPolizaModelo),
+    UNIQUE KEY uk_polizasmodelo (Codigo)
+) ENGINE=InnoDB $$
+
+CREATE TABLE IF NOT EXISTS partpolizasmodelo (
+    IdPartPolizaModelo INT NOT NULL AUTO_INCREMENT,
+    IdPolizaModelo INT NOT NULL,
+    IdCuenta INT NOT NULL DEFAULT 0,
+    IdUsuario INT NOT NULL DEFAULT 0,
+    PRIMARY KEY (IdPartPolizaModelo),
+    KEY ix_partpolizasmodelo (IdPolizaModelo)
+) ENGINE=InnoDB $$
+
+DROP PROCEDURE IF EXISTS ActualizaPolizasModelo $$
+CREATE PROCEDURE ActualizaPolizasModelo(IN p_TipoMov INT, IN p_Codigo VARCHAR(45), IN p_Descripcion VARCHAR(255),
+    IN p_IdUsuario INT, IN p_IdPolizaModelo INT, OUT p_LastIdPolizaModelo INT)
+BEGIN
+    SET p_LastIdPolizaModelo = 0;
+    IF p_TipoMov = 1 THEN
+        INSERT INTO polizasmodelo (Codigo, Descripcion, IdUsuario, FechaCreacion)
+        VALUES (p_Codigo, p_Descripcion, p_IdUsuario, NOW());
+        SET p_LastIdPolizaModelo = LAST_INSERT_ID();
+    ELSE
+        DELETE FROM partpolizasmodelo WHERE IdPolizaModelo = p_IdPolizaModelo;
+        IF p_TipoMov = 2 THEN
+            UPDATE polizasmodelo SET Descripcion = p_Descripcion, IdUsuario = p_IdUsuario, FechaActualizacion = NOW()
+             WHERE IdPolizaModelo = p_IdPolizaModelo;
+        ELSEIF p_TipoMov = 3 THEN
+            DELETE FROM polizasmodelo WHERE IdPolizaModelo = p_IdPolizaModelo;
+        END IF;
+    END IF;
+END $$
+
+DROP PROCEDURE IF EXISTS ActualizaPartPolizasModelo $$
+CREATE PROCEDURE ActualizaPartPolizasModelo(IN p_IdPolizaModelo INT, IN p_IdCuenta INT, IN p_IdUsuario INT)
+BEGIN
+    INSERT INTO partpolizasmodelo (IdPolizaModelo, IdCuenta, IdUsuario)
+    VALUES (p_IdPolizaModelo, p_IdCuenta, p_IdUsuario);
 END $$

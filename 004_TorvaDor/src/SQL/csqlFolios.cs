@@ -28,6 +28,13 @@ public class csqlFolios
             new[] { new SqlParameter("@Codigo", codigo), new SqlParameter("@IdPeriodo", csGlobal.idPeriodo) }, true);
     }
 
+    // Los tipos de póliza del periodo activo, con su formato de impresión.
+    public DataTable LeeFoliosPolizas()
+    {
+        return DB.ComandosDB.Ejecuta("SQL", "SELECT IdFolio, Codigo, Descripcion, Automatico, Fecha, IdFormato FROM folios WHERE IdPeriodo = @IdPeriodo" +
+            " ORDER BY Codigo", new[] { new SqlParameter("@IdPeriodo", csGlobal.idPeriodo) }, true);
+    }
+
     public DataTable LeeFoliosXIdPeriodo(int idPeriodo)
     {
         return DB.ComandosDB.Ejecuta("SQL", "SELECT IdFolio, Codigo, Descripcion, Automatico, Fecha FROM folios WHERE IdPeriodo = @IdPeriodo",

@@ -3,7 +3,7 @@ using System.Data.SqlClient;
 
 /// <summary>
 /// Plantillas contables (tablas plantillascontables y partplantillascontables) y el catálogo de tipos de importe
-/// que usan sus partidas. Aquí sólo lo que lee la configuración de los RFCs (ucConfiguraComprobante).
+/// que usan sus partidas.
 /// </summary>
 public class csqlPlantillasContables
 {
@@ -13,6 +13,18 @@ public class csqlPlantillasContables
     {
         return DB.ComandosDB.Ejecuta("SELECT IdPlantillaContable, Codigo, Descripcion FROM plantillascontables ORDER BY Codigo", true);
     }
+
+    public DataTable LeePlantillaContableXIdPlantilla(int idPlantillaContable)
+    {
+        return DB.ComandosDB.Ejecuta("SQL", "SELECT IdPlantillaContable, Codigo, Descripcion FROM plantillascontables" +
+            " WHERE IdPlantillaContable = @IdPlantillaContable", new[] { new SqlParameter("@IdPlantillaContable", idPlantillaContable) }, true);
+    }
+
+    public DataTable LeePlantillaContableXCodigo(string codigo)
+    {
+        return DB.ComandosDB.Ejecuta("SQL", "SELECT IdPlantillaContable FROM plantillascontables WHERE Codigo = @Codigo",
+            new[] { new SqlParameter("@Codigo", codigo) }, true);
+    }
 }
 
 public class csqlPartPlantillasContables
@@ -21,8 +33,9 @@ public class csqlPartPlantillasContables
 
     public DataTable LeePartPlantillaContableXIdPlantilla(int idPlantillaContable)
     {
-        return DB.ComandosDB.Ejecuta("SQL", "SELECT IdPartPlantillaContable, IdPlantillaContable, IdCuenta, Cargo, Abono" +
-            " FROM partplantillascontables WHERE IdPlantillaContable = @IdPlantillaContable ORDER BY IdPartPlantillaContable",
+        return DB.ComandosDB.Ejecuta("SQL", "SELECT p.IdPartPlantillaContable, p.IdPlantillaContable, p.IdCuenta, p.Cargo, p.Abono," +
+            " CONCAT(c.Cuenta, ' ', c.Nombre) AS DisplayCuenta FROM partplantillascontables p LEFT JOIN catalogocuentas c ON c.IdCuenta = p.IdCuenta" +
+            " WHERE p.IdPlantillaContable = @IdPlantillaContable ORDER BY p.IdPartPlantillaContable",
             new[] { new SqlParameter("@IdPlantillaContable", idPlantillaContable) }, true);
     }
 }

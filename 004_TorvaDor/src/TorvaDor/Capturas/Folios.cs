@@ -456,6 +456,8 @@ namespace TorvaDor.Capturas
                         if (Convert.ToInt32(xBasic.AsignaCampo(dt.Rows[0], "Folios")) > 0)
                         {
                             MessageBox.Show("Se han detectado pólizas que utilizan el folio, no se puede eliminar, favor de verificar", csGlobal.nomApp, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            rbtnAceptar.Enabled = true;
+                            rbtnCancelar.Enabled = true;
                             return;
                         }
                     }

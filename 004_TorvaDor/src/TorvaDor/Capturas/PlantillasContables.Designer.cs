@@ -43,7 +43,7 @@ namespace TorvaDor.Capturas
             this.gvPartidas = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colP_IdPartPlantillaContable = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colP_IdCuenta = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.tlCuentas = new RepositoryItemTreeListLookUpEditCuentas();
+            this.tlCuentas = new DevExpress.XtraEditors.RepositoryItemTreeListLookUpEditCuentas();
             this.repositoryItemCustomTreeListLookUpEdit1TreeList = new DevExpress.XtraTreeList.TreeList();
             this.colC_IdCuenta = new DevExpress.XtraTreeList.Columns.TreeListColumn();
             this.colC_ParentId = new DevExpress.XtraTreeList.Columns.TreeListColumn();
@@ -312,7 +312,7 @@ namespace TorvaDor.Capturas
             this.colC_Cuenta,
             this.colC_Nombre,
             this.colC_DisplayCuenta});
-            this.repositoryItemCustomTreeListLookUpEdit1TreeList.KeyFieldName = "IDCuenta";
+            this.repositoryItemCustomTreeListLookUpEdit1TreeList.KeyFieldName = "IdCuenta";
             this.repositoryItemCustomTreeListLookUpEdit1TreeList.Location = new System.Drawing.Point(0, 0);
             this.repositoryItemCustomTreeListLookUpEdit1TreeList.Name = "repositoryItemCustomTreeListLookUpEdit1TreeList";
             this.repositoryItemCustomTreeListLookUpEdit1TreeList.OptionsFilter.FilterMode = DevExpress.XtraTreeList.FilterMode.EntireBranch;
@@ -520,7 +520,7 @@ namespace TorvaDor.Capturas
         private DevExpress.XtraGrid.Columns.GridColumn colI_Tipo;
         private DevExpress.XtraGrid.Columns.GridColumn colI_Descripcion;
         private DevExpress.XtraBars.BarButtonItem rbtnCopiar;
-        private RepositoryItemTreeListLookUpEditCuentas tlCuentas;
+        private DevExpress.XtraEditors.RepositoryItemTreeListLookUpEditCuentas tlCuentas;
         private DevExpress.XtraTreeList.TreeList repositoryItemCustomTreeListLookUpEdit1TreeList;
         private DevExpress.XtraTreeList.Columns.TreeListColumn colC_IdCuenta;
         private DevExpress.XtraTreeList.Columns.TreeListColumn colC_ParentId;

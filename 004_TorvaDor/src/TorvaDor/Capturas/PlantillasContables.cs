@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Collections.Generic;
 
 using System.Data.SqlClient;
-using ObjetosZalneren;
 using Dbase;
 
 using DevExpress.XtraGrid.Columns;

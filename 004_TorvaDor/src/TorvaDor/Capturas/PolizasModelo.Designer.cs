@@ -43,7 +43,7 @@ namespace TorvaDor.Capturas
             this.gvPartidas = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colP_IdPartPoliza = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colP_IdCuenta = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.tlCuentas = new RepositoryItemTreeListLookUpEditCuentas();
+            this.tlCuentas = new DevExpress.XtraEditors.RepositoryItemTreeListLookUpEditCuentas();
             this.repositoryItemCustomTreeListLookUpEdit1TreeList = new DevExpress.XtraTreeList.TreeList();
             this.colC_IdCuenta = new DevExpress.XtraTreeList.Columns.TreeListColumn();
             this.colC_ParentId = new DevExpress.XtraTreeList.Columns.TreeListColumn();
@@ -435,7 +435,7 @@ namespace TorvaDor.Capturas
         private DevExpress.XtraGrid.Views.Grid.GridView gvPartidas;
         private DevExpress.XtraGrid.Columns.GridColumn colP_IdPartPoliza;
         private DevExpress.XtraGrid.Columns.GridColumn colP_IdCuenta;
-        private RepositoryItemTreeListLookUpEditCuentas tlCuentas;
+        private DevExpress.XtraEditors.RepositoryItemTreeListLookUpEditCuentas tlCuentas;
         private DevExpress.XtraTreeList.TreeList repositoryItemCustomTreeListLookUpEdit1TreeList;
         private DevExpress.XtraTreeList.Columns.TreeListColumn colC_IdCuenta;
         private DevExpress.XtraTreeList.Columns.TreeListColumn colC_ParentId;
