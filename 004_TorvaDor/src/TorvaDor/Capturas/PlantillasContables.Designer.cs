@@ -312,7 +312,7 @@ namespace TorvaDor.Capturas
             this.colC_Cuenta,
             this.colC_Nombre,
             this.colC_DisplayCuenta});
-            this.repositoryItemCustomTreeListLookUpEdit1TreeList.KeyFieldName = "IdCuenta";
+            this.repositoryItemCustomTreeListLookUpEdit1TreeList.KeyFieldName = "IDCuenta";
             this.repositoryItemCustomTreeListLookUpEdit1TreeList.Location = new System.Drawing.Point(0, 0);
             this.repositoryItemCustomTreeListLookUpEdit1TreeList.Name = "repositoryItemCustomTreeListLookUpEdit1TreeList";
             this.repositoryItemCustomTreeListLookUpEdit1TreeList.OptionsFilter.FilterMode = DevExpress.XtraTreeList.FilterMode.EntireBranch;
