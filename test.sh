@@ -8,7 +8,7 @@ RUNNER="$PAQUETES/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 DLL="$(ls tests/bin/Debug/net48/Tests.dll)"
 RESULTADO="$(mktemp -d)/resultado.xml"
 set +e
-xvfb-run -a mono "$RUNNER" "$DLL" -noshadow -parallel none -xml "$RESULTADO"
+xvfb-run -a mono "$RUNNER" "$DLL" -noshadow -parallel none -xml "$RESULTADO" 9>&-
 estado=$?
 set -e
 python3 - "$RESULTADO" <<'PY'

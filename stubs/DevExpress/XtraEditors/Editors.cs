@@ -179,7 +179,9 @@ namespace DevExpress.XtraEditors
         {
             cargando = true;
             int sel = SelectedIndex;
-            for (int i = 0; i < tabla.Controls.Count; i++) ((RadioButton)tabla.Controls[i]).Checked = i == sel;
+            // Sólo las opciones: Mono pone ahí también los iconos de ErrorProvider de cada opción.
+            int i = 0;
+            foreach (RadioButton opcion in System.Linq.Enumerable.ToList(System.Linq.Enumerable.OfType<RadioButton>(tabla.Controls))) opcion.Checked = i++ == sel;
             cargando = false;
         }
     }
