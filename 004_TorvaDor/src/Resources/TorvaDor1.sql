@@ -531,3 +531,556 @@ BEGIN
     INSERT INTO certificate (PFX, LlavePassword, FechaInicio, FechaTermino, IdUsuario, FechaCreacion)
     VALUES (p_PFX, p_LlavePassword, p_FechaInicio, p_FechaTermino, p_IdUsuario, NOW());
 END $$
+
+-- issue 17 (reportes): cada cuenta con sus subcuentas (IdRama es la cuenta o cualquiera de sus padres).
+CREATE OR REPLACE VIEW cuentasramas AS
+    WITH RECURSIVE r AS (SELECT IdCuenta AS IdRama, IdCuenta FROM catalogocuentas
+        UNION ALL SELECT r.IdRama, c.IdCuenta FROM catalogocuentas c INNER JOIN r ON c.ParentId = r.IdCuenta)
+    SELECT IdRama, IdCuenta FROM r $$
+
+-- Saldos de cada cuenta en cada periodo de p_IdPeriodoIni a p_IdPeriodoFin (por Periodo) en la tabla
+-- temporal tmpsaldos: el inicial de saldos, cargos y abonos de sus partidas y el final, sumando sus
+-- subcuentas en la naturaleza de la cuenta (una subcuenta de naturaleza contraria resta).
+DROP PROCEDURE IF EXISTS SaldosCuentas $$
+CREATE PROCEDURE SaldosCuentas(IN p_IdPeriodoIni INT, IN p_IdPeriodoFin INT)
+BEGIN
+    DROP TEMPORARY TABLE IF EXISTS tmpsaldos;
+    CREATE TEMPORARY TABLE tmpsaldos AS
+    SELECT x.*, x.SaldoInicial + IF(x.Naturaleza = 'A', -1, 1) * (x.Cargos - x.Abonos) AS SaldoFinal
+      FROM (SELECT a.IdCuenta, a.Cuenta, a.Nombre, a.Nivel, a.Tipo, a.Naturaleza, p.IdPeriodo, p.Periodo, p.Mes,
+                   IFNULL(SUM(IF(a.Naturaleza = c.Naturaleza, 1, -1) * s.SaldoInicial), 0) AS SaldoInicial,
+                   IFNULL(SUM(m.Cargos), 0) AS Cargos, IFNULL(SUM(m.Abonos), 0) AS Abonos
+              FROM catalogocuentas a
+             INNER JOIN cuentasramas r ON r.IdRama = a.IdCuenta
+             INNER JOIN catalogocuentas c ON c.IdCuenta = r.IdCuenta
+             INNER JOIN periodos p ON p.Periodo BETWEEN (SELECT Periodo FROM periodos WHERE IdPeriodo = p_IdPeriodoIni)
+                                                    AND (SELECT Periodo FROM periodos WHERE IdPeriodo = p_IdPeriodoFin)
+              LEFT JOIN saldos s ON s.IdPeriodo = p.IdPeriodo AND s.IdCuenta = c.IdCuenta
+              LEFT JOIN (SELECT IdPeriodo, IdCuenta, SUM(Cargo) AS Cargos, SUM(Abono) AS Abonos FROM partpolizas
+                          GROUP BY IdPeriodo, IdCuenta) m ON m.IdPeriodo = p.IdPeriodo AND m.IdCuenta = c.IdCuenta
+             GROUP BY a.IdCuenta, p.IdPeriodo) x;
+END $$
+
+-- Los reportes toman las cuentas de p_CuentaIni a p_CuentaFin con las subcuentas de p_CuentaFin.
+DROP PROCEDURE IF EXISTS ReporteCatalogoCuentas $$
+CREATE PROCEDURE ReporteCatalogoCuentas(IN p_CuentaIni VARCHAR(30), IN p_CuentaFin VARCHAR(30), IN p_Nivel INT)
+BEGIN
+    SELECT c.Cuenta, c.Nombre, c.Nivel, IFNULL(t.Descripcion, '') AS Tipo, c.Naturaleza, c.CuentaSAT
+      FROM catalogocuentas c LEFT JOIN tiposcontables t ON t.Tipo = c.Tipo
+     WHERE (c.Cuenta BETWEEN p_CuentaIni AND p_CuentaFin OR c.Cuenta LIKE CONCAT(p_CuentaFin, '%')) AND c.Nivel <= p_Nivel
+     ORDER BY c.Cuenta;
+END $$
+
+DROP PROCEDURE IF EXISTS ReporteSaldosActuales $$
+CREATE PROCEDURE ReporteSaldosActuales(IN p_IdPeriodo INT, IN p_CuentaIni VARCHAR(30), IN p_CuentaFin VARCHAR(30), IN p_Nivel INT)
+BEGIN
+    CALL SaldosCuentas(p_IdPeriodo, p_IdPeriodo);
+    SELECT Cuenta, Nombre, Nivel, Naturaleza, SaldoFinal AS Saldo FROM tmpsaldos
+     WHERE (Cuenta BETWEEN p_CuentaIni AND p_CuentaFin OR Cuenta LIKE CONCAT(p_CuentaFin, '%')) AND Nivel <= p_Nivel
+     ORDER BY Cuenta;
+END $$
+
+-- Cuentas de mayor (nivel 0): saldo al inicio de p_IdPeriodoIni, cargos y abonos hasta p_IdPeriodoFin y saldo final.
+DROP PROCEDURE IF EXISTS ReporteLibroMayor $$
+CREATE PROCEDURE ReporteLibroMayor(IN p_IdPeriodoIni INT, IN p_IdPeriodoFin INT, IN p_CuentaIni VARCHAR(30), IN p_CuentaFin VARCHAR(30))
+BEGIN
+    CALL SaldosCuentas(p_IdPeriodoIni, p_IdPeriodoFin);
+    SELECT x.*, x.SaldoInicial + IF(x.Naturaleza = 'A', -1, 1) * (x.Cargos - x.Abonos) AS SaldoFinal
+      FROM (SELECT Cuenta, Nombre, Naturaleza, SUM(IF(IdPeriodo = p_IdPeriodoIni, SaldoInicial, 0)) AS SaldoInicial,
+                   SUM(Cargos) AS Cargos, SUM(Abonos) AS Abonos
+              FROM tmpsaldos WHERE Nivel = 0 AND (Cuenta BETWEEN p_CuentaIni AND p_CuentaFin OR Cuenta LIKE CONCAT(p_CuentaFin, '%'))
+             GROUP BY IdCuenta) x
+     ORDER BY x.Cuenta;
+END $$
+
+-- Balanza de comprobación del periodo hasta el nivel p_Nivel (la de sólo mayor pasa 0): saldos
+-- inicial y final en columnas deudora y acreedora.
+DROP PROCEDURE IF EXISTS ReporteBalanza $$
+CREATE PROCEDURE ReporteBalanza(IN p_IdPeriodo INT, IN p_CuentaIni VARCHAR(30), IN p_CuentaFin VARCHAR(30), IN p_Nivel INT)
+BEGIN
+    CALL SaldosCuentas(p_IdPeriodo, p_IdPeriodo);
+    SELECT Cuenta, Nombre, Nivel,
+           GREATEST(IF(Naturaleza = 'A', -1, 1) * SaldoInicial, 0) AS InicialDeudor,
+           GREATEST(IF(Naturaleza = 'A', 1, -1) * SaldoInicial, 0) AS InicialAcreedor, Cargos, Abonos,
+           GREATEST(IF(Naturaleza = 'A', -1, 1) * SaldoFinal, 0) AS FinalDeudor,
+           GREATEST(IF(Naturaleza = 'A', 1, -1) * SaldoFinal, 0) AS FinalAcreedor
+      FROM tmpsaldos
+     WHERE (Cuenta BETWEEN p_CuentaIni AND p_CuentaFin OR Cuenta LIKE CONCAT(p_CuentaFin, '%')) AND Nivel <= p_Nivel
+     ORDER BY Cuenta;
+END $$
+
+-- Auxiliar de cada cuenta sin subcuentas con saldo o movimientos: saldo inicial y cada partida de
+-- los periodos con el saldo que deja.
+DROP PROCEDURE IF EXISTS ReporteRelacionAuxiliares $$
+CREATE PROCEDURE ReporteRelacionAuxiliares(IN p_IdPeriodoIni INT, IN p_IdPeriodoFin INT, IN p_CuentaIni VARCHAR(30), IN p_CuentaFin VARCHAR(30))
+BEGIN
+    CALL SaldosCuentas(p_IdPeriodoIni, p_IdPeriodoIni);
+    DROP TEMPORARY TABLE IF EXISTS tmppartidas;
+    CREATE TEMPORARY TABLE tmppartidas AS
+    SELECT pp.IdCuenta, po.Fecha, IFNULL(po.Folio, '') AS Folio, pp.Concepto, pp.Cargo, pp.Abono,
+           CONCAT(pe.Periodo, IFNULL(po.Fecha, ''), LPAD(pp.IdPartPoliza, 11, '0')) AS Orden
+      FROM partpolizas pp
+     INNER JOIN periodos pe ON pe.IdPeriodo = pp.IdPeriodo
+      LEFT JOIN polizas po ON po.IdPoliza = pp.IdPoliza
+     WHERE pe.Periodo BETWEEN (SELECT Periodo FROM periodos WHERE IdPeriodo = p_IdPeriodoIni)
+                          AND (SELECT Periodo FROM periodos WHERE IdPeriodo = p_IdPeriodoFin);
+    SELECT x.Cuenta, x.Nombre, x.Fecha, x.Folio, x.Concepto, x.Cargo, x.Abono,
+           SUM(x.Importe) OVER (PARTITION BY x.Cuenta ORDER BY x.Orden) AS Saldo
+      FROM (SELECT t.IdCuenta, t.Cuenta, t.Nombre, NULL AS Fecha, '' AS Folio, 'SALDO INICIAL' AS Concepto, 0 AS Cargo, 0 AS Abono,
+                   t.SaldoInicial AS Importe, '' AS Orden
+              FROM tmpsaldos t WHERE t.SaldoInicial <> 0 OR t.IdCuenta IN (SELECT IdCuenta FROM tmppartidas)
+            UNION ALL
+            SELECT c.IdCuenta, c.Cuenta, c.Nombre, m.Fecha, m.Folio, m.Concepto, m.Cargo, m.Abono,
+                   IF(c.Naturaleza = 'A', -1, 1) * (m.Cargo - m.Abono), m.Orden
+              FROM tmppartidas m INNER JOIN catalogocuentas c ON c.IdCuenta = m.IdCuenta) x
+     WHERE (x.Cuenta BETWEEN p_CuentaIni AND p_CuentaFin OR x.Cuenta LIKE CONCAT(p_CuentaFin, '%'))
+       AND NOT EXISTS (SELECT 1 FROM catalogocuentas h WHERE h.ParentId = x.IdCuenta)
+     ORDER BY x.Cuenta, x.Orden;
+END $$
+
+DROP PROCEDURE IF EXISTS ReporteDiarioGeneral $$
+CREATE PROCEDURE ReporteDiarioGeneral(IN p_FechaIni DATE, IN p_FechaFin DATE)
+BEGIN
+    SELECT po.Fecha, po.Folio, c.Cuenta, c.Nombre, IF(pp.Concepto = '', po.Concepto, pp.Concepto) AS Concepto, pp.Cargo, pp.Abono
+      FROM polizas po
+     INNER JOIN partpolizas pp ON pp.IdPoliza = po.IdPoliza
+      LEFT JOIN catalogocuentas c ON c.IdCuenta = pp.IdCuenta
+     WHERE po.Fecha BETWEEN p_FechaIni AND p_FechaFin
+     ORDER BY po.Fecha, po.Folio, po.IdPoliza, pp.IdPartPoliza;
+END $$
+
+-- Promedio de los saldos finales de los meses (1 a 12) de los periodos.
+DROP PROCEDURE IF EXISTS ReporteSaldosPromedio $$
+CREATE PROCEDURE ReporteSaldosPromedio(IN p_IdPeriodoIni INT, IN p_IdPeriodoFin INT, IN p_CuentaIni VARCHAR(30), IN p_CuentaFin VARCHAR(30))
+BEGIN
+    CALL SaldosCuentas(p_IdPeriodoIni, p_IdPeriodoFin);
+    SELECT Cuenta, Nombre, COUNT(*) AS Meses, SUM(SaldoFinal) AS SumaSaldos, ROUND(AVG(SaldoFinal), 2) AS SaldoPromedio
+      FROM tmpsaldos
+     WHERE Mes <= 12 AND (Cuenta BETWEEN p_CuentaIni AND p_CuentaFin OR Cuenta LIKE CONCAT(p_CuentaFin, '%'))
+     GROUP BY IdCuenta ORDER BY Cuenta;
+END $$
+
+-- Cuentas de mayor mes por mes (periodos del año, con el 13).
+DROP PROCEDURE IF EXISTS ReporteLibroAnual $$
+CREATE PROCEDURE ReporteLibroAnual(IN p_Anio INT)
+BEGIN
+    DECLARE v_Ini, v_Fin INT DEFAULT 0;
+    SELECT IdPeriodo INTO v_Ini FROM periodos WHERE Anio = p_Anio ORDER BY Periodo LIMIT 1;
+    SELECT IdPeriodo INTO v_Fin FROM periodos WHERE Anio = p_Anio ORDER BY Periodo DESC LIMIT 1;
+    CALL SaldosCuentas(v_Ini, v_Fin);
+    SELECT Periodo, Cuenta, Nombre, SaldoInicial, Cargos, Abonos, SaldoFinal FROM tmpsaldos
+     WHERE Nivel = 0 ORDER BY Cuenta, Periodo;
+END $$
+
+-- Cuentas de mayor de activo, pasivo y capital en la naturaleza de su grupo, el resultado del
+-- ejercicio (cuentas de resultados, tipo 4 en adelante) en el capital y los totales.
+DROP PROCEDURE IF EXISTS ReporteBalanceGeneral $$
+CREATE PROCEDURE ReporteBalanceGeneral(IN p_IdPeriodo INT)
+BEGIN
+    CALL SaldosCuentas(p_IdPeriodo, p_IdPeriodo);
+    DROP TEMPORARY TABLE IF EXISTS tmpbalance;
+    CREATE TEMPORARY TABLE tmpbalance AS
+    SELECT t.Tipo AS Orden, 0 AS Linea, g.Descripcion AS Grupo, t.Cuenta, t.Nombre,
+           IF(t.Naturaleza = g.Naturaleza, 1, -1) * t.SaldoFinal AS Saldo
+      FROM tmpsaldos t INNER JOIN tiposcontables g ON g.Tipo = t.Tipo
+     WHERE t.Nivel = 0 AND t.Tipo IN (1, 2, 3)
+    UNION ALL
+    SELECT 3, 1, 'CAPITAL', '', 'RESULTADO DEL EJERCICIO', IFNULL(SUM(IF(Naturaleza = 'A', 1, -1) * SaldoFinal), 0)
+      FROM tmpsaldos WHERE Nivel = 0 AND Tipo >= 4;
+    SELECT Grupo, Cuenta, Nombre, Saldo FROM (
+        SELECT * FROM tmpbalance
+        UNION ALL SELECT 1, 2, 'ACTIVO', '', 'TOTAL ACTIVO', IFNULL(SUM(Saldo), 0) FROM tmpbalance WHERE Orden = 1
+        UNION ALL SELECT 3, 3, 'CAPITAL', '', 'TOTAL PASIVO Y CAPITAL', IFNULL(SUM(Saldo), 0) FROM tmpbalance WHERE Orden IN (2, 3)) b
+     ORDER BY Orden, Linea, Cuenta;
+END $$
+
+-- Cuentas de mayor de resultados en la naturaleza de su grupo: movimiento del periodo y acumulado
+-- (saldo final), y la utilidad (acreedora menos deudora).
+DROP PROCEDURE IF EXISTS ReporteEstadoResultados $$
+CREATE PROCEDURE ReporteEstadoResultados(IN p_IdPeriodo INT)
+BEGIN
+    CALL SaldosCuentas(p_IdPeriodo, p_IdPeriodo);
+    SELECT Grupo, Cuenta, Nombre, DelPeriodo, Acumulado FROM (
+        SELECT t.Tipo AS Orden, g.Descripcion AS Grupo, t.Cuenta, t.Nombre,
+               IF(g.Naturaleza = 'A', 1, -1) * (t.Abonos - t.Cargos) AS DelPeriodo,
+               IF(t.Naturaleza = g.Naturaleza, 1, -1) * t.SaldoFinal AS Acumulado
+          FROM tmpsaldos t INNER JOIN tiposcontables g ON g.Tipo = t.Tipo
+         WHERE t.Nivel = 0 AND t.Tipo >= 4
+        UNION ALL
+        SELECT 99, '', '', 'UTILIDAD (PÉRDIDA) DEL EJERCICIO', IFNULL(SUM(Abonos - Cargos), 0),
+               IFNULL(SUM(IF(Naturaleza = 'A', 1, -1) * SaldoFinal), 0)
+          FROM tmpsaldos WHERE Nivel = 0 AND Tipo >= 4) r
+     ORDER BY Orden, Cuenta;
+END $$
+
+-- Imprime pólizas: las pólizas del periodo de p_PolizaIni a p_PolizaFin (IdPoliza) y las partidas de una.
+DROP PROCEDURE IF EXISTS ReportePolizas $$
+CREATE PROCEDURE ReportePolizas(IN p_IdPeriodo INT, IN p_PolizaIni INT, IN p_PolizaFin INT)
+BEGIN
+    SELECT IdPoliza, Folio, Fecha, Concepto AS ConceptoPoliza FROM polizas
+     WHERE IdPeriodo = p_IdPeriodo AND IdPoliza BETWEEN p_PolizaIni AND p_PolizaFin
+     ORDER BY IdPoliza;
+END $$
+
+DROP PROCEDURE IF EXISTS ReportePoliza $$
+CREATE PROCEDURE ReportePoliza(IN p_IdDocumento INT)
+BEGIN
+    SELECT c.Cuenta, c.Nombre, pp.Concepto, pp.Cargo, pp.Abono
+      FROM partpolizas pp LEFT JOIN catalogocuentas c ON c.IdCuenta = pp.IdCuenta
+     WHERE pp.IdPoliza = p_IdDocumento
+     ORDER BY pp.IdPartPoliza;
+END $$
+
+-- Diseños de los reportes (formato del sustituto de reportes: stubs/DevExpress/XtraReports/XtraReport.cs),
+-- con el nombre con que los leen sus pantallas; la reinstalación deja los que ya hay.
+INSERT INTO reportes (Modulo, Nombre, Diseno, IdUsuario, FechaCreacion)
+SELECT 'REPORTES', 'CATALOGO_CUENTAS',
+'<XtraReport Title="Catálogo de cuentas" DataMember="ReporteCatalogoCuentas">
+  <Parameters>
+    <Parameter Name="p_IdEmpresa" Type="System.Int32" Value="0" Visible="false" />
+    <Parameter Name="p_CuentaIni" Type="System.String" Visible="false" />
+    <Parameter Name="p_CuentaFin" Type="System.String" Visible="false" />
+    <Parameter Name="p_Nivel" Type="System.Int32" Value="0" Visible="false" />
+  </Parameters>
+  <SqlDataSource ConnectionName="TorvaDor" ConnectionString="XpoProvider=MySql;Server=127.0.0.1;Port=3306;Database=TorvaDor@esy@120510881;Uid=usuario;">
+    <StoredProcQuery Name="ReporteCatalogoCuentas" StoredProcName="TorvaDor@esy@120510881.ReporteCatalogoCuentas">
+      <Parameter Name="p_CuentaIni" Value="?p_CuentaIni" />
+      <Parameter Name="p_CuentaFin" Value="?p_CuentaFin" />
+      <Parameter Name="p_Nivel" Value="?p_Nivel" />
+    </StoredProcQuery>
+  </SqlDataSource>
+  <Columns>
+    <Column Field="Cuenta" Caption="Cuenta" Width="90" />
+    <Column Field="Nombre" Caption="Nombre" />
+    <Column Field="Nivel" Caption="Nivel" Width="35" />
+    <Column Field="Tipo" Caption="Tipo" Width="110" />
+    <Column Field="Naturaleza" Caption="Nat." Width="35" />
+    <Column Field="CuentaSAT" Caption="Cuenta SAT" Width="55" />
+  </Columns>
+</XtraReport>', 0, NOW()
+  FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM reportes WHERE Nombre = 'CATALOGO_CUENTAS') $$
+
+INSERT INTO reportes (Modulo, Nombre, Diseno, IdUsuario, FechaCreacion)
+SELECT 'REPORTES', 'SALDOS_ACTUALES',
+'<XtraReport Title="Saldos actuales" DataMember="ReporteSaldosActuales">
+  <Parameters>
+    <Parameter Name="p_IdEmpresa" Type="System.Int32" Value="0" Visible="false" />
+    <Parameter Name="p_IdPeriodo" Type="System.Int32" Value="0" Visible="false" />
+    <Parameter Name="p_CuentaIni" Type="System.String" Visible="false" />
+    <Parameter Name="p_CuentaFin" Type="System.String" Visible="false" />
+    <Parameter Name="p_Nivel" Type="System.Int32" Value="0" Visible="false" />
+  </Parameters>
+  <SqlDataSource ConnectionName="TorvaDor" ConnectionString="XpoProvider=MySql;Server=127.0.0.1;Port=3306;Database=TorvaDor@esy@120510881;Uid=usuario;">
+    <StoredProcQuery Name="ReporteSaldosActuales" StoredProcName="TorvaDor@esy@120510881.ReporteSaldosActuales">
+      <Parameter Name="p_IdPeriodo" Value="?p_IdPeriodo" />
+      <Parameter Name="p_CuentaIni" Value="?p_CuentaIni" />
+      <Parameter Name="p_CuentaFin" Value="?p_CuentaFin" />
+      <Parameter Name="p_Nivel" Value="?p_Nivel" />
+    </StoredProcQuery>
+  </SqlDataSource>
+  <Columns>
+    <Column Field="Cuenta" Caption="Cuenta" Width="90" />
+    <Column Field="Nombre" Caption="Nombre" />
+    <Column Field="Naturaleza" Caption="Nat." Width="35" />
+    <Column Field="Saldo" Caption="Saldo" Width="80" Format="{0:N2}" />
+  </Columns>
+</XtraReport>', 0, NOW()
+  FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM reportes WHERE Nombre = 'SALDOS_ACTUALES') $$
+
+INSERT INTO reportes (Modulo, Nombre, Diseno, IdUsuario, FechaCreacion)
+SELECT 'REPORTES', 'LIBRO_MAYOR',
+'<XtraReport Title="Libro mayor" DataMember="ReporteLibroMayor">
+  <Parameters>
+    <Parameter Name="p_IdEmpresa" Type="System.Int32" Value="0" Visible="false" />
+    <Parameter Name="p_IdPeriodoIni" Type="System.Int32" Value="0" Visible="false" />
+    <Parameter Name="p_IdPeriodoFin" Type="System.Int32" Value="0" Visible="false" />
+    <Parameter Name="p_CuentaIni" Type="System.String" Visible="false" />
+    <Parameter Name="p_CuentaFin" Type="System.String" Visible="false" />
+  </Parameters>
+  <SqlDataSource ConnectionName="TorvaDor" ConnectionString="XpoProvider=MySql;Server=127.0.0.1;Port=3306;Database=TorvaDor@esy@120510881;Uid=usuario;">
+    <StoredProcQuery Name="ReporteLibroMayor" StoredProcName="TorvaDor@esy@120510881.ReporteLibroMayor">
+      <Parameter Name="p_IdPeriodoIni" Value="?p_IdPeriodoIni" />
+      <Parameter Name="p_IdPeriodoFin" Value="?p_IdPeriodoFin" />
+      <Parameter Name="p_CuentaIni" Value="?p_CuentaIni" />
+      <Parameter Name="p_CuentaFin" Value="?p_CuentaFin" />
+    </StoredProcQuery>
+  </SqlDataSource>
+  <Columns>
+    <Column Field="Cuenta" Caption="Cuenta" Width="70" />
+    <Column Field="Nombre" Caption="Nombre" />
+    <Column Field="SaldoInicial" Caption="Saldo inicial" Width="75" Format="{0:N2}" />
+    <Column Field="Cargos" Caption="Cargos" Width="75" Format="{0:N2}" />
+    <Column Field="Abonos" Caption="Abonos" Width="75" Format="{0:N2}" />
+    <Column Field="SaldoFinal" Caption="Saldo final" Width="75" Format="{0:N2}" />
+  </Columns>
+</XtraReport>', 0, NOW()
+  FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM reportes WHERE Nombre = 'LIBRO_MAYOR') $$
+
+INSERT INTO reportes (Modulo, Nombre, Diseno, IdUsuario, FechaCreacion)
+SELECT 'REPORTES', 'BALANZA_COMPROBACION',
+'<XtraReport Title="Balanza de comprobación" DataMember="ReporteBalanza">
+  <Parameters>
+    <Parameter Name="p_IdEmpresa" Type="System.Int32" Value="0" Visible="false" />
+    <Parameter Name="p_IdPeriodo" Type="System.Int32" Value="0" Visible="false" />
+    <Parameter Name="p_CuentaIni" Type="System.String" Visible="false" />
+    <Parameter Name="p_CuentaFin" Type="System.String" Visible="false" />
+  </Parameters>
+  <SqlDataSource ConnectionName="TorvaDor" ConnectionString="XpoProvider=MySql;Server=127.0.0.1;Port=3306;Database=TorvaDor@esy@120510881;Uid=usuario;">
+    <StoredProcQuery Name="ReporteBalanza" StoredProcName="TorvaDor@esy@120510881.ReporteBalanza">
+      <Parameter Name="p_IdPeriodo" Value="?p_IdPeriodo" />
+      <Parameter Name="p_CuentaIni" Value="?p_CuentaIni" />
+      <Parameter Name="p_CuentaFin" Value="?p_CuentaFin" />
+      <Parameter Name="p_Nivel" Value="0" />
+    </StoredProcQuery>
+  </SqlDataSource>
+  <Columns>
+    <Column Field="Cuenta" Caption="Cuenta" Width="65" />
+    <Column Field="Nombre" Caption="Nombre" />
+    <Column Field="InicialDeudor" Caption="Inicial deudor" Width="58" Format="{0:N2}" />
+    <Column Field="InicialAcreedor" Caption="Inicial acreedor" Width="58" Format="{0:N2}" />
+    <Column Field="Cargos" Caption="Cargos" Width="58" Format="{0:N2}" />
+    <Column Field="Abonos" Caption="Abonos" Width="58" Format="{0:N2}" />
+    <Column Field="FinalDeudor" Caption="Final deudor" Width="58" Format="{0:N2}" />
+    <Column Field="FinalAcreedor" Caption="Final acreedor" Width="58" Format="{0:N2}" />
+  </Columns>
+</XtraReport>', 0, NOW()
+  FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM reportes WHERE Nombre = 'BALANZA_COMPROBACION') $$
+
+INSERT INTO reportes (Modulo, Nombre, Diseno, IdUsuario, FechaCreacion)
+SELECT 'REPORTES', 'BALANZA_DETALLADA',
+'<XtraReport Title="Balanza de comprobación detallada" DataMember="ReporteBalanza">
+  <Parameters>
+    <Parameter Name="p_IdEmpresa" Type="System.Int32" Value="0" Visible="false" />
+    <Parameter Name="p_IdPeriodo" Type="System.Int32" Value="0" Visible="false" />
+    <Parameter Name="p_CuentaIni" Type="System.String" Visible="false" />
+    <Parameter Name="p_CuentaFin" Type="System.String" Visible="false" />
+    <Parameter Name="p_Nivel" Type="System.Int32" Value="0" Visible="false" />
+  </Parameters>
+  <SqlDataSource ConnectionName="TorvaDor" ConnectionString="XpoProvider=MySql;Server=127.0.0.1;Port=3306;Database=TorvaDor@esy@120510881;Uid=usuario;">
+    <StoredProcQuery Name="ReporteBalanza" StoredProcName="TorvaDor@esy@120510881.ReporteBalanza">
+      <Parameter Name="p_IdPeriodo" Value="?p_IdPeriodo" />
+      <Parameter Name="p_CuentaIni" Value="?p_CuentaIni" />
+      <Parameter Name="p_CuentaFin" Value="?p_CuentaFin" />
+      <Parameter Name="p_Nivel" Value="?p_Nivel" />
+    </StoredProcQuery>
+  </SqlDataSource>
+  <Columns>
+    <Column Field="Cuenta" Caption="Cuenta" Width="65" />
+    <Column Field="Nombre" Caption="Nombre" />
+    <Column Field="InicialDeudor" Caption="Inicial deudor" Width="58" Format="{0:N2}" />
+    <Column Field="InicialAcreedor" Caption="Inicial acreedor" Width="58" Format="{0:N2}" />
+    <Column Field="Cargos" Caption="Cargos" Width="58" Format="{0:N2}" />
+    <Column Field="Abonos" Caption="Abonos" Width="58" Format="{0:N2}" />
+    <Column Field="FinalDeudor" Caption="Final deudor" Width="58" Format="{0:N2}" />
+    <Column Field="FinalAcreedor" Caption="Final acreedor" Width="58" Format="{0:N2}" />
+  </Columns>
+</XtraReport>', 0, NOW()
+  FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM reportes WHERE Nombre = 'BALANZA_DETALLADA') $$
+
+INSERT INTO reportes (Modulo, Nombre, Diseno, IdUsuario, FechaCreacion)
+SELECT 'REPORTES', 'RELACION_AUXILIARES',
+'<XtraReport Title="Relación de auxiliares" DataMember="ReporteRelacionAuxiliares">
+  <Parameters>
+    <Parameter Name="p_IdEmpresa" Type="System.Int32" Value="0" Visible="false" />
+    <Parameter Name="p_IdPeriodoIni" Type="System.Int32" Value="0" Visible="false" />
+    <Parameter Name="p_IdPeriodoFin" Type="System.Int32" Value="0" Visible="false" />
+    <Parameter Name="p_CuentaIni" Type="System.String" Visible="false" />
+    <Parameter Name="p_CuentaFin" Type="System.String" Visible="false" />
+  </Parameters>
+  <SqlDataSource ConnectionName="TorvaDor" ConnectionString="XpoProvider=MySql;Server=127.0.0.1;Port=3306;Database=TorvaDor@esy@120510881;Uid=usuario;">
+    <StoredProcQuery Name="ReporteRelacionAuxiliares" StoredProcName="TorvaDor@esy@120510881.ReporteRelacionAuxiliares">
+      <Parameter Name="p_IdPeriodoIni" Value="?p_IdPeriodoIni" />
+      <Parameter Name="p_IdPeriodoFin" Value="?p_IdPeriodoFin" />
+      <Parameter Name="p_CuentaIni" Value="?p_CuentaIni" />
+      <Parameter Name="p_CuentaFin" Value="?p_CuentaFin" />
+    </StoredProcQuery>
+  </SqlDataSource>
+  <Columns>
+    <Column Field="Cuenta" Caption="Cuenta" Width="60" />
+    <Column Field="Nombre" Caption="Nombre" Width="85" />
+    <Column Field="Fecha" Caption="Fecha" Width="48" Format="{0:dd/MM/yyyy}" />
+    <Column Field="Folio" Caption="Folio" Width="45" />
+    <Column Field="Concepto" Caption="Concepto" />
+    <Column Field="Cargo" Caption="Cargo" Width="62" Format="{0:N2}" />
+    <Column Field="Abono" Caption="Abono" Width="62" Format="{0:N2}" />
+    <Column Field="Saldo" Caption="Saldo" Width="66" Format="{0:N2}" />
+  </Columns>
+</XtraReport>', 0, NOW()
+  FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM reportes WHERE Nombre = 'RELACION_AUXILIARES') $$
+
+INSERT INTO reportes (Modulo, Nombre, Diseno, IdUsuario, FechaCreacion)
+SELECT 'REPORTES', 'DIARIO_GENERAL',
+'<XtraReport Title="Diario general" DataMember="ReporteDiarioGeneral">
+  <Parameters>
+    <Parameter Name="p_IdEmpresa" Type="System.Int32" Value="0" Visible="false" />
+    <Parameter Name="p_FechaIni" Type="System.DateTime" Visible="false" />
+    <Parameter Name="p_FechaFin" Type="System.DateTime" Visible="false" />
+  </Parameters>
+  <SqlDataSource ConnectionName="TorvaDor" ConnectionString="XpoProvider=MySql;Server=127.0.0.1;Port=3306;Database=TorvaDor@esy@120510881;Uid=usuario;">
+    <StoredProcQuery Name="ReporteDiarioGeneral" StoredProcName="TorvaDor@esy@120510881.ReporteDiarioGeneral">
+      <Parameter Name="p_FechaIni" Value="?p_FechaIni" />
+      <Parameter Name="p_FechaFin" Value="?p_FechaFin" />
+    </StoredProcQuery>
+  </SqlDataSource>
+  <Columns>
+    <Column Field="Fecha" Caption="Fecha" Width="48" Format="{0:dd/MM/yyyy}" />
+    <Column Field="Folio" Caption="Folio" Width="45" />
+    <Column Field="Cuenta" Caption="Cuenta" Width="60" />
+    <Column Field="Nombre" Caption="Nombre" Width="95" />
+    <Column Field="Concepto" Caption="Concepto" />
+    <Column Field="Cargo" Caption="Cargo" Width="65" Format="{0:N2}" />
+    <Column Field="Abono" Caption="Abono" Width="65" Format="{0:N2}" />
+  </Columns>
+</XtraReport>', 0, NOW()
+  FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM reportes WHERE Nombre = 'DIARIO_GENERAL') $$
+
+INSERT INTO reportes (Modulo, Nombre, Diseno, IdUsuario, FechaCreacion)
+SELECT 'REPORTES', 'SALDOS_PROMEDIO',
+'<XtraReport Title="Saldos promedio" DataMember="ReporteSaldosPromedio">
+  <Parameters>
+    <Parameter Name="p_IdEmpresa" Type="System.Int32" Value="0" Visible="false" />
+    <Parameter Name="p_IdPeriodoIni" Type="System.Int32" Value="0" Visible="false" />
+    <Parameter Name="p_IdPeriodoFin" Type="System.Int32" Value="0" Visible="false" />
+    <Parameter Name="p_CuentaIni" Type="System.String" Visible="false" />
+    <Parameter Name="p_CuentaFin" Type="System.String" Visible="false" />
+  </Parameters>
+  <SqlDataSource ConnectionName="TorvaDor" ConnectionString="XpoProvider=MySql;Server=127.0.0.1;Port=3306;Database=TorvaDor@esy@120510881;Uid=usuario;">
+    <StoredProcQuery Name="ReporteSaldosPromedio" StoredProcName="TorvaDor@esy@120510881.ReporteSaldosPromedio">
+      <Parameter Name="p_IdPeriodoIni" Value="?p_IdPeriodoIni" />
+      <Parameter Name="p_IdPeriodoFin" Value="?p_IdPeriodoFin" />
+      <Parameter Name="p_CuentaIni" Value="?p_CuentaIni" />
+      <Parameter Name="p_CuentaFin" Value="?p_CuentaFin" />
+    </StoredProcQuery>
+  </SqlDataSource>
+  <Columns>
+    <Column Field="Cuenta" Caption="Cuenta" Width="80" />
+    <Column Field="Nombre" Caption="Nombre" />
+    <Column Field="Meses" Caption="Meses" Width="40" />
+    <Column Field="SumaSaldos" Caption="Suma de saldos" Width="85" Format="{0:N2}" />
+    <Column Field="SaldoPromedio" Caption="Saldo promedio" Width="85" Format="{0:N2}" />
+  </Columns>
+</XtraReport>', 0, NOW()
+  FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM reportes WHERE Nombre = 'SALDOS_PROMEDIO') $$
+
+INSERT INTO reportes (Modulo, Nombre, Diseno, IdUsuario, FechaCreacion)
+SELECT 'REPORTES', 'LIBRO_ANUAL',
+'<XtraReport Title="Libro anual" DataMember="ReporteLibroAnual">
+  <Parameters>
+    <Parameter Name="p_IdEmpresa" Type="System.Int32" Value="0" Visible="false" />
+    <Parameter Name="p_Anio" Type="System.Int32" Value="0" Visible="false" />
+  </Parameters>
+  <SqlDataSource ConnectionName="TorvaDor" ConnectionString="XpoProvider=MySql;Server=127.0.0.1;Port=3306;Database=TorvaDor@esy@120510881;Uid=usuario;">
+    <StoredProcQuery Name="ReporteLibroAnual" StoredProcName="TorvaDor@esy@120510881.ReporteLibroAnual">
+      <Parameter Name="p_Anio" Value="?p_Anio" />
+    </StoredProcQuery>
+  </SqlDataSource>
+  <Columns>
+    <Column Field="Cuenta" Caption="Cuenta" Width="60" />
+    <Column Field="Nombre" Caption="Nombre" />
+    <Column Field="Periodo" Caption="Periodo" Width="45" />
+    <Column Field="SaldoInicial" Caption="Saldo inicial" Width="72" Format="{0:N2}" />
+    <Column Field="Cargos" Caption="Cargos" Width="72" Format="{0:N2}" />
+    <Column Field="Abonos" Caption="Abonos" Width="72" Format="{0:N2}" />
+    <Column Field="SaldoFinal" Caption="Saldo final" Width="72" Format="{0:N2}" />
+  </Columns>
+</XtraReport>', 0, NOW()
+  FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM reportes WHERE Nombre = 'LIBRO_ANUAL') $$
+
+INSERT INTO reportes (Modulo, Nombre, Diseno, IdUsuario, FechaCreacion)
+SELECT 'REPORTES', 'BALANCE_GENERAL',
+'<XtraReport Title="Balance general" DataMember="ReporteBalanceGeneral">
+  <Parameters>
+    <Parameter Name="p_Fecha" Type="System.DateTime" Visible="false" />
+    <Parameter Name="p_IdEmpresa" Type="System.Int32" Value="0" Visible="false" />
+    <Parameter Name="p_IdPeriodo" Type="System.Int32" Value="0" Visible="false" />
+  </Parameters>
+  <SqlDataSource ConnectionName="TorvaDor" ConnectionString="XpoProvider=MySql;Server=127.0.0.1;Port=3306;Database=TorvaDor@esy@120510881;Uid=usuario;">
+    <StoredProcQuery Name="ReporteBalanceGeneral" StoredProcName="TorvaDor@esy@120510881.ReporteBalanceGeneral">
+      <Parameter Name="p_IdPeriodo" Value="?p_IdPeriodo" />
+    </StoredProcQuery>
+  </SqlDataSource>
+  <Columns>
+    <Column Field="Grupo" Caption="Grupo" Width="70" />
+    <Column Field="Cuenta" Caption="Cuenta" Width="80" />
+    <Column Field="Nombre" Caption="Nombre" />
+    <Column Field="Saldo" Caption="Saldo" Width="90" Format="{0:N2}" />
+  </Columns>
+</XtraReport>', 0, NOW()
+  FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM reportes WHERE Nombre = 'BALANCE_GENERAL') $$
+
+INSERT INTO reportes (Modulo, Nombre, Diseno, IdUsuario, FechaCreacion)
+SELECT 'REPORTES', 'ESTADO_RESULTADOS',
+'<XtraReport Title="Estado de resultados" DataMember="ReporteEstadoResultados">
+  <Parameters>
+    <Parameter Name="p_Fecha" Type="System.DateTime" Visible="false" />
+    <Parameter Name="p_IdEmpresa" Type="System.Int32" Value="0" Visible="false" />
+    <Parameter Name="p_IdPeriodo" Type="System.Int32" Value="0" Visible="false" />
+  </Parameters>
+  <SqlDataSource ConnectionName="TorvaDor" ConnectionString="XpoProvider=MySql;Server=127.0.0.1;Port=3306;Database=TorvaDor@esy@120510881;Uid=usuario;">
+    <StoredProcQuery Name="ReporteEstadoResultados" StoredProcName="TorvaDor@esy@120510881.ReporteEstadoResultados">
+      <Parameter Name="p_IdPeriodo" Value="?p_IdPeriodo" />
+    </StoredProcQuery>
+  </SqlDataSource>
+  <Columns>
+    <Column Field="Grupo" Caption="Grupo" Width="90" />
+    <Column Field="Cuenta" Caption="Cuenta" Width="70" />
+    <Column Field="Nombre" Caption="Nombre" />
+    <Column Field="DelPeriodo" Caption="Del periodo" Width="85" Format="{0:N2}" />
+    <Column Field="Acumulado" Caption="Acumulado" Width="85" Format="{0:N2}" />
+  </Columns>
+</XtraReport>', 0, NOW()
+  FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM reportes WHERE Nombre = 'ESTADO_RESULTADOS') $$
+
+INSERT INTO reportes (Modulo, Nombre, Diseno, IdUsuario, FechaCreacion)
+SELECT 'REPORTES', 'POLIZAS',
+'<XtraReport Title="Pólizas" DataMember="ReportePolizas">
+  <Parameters>
+    <Parameter Name="p_IdPeriodo" Type="System.Int32" Value="0" Visible="false" />
+    <Parameter Name="p_IdEmpresa" Type="System.Int32" Value="0" Visible="false" />
+    <Parameter Name="p_PolizaIni" Type="System.Int32" Value="0" Visible="false" />
+    <Parameter Name="p_PolizaFin" Type="System.Int32" Value="0" Visible="false" />
+  </Parameters>
+  <SqlDataSource ConnectionName="TorvaDor" ConnectionString="XpoProvider=MySql;Server=127.0.0.1;Port=3306;Database=TorvaDor@esy@120510881;Uid=usuario;">
+    <StoredProcQuery Name="ReportePolizas" StoredProcName="TorvaDor@esy@120510881.ReportePolizas">
+      <Parameter Name="p_IdPeriodo" Value="?p_IdPeriodo" />
+      <Parameter Name="p_PolizaIni" Value="?p_PolizaIni" />
+      <Parameter Name="p_PolizaFin" Value="?p_PolizaFin" />
+    </StoredProcQuery>
+  </SqlDataSource>
+  <Subreport Name="subPoliza">
+    <ParameterBinding Parameter="p_IdDocumento" Field="IdPoliza" />
+  </Subreport>
+  <Columns>
+    <Column Field="Folio" Caption="Folio" Width="45" />
+    <Column Field="Fecha" Caption="Fecha" Width="48" Format="{0:dd/MM/yyyy}" />
+    <Column Field="ConceptoPoliza" Caption="Póliza" Width="80" />
+    <Column Field="Cuenta" Caption="Cuenta" Width="60" />
+    <Column Field="Nombre" Caption="Nombre" Width="80" />
+    <Column Field="Concepto" Caption="Concepto" />
+    <Column Field="Cargo" Caption="Cargo" Width="62" Format="{0:N2}" />
+    <Column Field="Abono" Caption="Abono" Width="62" Format="{0:N2}" />
+  </Columns>
+</XtraReport>', 0, NOW()
+  FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM reportes WHERE Nombre = 'POLIZAS') $$
+
+INSERT INTO reportes (Modulo, Nombre, Diseno, IdUsuario, FechaCreacion)
+SELECT 'REPORTES', 'POLIZA',
+'<XtraReport Title="Póliza" DataMember="ReportePoliza">
+  <Parameters>
+    <Parameter Name="p_IdDocumento" Type="System.Int32" Value="0" Visible="false" />
+    <Parameter Name="p_IdEmpresa" Type="System.Int32" Value="0" Visible="false" />
+  </Parameters>
+  <SqlDataSource ConnectionName="TorvaDor" ConnectionString="XpoProvider=MySql;Server=127.0.0.1;Port=3306;Database=TorvaDor@esy@120510881;Uid=usuario;">
+    <StoredProcQuery Name="ReportePoliza" StoredProcName="TorvaDor@esy@120510881.ReportePoliza">
+      <Parameter Name="p_IdDocumento" Value="?p_IdDocumento" />
+    </StoredProcQuery>
+  </SqlDataSource>
+  <Columns>
+    <Column Field="Cuenta" Caption="Cuenta" Width="70" />
+    <Column Field="Nombre" Caption="Nombre" Width="110" />
+    <Column Field="Concepto" Caption="Concepto" />
+    <Column Field="Cargo" Caption="Cargo" Width="70" Format="{0:N2}" />
+    <Column Field="Abono" Caption="Abono" Width="70" Format="{0:N2}" />
+  </Columns>
+</XtraReport>', 0, NOW()
+  FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM reportes WHERE Nombre = 'POLIZA') $$
