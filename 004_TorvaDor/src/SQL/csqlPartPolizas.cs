@@ -16,4 +16,11 @@ public class csqlPartPolizas
             " SELECT COUNT(*) AS Polizas FROM partpolizas WHERE IdCuenta IN (SELECT IdCuenta FROM cuentas)",
             new[] { new SqlParameter("@IdCuenta", idCuenta) }, true);
     }
+
+    // Pólizas del periodo para elegir un rango (Imprime pólizas).
+    public DataTable GetPolizasxIdPeriodo(int idPeriodo)
+    {
+        return DB.ComandosDB.Ejecuta("SQL", "SELECT IdPoliza, Folio, CONCAT(Folio, ' ', Concepto) AS DisplayPoliza FROM polizas" +
+            " WHERE IdPeriodo = @IdPeriodo ORDER BY IdPoliza", new[] { new SqlParameter("@IdPeriodo", idPeriodo) }, true);
+    }
 }

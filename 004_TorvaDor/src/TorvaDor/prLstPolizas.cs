@@ -217,5 +217,21 @@ namespace TorvaDor {
                 throw new Exception(ex.Message);
             }
         }
+
+        /// <summary>
+        /// Shows the entry list with the single-entry design as its subreport (each entry passes its
+        /// IdPoliza to p_IdDocumento) in the ribbon preview, for viewing and printing only.
+        /// </summary>
+        private void MuestraReporte()
+        {
+            _reportPolizas.Parameters["p_IdEmpresa"].Value = csGlobal.idEmpresa;
+            ((DevExpress.XtraReports.UI.XRSubreport)_report.FindControl("subPoliza", true)).ReportSource = _reportPolizas;
+
+            DevExpress.XtraReports.UI.ReportPrintTool printTool = new DevExpress.XtraReports.UI.ReportPrintTool(_report, false);
+            printTool.PrintingSystem.SetCommandVisibility(DevExpress.XtraPrinting.PrintingSystemCommand.File, DevExpress.XtraPrinting.CommandVisibility.None);
+            printTool.PrintingSystem.SetCommandVisibility(DevExpress.XtraPrinting.PrintingSystemCommand.Send, DevExpress.XtraPrinting.CommandVisibility.None);
+            printTool.PrintingSystem.SetCommandVisibility(DevExpress.XtraPrinting.PrintingSystemCommand.PrintFile, DevExpress.XtraPrinting.CommandVisibility.None);
+            printTool.ShowRibbonPreviewDialog();
+        }
     }
 }

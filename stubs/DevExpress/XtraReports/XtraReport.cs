@@ -27,6 +27,9 @@
 //   "?", el parámetro del reporte de ese nombre.
 // - Columns: las columnas a mostrar (Width en puntos, Format como string.Format); sin Columns se
 //   muestran todas las del resultado.
+// - Subreport Name="...": un subreporte (FindControl lo da; el caller le pone ReportSource). Cada
+//   <ParameterBinding Parameter="p" Field="Campo" /> pasa el Campo de cada fila al parámetro p del
+//   subreporte; cada fila se repite con las del subreporte a su lado (sus campos van en Columns).
 // La vista previa, el PDF y la impresión muestran el título, los parámetros y las filas
 // (XtraReports/DocumentoReporte.cs).
 using System;
@@ -68,6 +71,17 @@ namespace DevExpress.XtraReports.UI
         public float Ancho;
     }
 
+    public class XRControl
+    {
+        public string Name { get; set; }
+    }
+
+    public class XRSubreport : XRControl
+    {
+        public XtraReport ReportSource { get; set; }
+        internal Dictionary<string, string> Enlaces { get; } = new Dictionary<string, string>();
+    }
+
     public class XtraReport
     {
         public string Name { get; set; }
@@ -78,6 +92,12 @@ namespace DevExpress.XtraReports.UI
 
         internal string Titulo { get; set; }
         internal List<ColumnaReporte> Columnas { get; } = new List<ColumnaReporte>();
+        internal List<XRSubreport> Subreportes { get; } = new List<XRSubreport>();
+
+        public XRControl FindControl(string name, bool ignoreCase)
+        {
+            return Subreportes.FirstOrDefault(c => string.Equals(c.Name, name, ignoreCase ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal));
+        }
 
         /// <summary>Lee el diseño del stand-in (ver arriba) desde el principio del flujo.</summary>
         public static XtraReport FromStream(Stream stream, bool loadState)
@@ -123,6 +143,13 @@ namespace DevExpress.XtraReports.UI
                 }
                 reporte.DataSource = datos;
             }
+            foreach (XElement c in raiz.Elements("Subreport"))
+            {
+                var sub = new XRSubreport { Name = (string)c.Attribute("Name") };
+                foreach (XElement b in c.Elements("ParameterBinding"))
+                    sub.Enlaces[(string)b.Attribute("Parameter")] = (string)b.Attribute("Field");
+                reporte.Subreportes.Add(sub);
+            }
             foreach (XElement c in raiz.Elements("Columns").Elements("Column"))
             {
                 reporte.Columnas.Add(new ColumnaReporte
@@ -145,9 +172,35 @@ namespace DevExpress.XtraReports.UI
                 return new DataTable();
             datos.ParametrosReporte = Parameters;
             datos.Fill();
-            if (!string.IsNullOrEmpty(DataMember))
-                return datos.Resultado.Tables[DataMember];
-            return datos.Resultado.Tables.Count > 0 ? datos.Resultado.Tables[0] : new DataTable();
+            DataTable tabla = !string.IsNullOrEmpty(DataMember) ? datos.Resultado.Tables[DataMember]
+                : datos.Resultado.Tables.Count > 0 ? datos.Resultado.Tables[0] : new DataTable();
+            foreach (XRSubreport sub in Subreportes.Where(s => s.ReportSource != null))
+                tabla = ConSubreporte(tabla, sub);
+            return tabla;
+        }
+
+        /// <summary>Cada fila del maestro con cada fila que da el subreporte con sus parámetros.</summary>
+        private static DataTable ConSubreporte(DataTable maestro, XRSubreport sub)
+        {
+            DataTable tabla = maestro.Clone();
+            tabla.PrimaryKey = null;
+            tabla.Constraints.Clear();
+            foreach (DataRow fila in maestro.Rows)
+            {
+                foreach (KeyValuePair<string, string> e in sub.Enlaces)
+                    sub.ReportSource.Parameters[e.Key].Value = fila[e.Value];
+                DataTable detalle = sub.ReportSource.Filas();
+                foreach (DataColumn c in detalle.Columns)
+                    if (!tabla.Columns.Contains(c.ColumnName))
+                        tabla.Columns.Add(c.ColumnName, c.DataType);
+                foreach (DataRow d in detalle.Rows)
+                {
+                    DataRow nueva = tabla.Rows.Add(fila.ItemArray);
+                    foreach (DataColumn c in detalle.Columns)
+                        nueva[c.ColumnName] = d[c];
+                }
+            }
+            return tabla;
         }
 
         public void ExportToPdf(string path)
