@@ -90,7 +90,6 @@ namespace Tests
                     f.Close();
                 }
             };
-            fm.Icon = xBasic.setIcon();
             fm.Show();
             for (int i = 0; i < parametros.Length; i += 2) Valor(fm, (string)parametros[i], parametros[i + 1]);
             reloj.Start();
@@ -101,12 +100,13 @@ namespace Tests
             return filas;
         }
 
+        static T Nueva<T>() where T : Form, new() { var fm = new T(); fm.Icon = xBasic.setIcon(); return fm; }
         static DataRow[] Filas(DataTable t, string columna, string valor) { return t.Rows.Cast<DataRow>().Where(r => (string)r[columna] == valor).ToArray(); }
         static decimal Num(DataRow r, string columna) { return decimal.Parse((string)r[columna]); }
         static decimal Suma(DataTable t, string columna) { return t.Rows.Cast<DataRow>().Sum(r => Num(r, columna)); }
         static DataTable Multi(int tipo, params object[] parametros)
         {
-            var fm = new RPTMultiReporte();
+            var fm = Nueva<RPTMultiReporte>();
             fm.Tipo = tipo;
             return Reporte(fm, new object[] { "lkeCuentaIni", "R100", "lkeCuentaFin", "R600" }.Concat(parametros).ToArray());
         }
@@ -159,7 +159,7 @@ namespace Tests
         [Fact]
         public void RelacionDeAuxiliaresLlevaElSaldoDeCadaPartida()
         {
-            DataTable t = Reporte(new RPTRelacionAuxiliares(), "lkeCuentaIni", "R100", "lkeCuentaFin", "R600");
+            DataTable t = Reporte(Nueva<RPTRelacionAuxiliares>(), "lkeCuentaIni", "R100", "lkeCuentaFin", "R600");
             DataRow[] caja = Filas(t, "Cuenta", "R100-01");
             Assert.Equal(new[] { "SALDO INICIAL", "D2", "D3" }, caja.Select(r => (string)r["Concepto"]));
             Assert.Equal(new[] { 1000m, 800m, 1100m }, caja.Select(r => Num(r, "Saldo")));
@@ -169,7 +169,7 @@ namespace Tests
         [Fact]
         public void DiarioGeneralDelMesCuadra()
         {
-            DataTable t = Reporte(new RPTDiarioGeneral());
+            DataTable t = Reporte(Nueva<RPTDiarioGeneral>());
             Assert.Equal(6, t.Rows.Count);
             Assert.Equal(1000m, Suma(t, "Cargo"));
             Assert.Equal(1000m, Suma(t, "Abono"));
@@ -178,7 +178,7 @@ namespace Tests
         [Fact]
         public void SaldosPromedioDeLosMeses()
         {
-            DataTable t = Reporte(new RPTSaldosPromedio(), "lkePeriodoFin", febrero, "lkeCuentaIni", "R100", "lkeCuentaFin", "R100");
+            DataTable t = Reporte(Nueva<RPTSaldosPromedio>(), "lkePeriodoFin", febrero, "lkeCuentaIni", "R100", "lkeCuentaFin", "R100");
             DataRow activo = Filas(t, "Cuenta", "R100").Single();
             Assert.Equal("2", activo["Meses"]);
             Assert.Equal(800m, Num(activo, "SaldoPromedio"));
@@ -187,7 +187,7 @@ namespace Tests
         [Fact]
         public void LibroAnualMesPorMes()
         {
-            DataTable t = Reporte(new RPTLibroAnual(), "spnAnio", 2041m);
+            DataTable t = Reporte(Nueva<RPTLibroAnual>(), "spnAnio", 2041m);
             DataRow[] ventas = Filas(t, "Cuenta", "R400");
             Assert.Equal(new[] { "204101", "204102" }, ventas.Select(r => (string)r["Periodo"]));
             Assert.Equal(500m, Num(ventas[0], "SaldoFinal"));
@@ -196,7 +196,7 @@ namespace Tests
         [Fact]
         public void BalanceGeneralCuadra()
         {
-            DataTable t = Reporte(new RPTBalanceGeneral());
+            DataTable t = Reporte(Nueva<RPTBalanceGeneral>());
             Assert.Equal(300m, Num(Filas(t, "Nombre", "RESULTADO DEL EJERCICIO")[0], "Saldo"));
             Assert.Equal(1600m, Num(Filas(t, "Nombre", "TOTAL ACTIVO")[0], "Saldo"));
             Assert.Equal(1600m, Num(Filas(t, "Nombre", "TOTAL PASIVO Y CAPITAL")[0], "Saldo"));
@@ -205,7 +205,7 @@ namespace Tests
         [Fact]
         public void EstadoDeResultadosDaLaUtilidad()
         {
-            DataTable t = Reporte(new RPTEstadoResultados());
+            DataTable t = Reporte(Nueva<RPTEstadoResultados>());
             DataRow utilidad = Filas(t, "Nombre", "UTILIDAD (PÉRDIDA) DEL EJERCICIO")[0];
             Assert.Equal(300m, Num(utilidad, "DelPeriodo"));
             Assert.Equal(300m, Num(utilidad, "Acumulado"));
@@ -214,7 +214,7 @@ namespace Tests
         [Fact]
         public void ImprimePolizasConSusPartidas()
         {
-            DataTable t = Reporte(new RPTImprimePolizas());
+            DataTable t = Reporte(Nueva<RPTImprimePolizas>());
             Assert.Equal(new[] { "D1", "D1", "D2", "D2", "D3", "D3" }, t.Rows.Cast<DataRow>().Select(r => (string)r["Folio"]));
             Assert.Equal(500m, Num(Filas(t, "Cuenta", "R100-02")[0], "Cargo"));
             Assert.Equal(1000m, Suma(t, "Abono"));
