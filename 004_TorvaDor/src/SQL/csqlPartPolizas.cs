@@ -25,4 +25,22 @@ public class csqlPartPolizas
             " INNER JOIN polizas p ON p.IdPoliza = pp.IdPoliza INNER JOIN catalogocuentas c ON c.IdCuenta = pp.IdCuenta" +
             " WHERE pp.IdPoliza = @IdPoliza ORDER BY pp.IdPartPoliza", new[] { new SqlParameter("@IdPoliza", idPoliza) }, true);
     }
+
+    // Partidas del periodo con DIOT capturada, para los visores de la DIOT; sin precarga deja fuera
+    // las que traen la DIOT precargada del CFDI.
+    public DataTable GetDIOTXIdPerido(int idPeriodo)
+    {
+        return LeeDIOT(idPeriodo, "");
+    }
+
+    public DataTable GetDIOTXIdPeridoSinPrecarga(int idPeriodo)
+    {
+        return LeeDIOT(idPeriodo, " AND PrecargaDIOT = 0");
+    }
+
+    private DataTable LeeDIOT(int idPeriodo, string filtro)
+    {
+        return DB.ComandosDB.Ejecuta("SQL", "SELECT IdPartPoliza, DIOT FROM partpolizas WHERE IdPeriodo = @IdPeriodo AND DIOT IS NOT NULL" +
+            filtro + " ORDER BY IdPartPoliza", new[] { new SqlParameter("@IdPeriodo", idPeriodo) }, true);
+    }
 }

@@ -13,7 +13,6 @@ using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using MySql.Data.MySqlClient;
-using ObjetosZalneren;
 using DevExpress.XtraEditors.Mask;
 using System.Data;
 using DevExpress.XtraEditors.Repository;
@@ -342,10 +341,10 @@ namespace TorvaDor.Capturas
                     }
                 }
 
-                // The file name is built from the global company RFC and period, not from the
-                // period picked on screen. The file goes into the folder chosen in fbdDirectorio
-                // and overwrites any file already there with that name.
-                var path = Path.Combine(fbdDirectorio.SelectedPath, "DIOT_" + csGlobal.rfcEmpresa + "_" + csGlobal.periodo.ToString() + ".txt");
+                // The file name is built from the company RFC and the period picked on screen. The
+                // file goes into the folder chosen in fbdDirectorio and overwrites any file
+                // already there with that name.
+                var path = Path.Combine(fbdDirectorio.SelectedPath, "DIOT_" + csGlobal.rfcEmpresa + "_" + dtPeriodo.DateTime.ToString("yyyyMM") + ".txt");
                 File.WriteAllText(path, sb.ToString());
 
                 if (MessageBox.Show("Proceso terminado correctamente, desea ver el archivo?", csGlobal.nomApp, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)

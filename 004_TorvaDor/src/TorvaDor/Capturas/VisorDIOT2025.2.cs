@@ -7,9 +7,7 @@ namespace TorvaDor.Capturas
     using System.Windows.Forms;
     using DevExpress.XtraBars.Ribbon;
     using DevExpress.XtraBars;
-    using TorvaDor.VisorCapturas;
     using System.IO;
-    using TorvaDor.RepDiasFestivos;
     using MySql.Data.MySqlClient;
     using System.Diagnostics;
     using DevExpress.XtraEditors.Repository;
@@ -182,7 +180,7 @@ namespace TorvaDor.Capturas
 
                 // The file name is built from the company RFC and the period, so generating again
                 // for the same period overwrites the earlier file in the chosen folder.
-                var _PathFinal = Path.Combine(this.fbdDirectorio.SelectedPath, "DIOT_" + csGlobal.rfcEmpresa + "_" + csGlobal.periodo.ToString() + ".txt");
+                var _PathFinal = Path.Combine(this.fbdDirectorio.SelectedPath, "DIOT_" + csGlobal.rfcEmpresa + "_" + this.dtPeriodo.DateTime.ToString("yyyyMM") + ".txt");
                 File.WriteAllText(_PathFinal, this.sb.ToString());
 
                 // The file is written before this prompt, so answering No still leaves it on disk.
@@ -579,8 +577,6 @@ namespace TorvaDor.Capturas
             // closed and a second run cannot start. Every exit path below enables them again.
             this.rbtnSalir.Enabled = false;
             this.rbtnGeneraArchivo.Enabled = false;
-            // The empty-list branch shows its message and returns without enabling the buttons
-            // again.
             if (this.lstDIOT.Count > 0)
             {                
                 this.Cursor = Cursors.WaitCursor;
@@ -617,9 +613,16 @@ namespace TorvaDor.Capturas
                         this.Cursor = Cursors.Default;
                     }
                 }
+                else
+                {
+                    this.rbtnSalir.Enabled = true;
+                    this.rbtnGeneraArchivo.Enabled = true;
+                }
             }
             else
             {
+                this.rbtnSalir.Enabled = true;
+                this.rbtnGeneraArchivo.Enabled = true;
                 MessageBox.Show("No es posible generar el layout de la DIOT sin registros, favor de verificar", csGlobal.nomApp, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

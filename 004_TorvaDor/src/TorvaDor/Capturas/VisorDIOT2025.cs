@@ -11,7 +11,6 @@ using DevExpress.XtraNavBar;
 using Dbase;
 using ExcelDataReader;
 using MySql.Data.MySqlClient;
-using TorvaDor.HelperClass;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -264,9 +263,10 @@ namespace TorvaDor.Capturas
                         }
 
                         // Runs for both decoded and converted records, so a record converted from
-                        // the older format gets its Indice and IdPartPoliza here. If neither
-                        // decoder returns a record, oDIOT is still null at this point and this
-                        // assignment throws.
+                        // the older format gets its Indice and IdPartPoliza here. A row that neither
+                        // decoder reads is skipped, as the 2024 screen does.
+                        if (oDIOT == null)
+                            continue;
                         oDIOT.Indice = indice;
                         oDIOT.IdPartPoliza = Convert.ToInt32(xBasic.AsignaCampo(row, "IdPartPoliza", null));
                         // Keeps the RFC as loaded, so a later edit can be compared against the
