@@ -1,0 +1,155 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Reflection;
+using System.Windows.Forms;
+using Dbase;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Base;
+using TorvaDor;
+using TorvaDor.Capturas;
+using Xunit;
+
+namespace Tests
+{
+    // Visores de la DIOT como los abre Principal (rbtnVisorDIOT_ItemClick / rbtnVisorDIOT2025_ItemClick):
+    // partidas con DIOT guardadas con prPolizas en un periodo propio, un renglón por proveedor en el archivo.
+    [Collection("BD")]
+    public class DIOTTests : IDisposable
+    {
+        readonly Timer dialogos = new Timer { Interval = 300 };
+        readonly string carpeta = Path.Combine(Path.GetTempPath(), "diot" + Guid.NewGuid().ToString("N"));
+
+        public DIOTTests(EsquemasInstalados e)
+        {
+            csGlobal.idRol = 1;
+            csGlobal.usuarioProg = 1;
+            csGlobal.rfcEmpresa = "XAXX010101000";
+            Directory.CreateDirectory(carpeta);
+            Sql("INSERT IGNORE INTO catalogocuentas (IdCuenta, ParentId, Nivel, Cuenta, Nombre, Tipo, Naturaleza) VALUES (9601, 0, 0, '9601', 'BANCOS', 1, 'D')");
+            // "¿desea ver el archivo?" se contesta que no; los avisos se cierran.
+            dialogos.Tick += (s, a) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    Button no = Todos(f).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "No");
+                    if (no != null) no.PerformClick(); else f.Close();
+                }
+            };
+            dialogos.Start();
+        }
+
+        public void Dispose()
+        {
+            dialogos.Stop();
+            Directory.Delete(carpeta, true);
+        }
+
+        static void Sql(string sql) { new DefineBase(csGlobal.connEmpresa, 3, "").ComandosDB.Ejecuta(sql, true); }
+        static T Campo<T>(object o, string nombre) { return (T)o.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o); }
+        static object Llama(object o, string metodo, params object[] args) { return o.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args); }
+        static Control[] Todos(Control c) { return c.Controls.Cast<Control>().SelectMany(h => new[] { h }.Concat(Todos(h))).ToArray(); }
+
+        // Una póliza del periodo con una partida por cada DIOT dada (csDIOT o csDIOT2025).
+        static void Poliza(string periodo, params object[] diots)
+        {
+            Sql("INSERT IGNORE INTO periodos (Periodo, Anio, Mes, DisplayPeriodo, Cerrado) VALUES ('" + periodo + "', " +
+                periodo.Substring(0, 4) + ", " + periodo.Substring(4) + ", '" + periodo + "', 0)");
+            var p = new prPolizas { DBPoliza = new DefineBase(csGlobal.connEmpresa, 3, ""), TipoMov = 1, Periodo = periodo,
+                Fecha = DateTime.ParseExact(periodo + "10", "yyyyMMdd", null), Concepto = "DIOT", LstPartidas = new BindingList<csPoliza>() };
+            foreach (object d in diots)
+                p.LstPartidas.Add(new csPoliza { IdCuenta = 9601, Cargo = 1, DIOT2024 = d as csDIOT, DIOT2025 = d as csDIOT2025 });
+            p.DBPoliza.ComandosDB.AbreConexion();
+            p.GuardaDatos();
+            p.DBPoliza.ComandosDB.CierraConexion();
+        }
+
+        // Como el alta de Principal; carga el periodo del filtro y genera el archivo como rbtnGeneraArchivo
+        // tras elegir la carpeta (Revalida, ActualizaDiots, GenerarArchivo).
+        T Abre<T>(DateTime periodo) where T : Form, new()
+        {
+            csPermiso permiso = new csPermiso();
+            permiso.GetPermiso("48");
+            T f = new T();
+            f.Icon = xBasic.setIcon();
+            f.GetType().GetProperty("Permiso").SetValue(f, permiso);
+            f.Show();
+            Campo<DateEdit>(f, "dtPeriodo").EditValue = periodo;
+            Campo<SimpleButton>(f, "btnActualizar").PerformClick();
+            return f;
+        }
+
+        string[] Genera(Form f)
+        {
+            var args = new object[] { null };
+            Assert.True((bool)Llama(f, "Revalida", args), (string)args[0]);
+            Campo<FolderBrowserDialog>(f, "fbdDirectorio").SelectedPath = carpeta;
+            Llama(f, "ActualizaDiots");
+            Llama(f, "GenerarArchivo");
+            DateTime p = Campo<DateEdit>(f, "dtPeriodo").DateTime;
+            return File.ReadAllLines(Path.Combine(carpeta, "DIOT_" + csGlobal.rfcEmpresa + "_" + p.ToString("yyyyMM") + ".txt"));
+        }
+
+        static csDIOT D2024(string rfc, decimal pagados16)
+        {
+            return new csDIOT { RFC = rfc, TipoTercero = "04", TipoOperacion = "85", ValorActosPagados16 = pagados16 };
+        }
+
+        static string Renglon(string rfc, string[] importes, string fin)
+        {
+            return "04|85|" + rfc + "|||||" + string.Concat(importes.Select(x => x + "|")) + fin;
+        }
+
+        [Fact]
+        public void Visor2024SumaPorProveedorYGuardaLoEditado()
+        {
+            Poliza("203507", D2024("AAA010101AAA", 1000m), D2024("BBB010101BBB", 300m));
+            Poliza("203507", D2024("AAA010101AAA", 500m));
+            var f = Abre<VisorDIOT2024>(new DateTime(2035, 7, 1));
+            ColumnView v = Campo<ColumnView>(f, "gvDIOT");
+            Assert.Equal(3, v.DataRowCount);
+            v.SetRowCellValue(1, "ValorActosPagados16", 400m);
+
+            string[] lineas = Genera(f);
+            string[] aaa = new string[14], bbb = new string[14];
+            aaa[0] = "1500";
+            bbb[0] = "400";
+            Assert.Equal(new[] { Renglon("AAA010101AAA", aaa, ""), Renglon("BBB010101BBB", bbb, "") }, lineas);
+            f.Dispose();
+
+            f = Abre<VisorDIOT2024>(new DateTime(2035, 7, 1));
+            Assert.Equal(400m, Campo<ColumnView>(f, "gvDIOT").GetRowCellValue(1, "ValorActosPagados16"));
+            f.Dispose();
+        }
+
+        [Fact]
+        public void Visor2025EscribeElLayoutPorProveedorYOmiteLoIlegible()
+        {
+            Func<string, decimal, csDIOT2025> d = (rfc, pagados16) => new csDIOT2025 { RFC = rfc, TipoTercero = "04", TipoOperacion = "85",
+                ValorActosPagados16 = pagados16, ValorActosGravados16 = pagados16 * 0.16m, EfectosFiscales = "01 - SI" };
+            // La partida de 2024 del mismo proveedor se convierte y se suma.
+            Poliza("203508", d("AAA010101AAA", 1000m), D2024("AAA010101AAA", 500m), d("CCC010101CCC", 200m));
+            // Una partida cuya DIOT no es de ninguno de los dos formatos se omite.
+            var otro = new MemoryStream();
+            new BinaryFormatter().Serialize(otro, "otro");
+            new DefineBase(csGlobal.connEmpresa, 3, "").ComandosDB.Ejecuta("SQL", "UPDATE partpolizas SET DIOT = @DIOT ORDER BY IdPartPoliza DESC LIMIT 1",
+                new[] { new SqlParameter("@DIOT", otro.ToArray()) }, true);
+            Poliza("203508", d("CCC010101CCC", 100m));
+            var f = Abre<VisorDIOT2025>(new DateTime(2035, 8, 1));
+            Assert.Equal(3, Campo<ColumnView>(f, "gvDIOT").DataRowCount);
+
+            string[] lineas = Genera(f);
+            string[] aaa = new string[46], ccc = new string[46];
+            aaa[4] = "1500";
+            aaa[14] = "160";
+            ccc[4] = "100";
+            ccc[14] = "16";
+            Assert.Equal(new[] { Renglon("AAA010101AAA", aaa, "01"), Renglon("CCC010101CCC", ccc, "01") }, lineas);
+            f.Dispose();
+        }
+    }
+}
