@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Data.SqlClient;
@@ -30,7 +29,6 @@ namespace Tests
             csGlobal.usuarioProg = 1;
             csGlobal.rfcEmpresa = "XAXX010101000";
             Directory.CreateDirectory(carpeta);
-            Sql("INSERT IGNORE INTO catalogocuentas (IdCuenta, ParentId, Nivel, Cuenta, Nombre, Tipo, Naturaleza) VALUES (9601, 0, 0, '9601', 'BANCOS', 1, 'D')");
             // "¿desea ver el archivo?" se contesta que no; los avisos se cierran.
             dialogos.Tick += (s, a) =>
             {
