@@ -32,4 +32,22 @@ public class csqlPartPolizas
         return DB.ComandosDB.Ejecuta("SQL", "SELECT IdPoliza, Folio, CONCAT(Folio, ' ', Concepto) AS DisplayPoliza FROM polizas" +
             " WHERE IdPeriodo = @IdPeriodo ORDER BY IdPoliza", new[] { new SqlParameter("@IdPeriodo", idPeriodo) }, true);
     }
+
+    // Partidas del periodo con DIOT capturada, para los visores de la DIOT; sin precarga deja fuera
+    // las que traen la DIOT precargada del CFDI.
+    public DataTable GetDIOTXIdPerido(int idPeriodo)
+    {
+        return LeeDIOT(idPeriodo, "");
+    }
+
+    public DataTable GetDIOTXIdPeridoSinPrecarga(int idPeriodo)
+    {
+        return LeeDIOT(idPeriodo, " AND PrecargaDIOT = 0");
+    }
+
+    private DataTable LeeDIOT(int idPeriodo, string filtro)
+    {
+        return DB.ComandosDB.Ejecuta("SQL", "SELECT IdPartPoliza, DIOT FROM partpolizas WHERE IdPeriodo = @IdPeriodo AND DIOT IS NOT NULL" +
+            filtro + " ORDER BY IdPartPoliza", new[] { new SqlParameter("@IdPeriodo", idPeriodo) }, true);
+    }
 }
