@@ -8,6 +8,27 @@ public class csqlPartPolizas
 {
     Dbase.DefineBase DB = new Dbase.DefineBase(csGlobal.connEmpresa, 3, "");
 
+    // Partidas del periodo para las pólizas del SAT, agrupadas por póliza, con el CFDI ligado (UUID nulo si no tiene).
+    public DataTable GetPolizasSATxIdPeriodo(int idPeriodo)
+    {
+        return DB.ComandosDB.Ejecuta("SQL", "SELECT p.IdPoliza, p.Folio, p.Fecha, p.Concepto AS ConceptoPol, c.Cuenta, c.Nombre, pp.Concepto, pp.Cargo, pp.Abono," +
+            " f.UUID, f.RFCEmisor, f.RFCReceptor, f.Moneda, f.TipoCambio, f.Total FROM partpolizas pp INNER JOIN polizas p ON p.IdPoliza = pp.IdPoliza" +
+            " INNER JOIN catalogocuentas c ON c.IdCuenta = pp.IdCuenta LEFT JOIN cfdis f ON f.IdCFDI = pp.IdCFDI" +
+            " WHERE pp.IdPeriodo = @IdPeriodo ORDER BY p.Fecha, p.Folio, p.IdPoliza, pp.IdPartPoliza",
+            new[] { new SqlParameter("@IdPeriodo", idPeriodo) }, true);
+    }
+
+    // Auxiliares del SAT: las cuentas de la balanza del SAT (hasta el nivel de envío) con sus saldos y, por
+    // renglón, cada partida del periodo de la cuenta o de sus subcuentas.
+    public DataTable GetAuxiliaresSATxIdPeriodo(int idPeriodo)
+    {
+        return DB.ComandosDB.Ejecuta("SQL", "SELECT b.IdCuenta, b.Cuenta, b.Nombre, b.SaldoInicial, b.SaldoFinal, p.Fecha, p.Folio, pp.Concepto, pp.Cargo, pp.Abono" +
+            " FROM (" + csqlPeriodos.BalanzaSAT + ") b INNER JOIN catalogocuentas c ON c.Cuenta = b.Cuenta OR c.Cuenta LIKE CONCAT(b.Cuenta, '-%')" +
+            " INNER JOIN partpolizas pp ON pp.IdCuenta = c.IdCuenta AND pp.IdPeriodo = @IdPeriodo INNER JOIN polizas p ON p.IdPoliza = pp.IdPoliza" +
+            " ORDER BY b.Cuenta, p.Fecha, p.Folio, pp.IdPartPoliza",
+            new[] { new SqlParameter("@IdPeriodo", idPeriodo), new SqlParameter("@Nivel", csGlobal.nivelEnvioSAT) }, true);
+    }
+
     // Partidas que usan la cuenta o alguna de sus subcuentas.
     public DataTable GetPolizasxIdCuenta(int idCuenta)
     {

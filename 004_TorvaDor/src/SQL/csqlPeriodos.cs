@@ -61,11 +61,14 @@ public class csqlPeriodos
     /// </summary>
     public DataTable GetBalanzaSATxIdPeriodo(int idPeriodo)
     {
-        return DB.ComandosDB.Ejecuta("SQL", "SELECT a.Cuenta, SUM(IF(a.Naturaleza = x.Naturaleza, 1, -1) * x.SaldoInicial) AS SaldoInicial," +
-            " SUM(x.Cargos) AS Cargos, SUM(x.Abonos) AS Abonos, SUM(IF(a.Naturaleza = x.Naturaleza, 1, -1) * x.SaldoFinal) AS SaldoFinal" +
-            " FROM catalogocuentas a INNER JOIN (" + SaldosCuentas + ") x ON x.Cuenta = a.Cuenta OR x.Cuenta LIKE CONCAT(a.Cuenta, '-%')" +
-            " WHERE a.Nivel < @Nivel AND NOT EXISTS (SELECT 1 FROM catalogocuentas h WHERE h.Cuenta LIKE CONCAT(x.Cuenta, '-%'))" +
-            " GROUP BY a.IdCuenta, a.Cuenta ORDER BY a.Cuenta",
+        return DB.ComandosDB.Ejecuta("SQL", BalanzaSAT + " ORDER BY a.Cuenta",
             new[] { new SqlParameter("@IdPeriodo", idPeriodo), new SqlParameter("@Nivel", csGlobal.nivelEnvioSAT) }, true);
     }
+
+    // Las mismas cuentas y saldos dan los auxiliares del SAT (csqlPartPolizas.GetAuxiliaresSATxIdPeriodo).
+    internal const string BalanzaSAT = "SELECT a.IdCuenta, a.Cuenta, a.Nombre, SUM(IF(a.Naturaleza = x.Naturaleza, 1, -1) * x.SaldoInicial) AS SaldoInicial," +
+        " SUM(x.Cargos) AS Cargos, SUM(x.Abonos) AS Abonos, SUM(IF(a.Naturaleza = x.Naturaleza, 1, -1) * x.SaldoFinal) AS SaldoFinal" +
+        " FROM catalogocuentas a INNER JOIN (" + SaldosCuentas + ") x ON x.Cuenta = a.Cuenta OR x.Cuenta LIKE CONCAT(a.Cuenta, '-%')" +
+        " WHERE a.Nivel < @Nivel AND NOT EXISTS (SELECT 1 FROM catalogocuentas h WHERE h.Cuenta LIKE CONCAT(x.Cuenta, '-%'))" +
+        " GROUP BY a.IdCuenta, a.Cuenta, a.Nombre";
 }

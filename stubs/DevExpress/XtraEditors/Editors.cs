@@ -3,6 +3,7 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Popup;
@@ -179,7 +180,9 @@ namespace DevExpress.XtraEditors
         {
             cargando = true;
             int sel = SelectedIndex;
-            for (int i = 0; i < tabla.Controls.Count; i++) ((RadioButton)tabla.Controls[i]).Checked = i == sel;
+            // Bajo Mono el ErrorProvider pone sus iconos en tabla: sólo cuentan los RadioButton.
+            int i = 0;
+            foreach (RadioButton opcion in tabla.Controls.OfType<RadioButton>().ToList()) opcion.Checked = i++ == sel;
             cargando = false;
         }
     }

@@ -1,6 +1,5 @@
 using Dbase;
 using DevExpress.XtraEditors;
-using Zalneren.Utils;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -44,9 +43,9 @@ namespace TorvaDor.Capturas
             ConfiguraTexto();
         }
         /*******************************************************************/
-        private void GenerarArchivo()
+        private bool GenerarArchivo()
         {
-            // Nothing is built if the user cancels the folder dialog.
+            // Nothing is built if the user cancels the folder dialog, and it returns false.
             FolderBrowserDialog _f = fbdDirectorio;
 
             if (_f.ShowDialog() == DialogResult.OK)
@@ -128,6 +127,7 @@ namespace TorvaDor.Capturas
                     // Guardar receives the folder with a trailing backslash, e.g. "C:\Sat" becomes
                     // "C:\Sat\".
                     _c.Guardar(_f.SelectedPath + @"\");
+                    return true;
                 }
                 catch (Exception ex)
                 {
@@ -141,6 +141,7 @@ namespace TorvaDor.Capturas
                     System.Windows.Forms.Cursor.Current = Cursors.Default;
                 }
             }
+            return false;
         }
         /*******************************************************************/
         void ConfiguraTexto()
@@ -230,7 +231,8 @@ namespace TorvaDor.Capturas
                     return;
                 }
 
-                GenerarArchivo();
+                if (!ValidateChildren() || !GenerarArchivo())
+                    return;
 
                 if (System.Windows.Forms.MessageBox.Show("Proceso terminado correctamente, desea ver el archivo?", csGlobal.nomApp, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {

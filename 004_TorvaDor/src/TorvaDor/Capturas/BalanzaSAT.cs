@@ -8,7 +8,6 @@ using QuasaRo;
 using System.Data;
 using DevExpress.Data;
 using DevExpress.XtraEditors;
-using ObjetosZalneren;
 using DevExpress.XtraNavBar;
 using Dbase;
 using System.Diagnostics;
@@ -64,10 +63,9 @@ namespace TorvaDor.Capturas
         }
 
 
-        void GenerarArchivo()
+        bool GenerarArchivo()
         {
-            // Cancelling the folder dialog returns without generating or throwing, so the caller
-            // still goes on to show the completion prompt.
+            // Si se cancela el diálogo de la carpeta no se genera nada y regresa false.
             if (fbdDirectorio.ShowDialog() == DialogResult.OK)
             {
                 try
@@ -122,7 +120,7 @@ namespace TorvaDor.Capturas
                     // The trailing backslash is appended so Guardar receives a folder path rather
                     // than a file name.
                     fachada.Guardar(fbdDirectorio.SelectedPath + "\\");
-
+                    return true;
                 }
                 catch (Exception ex)
                 {
@@ -137,6 +135,7 @@ namespace TorvaDor.Capturas
                     Cursor.Current = Cursors.Default;
                 }
             }
+            return false;
         }
 
         /// <summary>
@@ -218,9 +217,9 @@ namespace TorvaDor.Capturas
                             MessageBoxIcon.Hand);
                     return;
                 }
-                GenerarArchivo();
-                // Reached also when the folder dialog was cancelled, since GenerarArchivo returns
-                // normally in that case.
+                // ValidateChildren corre dtFechaActualizacion_Validating: sin fecha, la complementaria no se genera.
+                if (!ValidateChildren() || !GenerarArchivo())
+                    return;
                 if (MessageBox.Show("Proceso terminado correctamente, desea ver el archivo?", csGlobal.nomApp, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     // Opens the chosen folder in the shell rather than the generated file itself.

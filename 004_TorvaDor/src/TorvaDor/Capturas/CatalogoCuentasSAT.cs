@@ -44,10 +44,9 @@ namespace TorvaDor.Capturas
         /// <summary>
         /// Genera el archivo XML con el catalogo de c de c en el formato estable por el SAT
         /// </summary>
-        private void GenerarArchivo()
+        private bool GenerarArchivo()
         {
-            // If the user cancels the folder dialog nothing is written and the method returns
-            // normally, so the caller still shows the "finished" question.
+            // Si se cancela el diálogo de la carpeta no se escribe nada y regresa false.
             if (fbdDirectorio.ShowDialog() == DialogResult.OK)
             {
                 //Instanciamos la clase para crear el xml, tal cual nos indica el SAT.
@@ -88,6 +87,7 @@ namespace TorvaDor.Capturas
 
                     //Guarga el archivo xml
                     xmlFachada.Guardar(fbdDirectorio.SelectedPath + "\\");
+                    return true;
                 }
                 catch (Exception ex)
                 {
@@ -97,11 +97,12 @@ namespace TorvaDor.Capturas
                 }
                 finally
                 {
-                    // Restores the cursor even when the folder dialog was cancelled, because this
-                    // finally runs only inside the OK branch; the caller resets it again anyway.
+                    // Restores the cursor; this finally runs only inside the OK branch, and the
+                    // caller resets it again anyway.
                     Cursor.Current = Cursors.Default;
                 }
             }
+            return false;
         }//fin de la funcion
         //******************************************************************************
         private bool Revalida(out string error)
@@ -180,10 +181,10 @@ namespace TorvaDor.Capturas
                 //******************************
                 //Generamos el archivo xml
                 //******************************
-                GenerarArchivo();
+                if (!GenerarArchivo())
+                    return;
 
-                // Process.Start opens SelectedPath in the shell; after a cancelled dialog this
-                // path may be empty or left over from an earlier run.
+                // Process.Start opens SelectedPath in the shell.
                 if (MessageBox.Show("Proceso terminado correctamente, desea ver el archivo?", csGlobal.nomApp, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     //Abre el directorio que se indico en el folder browser dialog

@@ -9,7 +9,6 @@ using System.Net.Mail;
 using DevExpress.XtraReports.UI;
 using MySql.Data.MySqlClient;
 using QuasaRo;
-using USLib.Facturwin.NuevoPaqueteME.V33;
 
 namespace TorvaDor.Capturas
 {
@@ -51,9 +50,9 @@ namespace TorvaDor.Capturas
             ConfiguraTexto();
         }
 
-        void GenerarArchivo()
+        bool GenerarArchivo()
         {
-            // Cancelling the folder dialog skips everything, and no file is created.
+            // Cancelling the folder dialog skips everything, no file is created and it returns false.
             if (fbdDirectorio.ShowDialog() == DialogResult.OK)
             {
                 try
@@ -177,6 +176,7 @@ namespace TorvaDor.Capturas
                     // The library receives the folder with a trailing backslash, so the path is
                     // passed as a directory and not a file name.
                     objSAT.Guardar(fbdDirectorio.SelectedPath + "\\");
+                    return true;
                 }
                 catch (Exception ex)
                 {
@@ -189,6 +189,7 @@ namespace TorvaDor.Capturas
                     Cursor.Current = Cursors.Default;
                 }
             }
+            return false;
         }
 
         void ConfiguraTexto()
@@ -281,7 +282,8 @@ namespace TorvaDor.Capturas
                 //-----------------------------------------//
                 // Crea el archivo
                 //-----------------------------------------//
-                GenerarArchivo();
+                if (!ValidateChildren() || !GenerarArchivo())
+                    return;
 
                 if (MessageBox.Show("Proceso terminado correctamente, desea ver el archivo?", csGlobal.nomApp, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
