@@ -25,6 +25,7 @@ namespace Tests
         readonly string carpeta = Path.Combine(Path.GetTempPath(), "sat" + Guid.NewGuid().ToString("N"));
         readonly List<string> mensajes = new List<string>();
         readonly Timer reloj = new Timer { Interval = 200 };
+        readonly int periodoActual = csGlobal.idPeriodo;
         bool cancela;
 
         static DataTable Sql(string sql, params object[] v)
@@ -64,7 +65,7 @@ namespace Tests
             reloj.Start();
         }
 
-        public void Dispose() { reloj.Stop(); Directory.Delete(carpeta, true); }
+        public void Dispose() { reloj.Stop(); Directory.Delete(carpeta, true); csGlobal.idPeriodo = periodoActual; }
 
         // Abre la forma como Principal, la prepara y oprime Aceptar; regresa el XML escrito o null.
         XElement Genera(RibbonForm f, string clave, Action<RibbonForm> prepara = null)

@@ -64,10 +64,12 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
     }
 
-    public class SplitGroupPanel : Panel
+    public class SplitGroupPanel : Panel, ISupportInitialize
     {
         public new BorderStyles BorderStyle { get; set; }
         public int MinSize { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     /// <summary>Dos paneles con divisor; SplitterPosition es el ancho (o alto) del panel fijo.</summary>
@@ -117,6 +119,13 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraEditors.ViewInfo
 {
+    /// <summary>Lo que pinta una celda de texto de la rejilla: la imagen de contexto se dibuja antes del texto.</summary>
+    public class TextEditViewInfo
+    {
+        public System.Drawing.Image ContextImage { get; set; }
+        public void CalcViewInfo() { }
+    }
+
     public class BaseStyleControlViewInfo
     {
         public BaseStyleControlViewInfo(Control owner) { OwnerControl = owner; }

@@ -3,7 +3,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Globalization;
-using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Popup;
@@ -180,9 +179,9 @@ namespace DevExpress.XtraEditors
         {
             cargando = true;
             int sel = SelectedIndex;
-            // Bajo Mono el ErrorProvider pone sus iconos en tabla: sólo cuentan los RadioButton.
+            // Sólo las opciones: Mono pone ahí también los iconos de ErrorProvider de cada opción.
             int i = 0;
-            foreach (RadioButton opcion in tabla.Controls.OfType<RadioButton>().ToList()) opcion.Checked = i++ == sel;
+            foreach (RadioButton opcion in System.Linq.Enumerable.ToList(System.Linq.Enumerable.OfType<RadioButton>(tabla.Controls))) opcion.Checked = i++ == sel;
             cargando = false;
         }
     }
