@@ -324,7 +324,7 @@ namespace TorvaDor.Capturas
 
             // The procedure number is required only for DE and CO (index 2 or 3).
             if (rgTipoSolicitud.SelectedIndex < 2) return;
-            xBasic.EsCampoVacio(this.errorProv, txtNumeroTramite, e, "Favor de indicar el número de orden");
+            xBasic.EsCampoVacio(this.errorProv, txtNumeroTramite, e, "Favor de indicar el número de trámite");
         }
     }
 }
