@@ -19,6 +19,31 @@ public class csqlCFDI
         return DB.ComandosDB.Ejecuta("SQL", "SELECT * FROM cfdis WHERE UUID = @UUID",
             new[] { new SqlParameter("@UUID", uuid) }, true);
     }
+
+    // Comprobantes del periodo con el folio de su póliza y su archivo; contabilizados: 0 todos, 1 con póliza, 2 sin póliza.
+    DataTable LeeComprobantes(string periodo, int contabilizados, string filtro)
+    {
+        return DB.ComandosDB.Ejecuta("SQL", "SELECT c.*, p.Folio AS FolioPoliza, " +
+            "(SELECT a.Archivo FROM cfdisarchivos a WHERE a.IdCFDI = c.IdCFDI ORDER BY a.IdArchivo LIMIT 1) AS Archivo " +
+            "FROM cfdis c LEFT JOIN polizas p ON p.IdPoliza = c.IdPoliza WHERE c.Periodo = @Periodo " + filtro +
+            "AND (@Conta = 0 OR (@Conta = 1 AND c.IdPoliza > 0) OR (@Conta = 2 AND c.IdPoliza = 0)) ORDER BY c.TipoDoc, c.Fecha",
+            new[] { new SqlParameter("@Periodo", periodo), new SqlParameter("@Conta", contabilizados), new SqlParameter("@RFC", csGlobal.rfcEmpresa) }, true);
+    }
+
+    public DataTable LeeComprobantesXPeriodo(string periodo, int contabilizados)
+    {
+        return LeeComprobantes(periodo, contabilizados, "");
+    }
+
+    public DataTable LeeComprobantesEmisorXPeriodo(string periodo, int contabilizados)
+    {
+        return LeeComprobantes(periodo, contabilizados, "AND c.RFCEmisor = @RFC ");
+    }
+
+    public DataTable LeeComprobantesReceptorXPeriodo(string periodo, int contabilizados)
+    {
+        return LeeComprobantes(periodo, contabilizados, "AND c.RFCReceptor = @RFC ");
+    }
 }
 
 /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Threading;
 using System.Reflection;
-using TorvaDor.Utilerias;
 using DevExpress.XtraBars.Ribbon;
 using QuasaRo.Utilerias.Compresor;
 using QuasaRo.Utilerias.Lector;
@@ -12,9 +11,6 @@ namespace TorvaDor.Capturas
 {
   public partial class VisorCFDI : RibbonForm
   {
-    private DataTable dtPagos;
-    private DataTable dtNomina;
-    private CountdownEvent done;
 
     /// <summary>
     /// Adds one row to dtNomina for a payroll invoice. The table is created on first use with fixed

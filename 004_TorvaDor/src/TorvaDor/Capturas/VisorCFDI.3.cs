@@ -1,6 +1,4 @@
-using DB;
 using DevExpress.XtraEditors;
-using ObjetosZalneren;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -456,10 +454,10 @@ namespace TorvaDor.Capturas
         /// </summary>
         void ActualizaEstado(csCFDI com)
         {
-            ComandosDB.AbreConexion();
+            DB.ComandosDB.AbreConexion();
             try
             {
-                ComandosDB.Ejecuta("UPDATE cfdis " +
+                DB.ComandosDB.Ejecuta("UPDATE cfdis " +
                                    "   SET Estado = '" + MySqlHelper.EscapeString(com.Estado ?? "") + "' " +
                                    " WHERE IdCFDI = " + com.IdCFDI.ToString(), false);
             }
@@ -467,12 +465,12 @@ namespace TorvaDor.Capturas
             {
                 // Reports the failure to the database layer before closing the connection in the
                 // finally block.
-                ComandosDB.Error(true);
+                DB.ComandosDB.Error(true);
                 throw new System.Exception(ex.Message);
             }
             finally
             {
-                ComandosDB.CierraConexion();
+                DB.ComandosDB.CierraConexion();
             }
         }
         #region Búsqueda asíncrona
@@ -500,8 +498,8 @@ namespace TorvaDor.Capturas
         {
             try
             {
-                ComandosDB.AbreConexion();
-                ComandosDB.Ejecuta("UPDATE descargassat " +
+                DB.ComandosDB.AbreConexion();
+                DB.ComandosDB.Ejecuta("UPDATE descargassat " +
                                       "   SET Estado = 2 " +
                                       " WHERE IdDescarga = " + sol.IdDescarga.ToString(), false);
 
@@ -512,7 +510,7 @@ namespace TorvaDor.Capturas
             }
             finally
             {
-                ComandosDB.CierraConexion();
+                DB.ComandosDB.CierraConexion();
             }
         }
         private void VisorCFDI_Load(object sender, EventArgs e)

@@ -6,17 +6,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using mvolPRINOLIX.Classes;
-using mvolPRINOLIX.Publisoft;
-using mvolPRINOLIX.Publisoft.DocumentManagement;
-using mvolPRINOLIX.Publisoft.Reportes;
-using Publisoft;
-using Publisoft.Controles;
-using Publisoft.Exceptions;
-using Publisoft.Programacion;
-using SPC.Clases;
-using SPC.GeneradorFormaPublisoft;
-using SpcConta;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -25,14 +14,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using QuasaRo.WebServices.Sat;
-using USLib.WebServices.Xsd.Datos.CFDi4._0;
-using USLib.WebServices.Xsd.Datos.Nomina._1._2;
-using USLib.WebServices.Xsd.DescargaMasiva._3._0;
-using USLib.WebServices.Xsd.VerificacionMasiva._1._0;
-using Utileria;
-using xUSLib;
-using xUSLib.CFDi;
-using xUSLib.CFDi.v3;
 #endregion
 namespace TorvaDor.Capturas
 {
@@ -391,13 +372,9 @@ namespace TorvaDor.Capturas
 					DataRow[] rowsNomina;
 					DataRow[] rowsPagos;
 
-					// The grid row uses short type codes ("I", "E", "N", "P") here, while
-					// btnVer_Click switches on full words such as "INGRESO". A row whose TipoDoc
-					// matches neither set updates the database but leaves the cached tables
-					// untouched.
 					switch (Cfdi.TipoDoc)
 					{
-                        case "I":
+                        case "INGRESO":
                             // The cached table row is patched in place so the grid shows the new
                             // state without re-running the background query. The UUID is placed
                             // inside a quoted filter expression, so a quote character in it would
@@ -409,7 +386,7 @@ namespace TorvaDor.Capturas
                             }
                             break;
 
-                        case "E":
+                        case "EGRESO":
                             rowsEgresos = dtEgresos.Select("UUID = '" + Cfdi.UUID + "'");
                             if (rowsEgresos.Length > 0)
                             {
@@ -417,7 +394,7 @@ namespace TorvaDor.Capturas
                             }
                             break;
 
-                        case "N":
+                        case "NÓMINA":
                             rowsNomina = dtNomina.Select("UUID = '" + Cfdi.UUID + "'");
                             if (rowsNomina.Length > 0)
                             {
@@ -425,7 +402,7 @@ namespace TorvaDor.Capturas
                             }
                             break;
 
-                        case "P":
+                        case "PAGO":
                             rowsPagos = dtPagos.Select("UUID = '" + Cfdi.UUID + "'");
                             if (rowsPagos.Length > 0)
                             {

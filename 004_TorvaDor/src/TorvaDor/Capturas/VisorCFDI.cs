@@ -15,20 +15,10 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraNavBar;
-using DevExpress.XtraReports.Parameters;
 using Google.Apis.Gmail.v1.Data;
 using Ionic.Zip;
-using Zalneren.Utilerias;
-using TorvaDor.Capturas.csLog;
-using TorvaDor.Capturas.csMail;
-using TorvaDor.Capturas.csRecursos;
-using TorvaDor.Capturas.csRecursos.csComprobacionPago;
-using TorvaDor.Contoler;
 using QuasaRo.Utilerias.Compresor;
-using QuasaRo.Utilerias.Constructor;
-using QuasaRo.Utilerias.ExcelReader;
 using QuasaRo.Utilerias.Lector;
-using QuasaRo.Utilerias.Serializador;
 using File = System.IO.File;
 
 namespace TorvaDor.Capturas
