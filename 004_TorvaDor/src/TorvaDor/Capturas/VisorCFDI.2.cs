@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Threading;
 using System.Reflection;
 using DevExpress.XtraBars.Ribbon;
 using QuasaRo.Utilerias.Compresor;

@@ -1,4 +1,3 @@
-using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -6,14 +5,12 @@ using System.Data;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
-using QuasaRo;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrintingLinks;
-using DevExpress.XtraBars.Navigation;
 using MySql.Data.MySqlClient;
 namespace TorvaDor.Capturas
 {

@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Reflection;
-using System.Windows.Forms;
 using Dbase;
 using DevExpress.LookAndFeel;
-using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -19,7 +16,6 @@ using Google.Apis.Gmail.v1.Data;
 using Ionic.Zip;
 using QuasaRo.Utilerias.Compresor;
 using QuasaRo.Utilerias.Lector;
-using File = System.IO.File;
 
 namespace TorvaDor.Capturas
 {
