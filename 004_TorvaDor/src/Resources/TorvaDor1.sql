@@ -708,3 +708,38 @@ SELECT 'FORMATOS', 'POLIZA CONTABLE',
 </XtraReport>', 0, NOW()
   FROM DUAL
  WHERE NOT EXISTS (SELECT 1 FROM reportes WHERE Modulo = 'FORMATOS' AND Nombre = 'POLIZA CONTABLE') $$
+
+-- issue 19 (contabilización de CFDI): catálogos del SAT de formas de pago y usos del CFDI que muestran las
+-- formas de contabilización; Vigente 0 en los usos que el CFDI 4.0 ya no admite.
+CREATE TABLE IF NOT EXISTS satformapago (
+    Codigo VARCHAR(2) NOT NULL,
+    Descripcion VARCHAR(100) NOT NULL DEFAULT '',
+    PRIMARY KEY (Codigo)
+) ENGINE=InnoDB $$
+
+INSERT IGNORE INTO satformapago (Codigo, Descripcion) VALUES
+    ('01', 'Efectivo'), ('02', 'Cheque nominativo'), ('03', 'Transferencia electrónica de fondos'), ('04', 'Tarjeta de crédito'),
+    ('05', 'Monedero electrónico'), ('06', 'Dinero electrónico'), ('08', 'Vales de despensa'), ('12', 'Dación en pago'),
+    ('13', 'Pago por subrogación'), ('14', 'Pago por consignación'), ('15', 'Condonación'), ('17', 'Compensación'),
+    ('23', 'Novación'), ('24', 'Confusión'), ('25', 'Remisión de deuda'), ('26', 'Prescripción o caducidad'),
+    ('27', 'A satisfacción del acreedor'), ('28', 'Tarjeta de débito'), ('29', 'Tarjeta de servicios'),
+    ('30', 'Aplicación de anticipos'), ('31', 'Intermediario pagos'), ('99', 'Por definir') $$
+
+CREATE TABLE IF NOT EXISTS satusocfdi (
+    Codigo VARCHAR(4) NOT NULL,
+    Descripcion VARCHAR(150) NOT NULL DEFAULT '',
+    Vigente TINYINT NOT NULL DEFAULT 1,
+    PRIMARY KEY (Codigo)
+) ENGINE=InnoDB $$
+
+INSERT IGNORE INTO satusocfdi (Codigo, Descripcion, Vigente) VALUES
+    ('G01', 'Adquisición de mercancías', 1), ('G02', 'Devoluciones, descuentos o bonificaciones', 1), ('G03', 'Gastos en general', 1),
+    ('I01', 'Construcciones', 1), ('I02', 'Mobiliario y equipo de oficina por inversiones', 1), ('I03', 'Equipo de transporte', 1),
+    ('I04', 'Equipo de cómputo y accesorios', 1), ('I05', 'Dados, troqueles, moldes, matrices y herramental', 1),
+    ('I06', 'Comunicaciones telefónicas', 1), ('I07', 'Comunicaciones satelitales', 1), ('I08', 'Otra maquinaria y equipo', 1),
+    ('D01', 'Honorarios médicos, dentales y gastos hospitalarios', 1), ('D02', 'Gastos médicos por incapacidad o discapacidad', 1),
+    ('D03', 'Gastos funerales', 1), ('D04', 'Donativos', 1), ('D05', 'Intereses reales efectivamente pagados por créditos hipotecarios (casa habitación)', 1),
+    ('D06', 'Aportaciones voluntarias al SAR', 1), ('D07', 'Primas por seguros de gastos médicos', 1),
+    ('D08', 'Gastos de transportación escolar obligatoria', 1), ('D09', 'Depósitos en cuentas para el ahorro, primas que tengan como base planes de pensiones', 1),
+    ('D10', 'Pagos por servicios educativos (colegiaturas)', 1), ('S01', 'Sin efectos fiscales', 1), ('CP01', 'Pagos', 1),
+    ('CN01', 'Nómina', 1), ('P01', 'Por definir', 0) $$

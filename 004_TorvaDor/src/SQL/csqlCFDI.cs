@@ -10,8 +10,16 @@ public class csqlCFDI
 
     public DataTable LeeComprobanteXIdCFDI(int idCFDI)
     {
-        return DB.ComandosDB.Ejecuta("SQL", "SELECT * FROM cfdis WHERE IdCFDI = @IdCFDI",
+        return DB.ComandosDB.Ejecuta("SQL", "SELECT c.*, IFNULL(p.Folio, '') AS FolioPoliza FROM cfdis c" +
+            " LEFT JOIN polizas p ON p.IdPoliza = c.IdPoliza WHERE c.IdCFDI = @IdCFDI",
             new[] { new SqlParameter("@IdCFDI", idCFDI) }, true);
+    }
+
+    // Los del periodo que aún no tienen póliza (prContabilizar).
+    public DataTable LeeComprobantesXContabilizar(string periodo)
+    {
+        return DB.ComandosDB.Ejecuta("SQL", "SELECT * FROM cfdis WHERE Periodo = @Periodo AND IdPoliza = 0 ORDER BY Fecha, IdCFDI",
+            new[] { new SqlParameter("@Periodo", periodo) }, true);
     }
 
     public DataTable LeeComprobanteXUUID(string uuid)
@@ -30,7 +38,8 @@ public class csqlCFDIArchivo
 
     public DataTable LeeComprobantesXIdCFDI(int idCFDI)
     {
-        return DB.ComandosDB.Ejecuta("SQL", "SELECT IdCFDI, NombreArchivo, Archivo FROM cfdisarchivos WHERE IdCFDI = @IdCFDI ORDER BY IdArchivo",
+        return DB.ComandosDB.Ejecuta("SQL", "SELECT a.IdCFDI, a.NombreArchivo, a.Archivo, c.Version FROM cfdisarchivos a" +
+            " JOIN cfdis c ON c.IdCFDI = a.IdCFDI WHERE a.IdCFDI = @IdCFDI ORDER BY a.IdArchivo",
             new[] { new SqlParameter("@IdCFDI", idCFDI) }, true);
     }
 

@@ -45,4 +45,16 @@ public class csqlSAT
         return DB.ComandosDB.Ejecuta("SQL", "SELECT IdTipoOperacion, TipoOperacion FROM sattipooperacion WHERE IdTipoTercero = @IdTipoTercero" +
             " ORDER BY IdTipoOperacion", new[] { new SqlParameter("@IdTipoTercero", tipoTercero) }, true);
     }
+
+    // Formas de pago (c_FormaPago) y usos del CFDI (c_UsoCFDI); soloVigentes deja fuera los que el CFDI 4.0 ya no admite (P01).
+    public DataTable LeeSATFormasPago()
+    {
+        return DB.ComandosDB.Ejecuta("SELECT Codigo, Descripcion FROM satformapago ORDER BY Codigo", true);
+    }
+
+    public DataTable LeeSATUsoCFDI(bool soloVigentes = true)
+    {
+        return DB.ComandosDB.Ejecuta("SQL", "SELECT Codigo, Descripcion FROM satusocfdi WHERE Vigente = 1 OR @Todos = 1 ORDER BY Codigo",
+            new[] { new SqlParameter("@Todos", soloVigentes ? 0 : 1) }, true);
+    }
 }

@@ -19,8 +19,6 @@ using DevExpress.XtraNavBar;
 
 
 using QuasaRo;
-using USLib.Enums;
-using USLib.Fechas;
 using QuasaRo.WebServices.Sat;
 
 using Dbase;
@@ -244,14 +242,14 @@ namespace TorvaDor.Capturas
             else
               txtTipoCambio.Value = pp.TipoCambioP;
             txtMoneda.Text = pp.MonedaP;
-            // The 4.0 path does not set TipoCambioDR, so it keeps whatever default csPagos gives
-            // it.
+            // In Pagos 2.0 the related document's exchange rate is EquivalenciaDR (1 when absent).
             foreach (QuasaRo.Complementos.Comprobante.Pagos20.PagosPagoDoctoRelacionado dr20 in pp.DoctoRelacionado)
             {
               csPagos item = new csPagos();
               item.UUID = dr20.IdDocumento;
               item.Folio = dr20.Folio;
               item.MonedaDR = dr20.MonedaDR;
+              item.TipoCambioDR = dr20.EquivalenciaDRSpecified ? dr20.EquivalenciaDR : 1.0000M;
               item.SaldoAnterior = dr20.ImpSaldoAnt;
               item.Pago = dr20.ImpPagado;
               item.SaldoInsoluto = dr20.ImpSaldoInsoluto;

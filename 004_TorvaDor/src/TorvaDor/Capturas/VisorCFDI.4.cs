@@ -79,9 +79,8 @@ namespace TorvaDor.Capturas
                         int hr = view.FocusedRowHandle;
 
                         csCFDI Cfdi = (csCFDI)view.GetRow(hr);
-                        // Each posting form receives the current error list and hands back both
-                        // lists. The form replaces both lists with what it returns, then rebuilds
-                        // the grids, so the form that was shown decides what stays pending.
+                        // Each posting form receives both lists and moves the CFDI it posts from
+                        // the error list to the posted one; the grids are then rebuilt.
                         switch (Cfdi.TipoDoc)
                         {
                             case "I":
@@ -89,12 +88,12 @@ namespace TorvaDor.Capturas
                                 ContaIngresos frmIngresos = new ContaIngresos();
                                 frmIngresos.IdCFDI = Cfdi.IdCFDI;
                                 frmIngresos.Periodo = Cfdi.Periodo;
-                                // The error list is passed in by reference, so the posting form
-                                // may change the same list this form holds.
+                                // The lists are passed in by reference, so the posting form
+                                // changes the same lists this form holds.
                                 frmIngresos.LstComprobantesError = lstPolizasError;
+                                frmIngresos.LstComprobantesOK = lstPolizasOK;
                                 frmIngresos.ShowDialog();
 
-                                lstPolizasOK = frmIngresos.LstComprobantesOK;
                                 lstPolizasError = frmIngresos.LstComprobantesError;
                                 CargaGridsContabilizacion();
 
@@ -106,9 +105,9 @@ namespace TorvaDor.Capturas
                                 frmParcialidad.IdCFDI = Cfdi.IdCFDI;
                                 frmParcialidad.Periodo = Cfdi.Periodo;
                                 frmParcialidad.LstComprobantesError = lstPolizasError;
+                                frmParcialidad.LstComprobantesOK = lstPolizasOK;
                                 frmParcialidad.ShowDialog();
 
-                                lstPolizasOK = frmParcialidad.LstComprobantesOK;
                                 lstPolizasError = frmParcialidad.LstComprobantesError;
                                 CargaGridsContabilizacion();
 
@@ -120,9 +119,9 @@ namespace TorvaDor.Capturas
                                 frmNomina.IdCFDI = Cfdi.IdCFDI;
                                 frmNomina.Periodo = Cfdi.Periodo;
                                 frmNomina.LstComprobantesError = lstPolizasError;
+                                frmNomina.LstComprobantesOK = lstPolizasOK;
                                 frmNomina.ShowDialog();
 
-                                lstPolizasOK = frmNomina.LstComprobantesOK;
                                 lstPolizasError = frmNomina.LstComprobantesError;
                                 CargaGridsContabilizacion();
 

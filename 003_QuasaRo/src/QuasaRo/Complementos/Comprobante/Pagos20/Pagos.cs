@@ -53,6 +53,8 @@ namespace QuasaRo.Complementos.Comprobante.Pagos20
         [XmlAttribute] public string IdDocumento { get; set; }
         [XmlAttribute] public string Folio { get; set; }
         [XmlAttribute] public string MonedaDR { get; set; }
+        [XmlAttribute] public decimal EquivalenciaDR { get; set; }
+        [XmlIgnore] public bool EquivalenciaDRSpecified { get; set; }
         [XmlAttribute] public string NumParcialidad { get; set; }
         [XmlAttribute] public decimal ImpSaldoAnt { get; set; }
         [XmlAttribute] public decimal ImpPagado { get; set; }
