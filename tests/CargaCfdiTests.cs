@@ -112,10 +112,9 @@ namespace Tests
             try
             {
                 // Append del navegador de solicitudes: el panel pide los emitidos del mes en curso.
-                Form visor = new Form();
-                Panel navegador = new Panel { Dock = DockStyle.Fill };
-                visor.Controls.Add(navegador);
+                VisorCFDI visor = new VisorCFDI();
                 visor.Show();
+                Control navegador = visor.Controls.Find("cnDescargaSolicitudes", true)[0];
                 ucDescargaMasiva control = new ucDescargaMasiva();
                 control.frmVisor = visor;
                 control.Panel.OwnerControl = navegador;
@@ -125,6 +124,7 @@ namespace Tests
 
                 DataTable activas = new csqlDescargasSAT().LeeDescargasActivas();
                 Assert.Equal(1, activas.Rows.Count);
+                Assert.Equal(1, ((DevExpress.XtraGrid.Views.Grid.GridView)((DevExpress.XtraGrid.GridControl)visor.Controls.Find("gSolicitudesDescarga", true)[0]).MainView).DataRowCount);
 
                 // Confirmar: verifica la solicitud y carga su paquete.
                 prServiciosSAT servicios = new prServiciosSAT();

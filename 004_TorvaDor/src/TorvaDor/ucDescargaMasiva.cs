@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 
@@ -12,7 +11,7 @@ namespace TorvaDor.Capturas
     public partial class ucDescargaMasiva : UserControl
     {
         public FlyoutPanel Panel { get { return this.fPanel; } set { this.fPanel = value; } }
-        public Form frmVisor;
+        public VisorCFDI frmVisor;
 
         public ucDescargaMasiva()
         {
@@ -59,9 +58,9 @@ namespace TorvaDor.Capturas
                 }
             }
 
-            // Lo que el visor deshabilitó al abrir el panel (VisorCFDI.ConfiguraForma) vuelve a habilitarse.
-            foreach (Control control in new[] { "RibbonCtrl", "navBar" }.SelectMany(n => frmVisor.Controls.Find(n, true)))
-                control.Enabled = true;
+            // Lo que el visor deshabilitó al abrir el panel vuelve a habilitarse, con la solicitud nueva en su lista.
+            frmVisor.ConfiguraForma(true);
+            frmVisor.CargaGridSolicitudesDescarga();
             fPanel.HidePopup();
         }
     }
