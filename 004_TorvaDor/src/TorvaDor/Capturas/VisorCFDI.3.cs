@@ -1,6 +1,3 @@
-using DB;
-using DevExpress.XtraEditors;
-using ObjetosZalneren;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -8,14 +5,12 @@ using System.Data;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
-using QuasaRo;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrintingLinks;
-using DevExpress.XtraBars.Navigation;
 using MySql.Data.MySqlClient;
 namespace TorvaDor.Capturas
 {
@@ -456,10 +451,10 @@ namespace TorvaDor.Capturas
         /// </summary>
         void ActualizaEstado(csCFDI com)
         {
-            ComandosDB.AbreConexion();
+            DB.ComandosDB.AbreConexion();
             try
             {
-                ComandosDB.Ejecuta("UPDATE cfdis " +
+                DB.ComandosDB.Ejecuta("UPDATE cfdis " +
                                    "   SET Estado = '" + MySqlHelper.EscapeString(com.Estado ?? "") + "' " +
                                    " WHERE IdCFDI = " + com.IdCFDI.ToString(), false);
             }
@@ -467,12 +462,12 @@ namespace TorvaDor.Capturas
             {
                 // Reports the failure to the database layer before closing the connection in the
                 // finally block.
-                ComandosDB.Error(true);
+                DB.ComandosDB.Error(true);
                 throw new System.Exception(ex.Message);
             }
             finally
             {
-                ComandosDB.CierraConexion();
+                DB.ComandosDB.CierraConexion();
             }
         }
         #region Búsqueda asíncrona
@@ -500,8 +495,8 @@ namespace TorvaDor.Capturas
         {
             try
             {
-                ComandosDB.AbreConexion();
-                ComandosDB.Ejecuta("UPDATE descargassat " +
+                DB.ComandosDB.AbreConexion();
+                DB.ComandosDB.Ejecuta("UPDATE descargassat " +
                                       "   SET Estado = 2 " +
                                       " WHERE IdDescarga = " + sol.IdDescarga.ToString(), false);
 
@@ -512,7 +507,7 @@ namespace TorvaDor.Capturas
             }
             finally
             {
-                ComandosDB.CierraConexion();
+                DB.ComandosDB.CierraConexion();
             }
         }
         private void VisorCFDI_Load(object sender, EventArgs e)

@@ -1,38 +1,16 @@
 #region Librerias
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using mvolPRINOLIX.Classes;
-using mvolPRINOLIX.Publisoft;
-using mvolPRINOLIX.Publisoft.DocumentManagement;
-using mvolPRINOLIX.Publisoft.Reportes;
-using Publisoft;
-using Publisoft.Controles;
-using Publisoft.Exceptions;
-using Publisoft.Programacion;
-using SPC.Clases;
-using SPC.GeneradorFormaPublisoft;
-using SpcConta;
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using QuasaRo.WebServices.Sat;
-using USLib.WebServices.Xsd.Datos.CFDi4._0;
-using USLib.WebServices.Xsd.Datos.Nomina._1._2;
-using USLib.WebServices.Xsd.DescargaMasiva._3._0;
-using USLib.WebServices.Xsd.VerificacionMasiva._1._0;
-using Utileria;
-using xUSLib;
-using xUSLib.CFDi;
-using xUSLib.CFDi.v3;
 #endregion
 namespace TorvaDor.Capturas
 {
@@ -79,9 +57,8 @@ namespace TorvaDor.Capturas
                         int hr = view.FocusedRowHandle;
 
                         csCFDI Cfdi = (csCFDI)view.GetRow(hr);
-                        // Each posting form receives the current error list and hands back both
-                        // lists. The form replaces both lists with what it returns, then rebuilds
-                        // the grids, so the form that was shown decides what stays pending.
+                        // Each posting form receives both lists and moves the CFDI it posts from
+                        // the error list to the posted one; the grids are then rebuilt.
                         switch (Cfdi.TipoDoc)
                         {
                             case "I":
@@ -89,12 +66,12 @@ namespace TorvaDor.Capturas
                                 ContaIngresos frmIngresos = new ContaIngresos();
                                 frmIngresos.IdCFDI = Cfdi.IdCFDI;
                                 frmIngresos.Periodo = Cfdi.Periodo;
-                                // The error list is passed in by reference, so the posting form
-                                // may change the same list this form holds.
+                                // The lists are passed in by reference, so the posting form
+                                // changes the same lists this form holds.
                                 frmIngresos.LstComprobantesError = lstPolizasError;
+                                frmIngresos.LstComprobantesOK = lstPolizasOK;
                                 frmIngresos.ShowDialog();
 
-                                lstPolizasOK = frmIngresos.LstComprobantesOK;
                                 lstPolizasError = frmIngresos.LstComprobantesError;
                                 CargaGridsContabilizacion();
 
@@ -106,9 +83,9 @@ namespace TorvaDor.Capturas
                                 frmParcialidad.IdCFDI = Cfdi.IdCFDI;
                                 frmParcialidad.Periodo = Cfdi.Periodo;
                                 frmParcialidad.LstComprobantesError = lstPolizasError;
+                                frmParcialidad.LstComprobantesOK = lstPolizasOK;
                                 frmParcialidad.ShowDialog();
 
-                                lstPolizasOK = frmParcialidad.LstComprobantesOK;
                                 lstPolizasError = frmParcialidad.LstComprobantesError;
                                 CargaGridsContabilizacion();
 
@@ -120,9 +97,9 @@ namespace TorvaDor.Capturas
                                 frmNomina.IdCFDI = Cfdi.IdCFDI;
                                 frmNomina.Periodo = Cfdi.Periodo;
                                 frmNomina.LstComprobantesError = lstPolizasError;
+                                frmNomina.LstComprobantesOK = lstPolizasOK;
                                 frmNomina.ShowDialog();
 
-                                lstPolizasOK = frmNomina.LstComprobantesOK;
                                 lstPolizasError = frmNomina.LstComprobantesError;
                                 CargaGridsContabilizacion();
 
@@ -391,13 +368,9 @@ namespace TorvaDor.Capturas
 					DataRow[] rowsNomina;
 					DataRow[] rowsPagos;
 
-					// The grid row uses short type codes ("I", "E", "N", "P") here, while
-					// btnVer_Click switches on full words such as "INGRESO". A row whose TipoDoc
-					// matches neither set updates the database but leaves the cached tables
-					// untouched.
 					switch (Cfdi.TipoDoc)
 					{
-                        case "I":
+                        case "INGRESO":
                             // The cached table row is patched in place so the grid shows the new
                             // state without re-running the background query. The UUID is placed
                             // inside a quoted filter expression, so a quote character in it would
@@ -409,7 +382,7 @@ namespace TorvaDor.Capturas
                             }
                             break;
 
-                        case "E":
+                        case "EGRESO":
                             rowsEgresos = dtEgresos.Select("UUID = '" + Cfdi.UUID + "'");
                             if (rowsEgresos.Length > 0)
                             {
@@ -417,7 +390,7 @@ namespace TorvaDor.Capturas
                             }
                             break;
 
-                        case "N":
+                        case "NÓMINA":
                             rowsNomina = dtNomina.Select("UUID = '" + Cfdi.UUID + "'");
                             if (rowsNomina.Length > 0)
                             {
@@ -425,7 +398,7 @@ namespace TorvaDor.Capturas
                             }
                             break;
 
-                        case "P":
+                        case "PAGO":
                             rowsPagos = dtPagos.Select("UUID = '" + Cfdi.UUID + "'");
                             if (rowsPagos.Length > 0)
                             {
