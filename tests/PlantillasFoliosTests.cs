@@ -141,7 +141,7 @@ namespace Tests
             elegido = "PV";
             Oprime(f, "rbtnCopiar");
             Oprime(f, "rbtnAceptar");
-            Assert.Equal("1", Dato("SELECT COUNT(*) FROM plantillascontables"));
+            Assert.Equal("1", Dato("SELECT COUNT(*) FROM plantillascontables WHERE Codigo = 'PV'"));
             Campo<Control>(f, "txtCodigo").Text = "PC";
             Oprime(f, "rbtnAceptar");
             f.Dispose();
