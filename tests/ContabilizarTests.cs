@@ -29,8 +29,8 @@ namespace Tests
             csGlobal.rfcEmpresa = Empresa;
             csGlobal.usuarioProg = 1;
             csGlobal.rutaDocs = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
-            Sql("INSERT IGNORE INTO catalogocuentas (IdCuenta, ParentId, Nivel, Cuenta, Nombre, Tipo, Naturaleza) VALUES (9701, 0, 0, '9701', 'CLIENTES', 1, 'D')," +
-                " (9702, 0, 0, '9702', 'VENTAS', 4, 'A'), (9703, 0, 0, '9703', 'IVA', 2, 'A'), (9704, 0, 0, '9704', 'BANCOS', 1, 'D')");
+            Sql("INSERT IGNORE INTO catalogocuentas (IdCuenta, ParentId, Nivel, Cuenta, Nombre, Tipo, Naturaleza) VALUES (9711, 0, 0, '9711', 'CLIENTES', 1, 'D')," +
+                " (9712, 0, 0, '9712', 'VENTAS', 4, 'A'), (9713, 0, 0, '9713', 'IVA', 2, 'A'), (9714, 0, 0, '9714', 'BANCOS', 1, 'D')");
             foreach (string codigo in new[] { "VEN", "PAG" })
                 if (xBasic.BuscaIdFolio(Periodo, codigo) == 0)
                 {
@@ -50,7 +50,12 @@ namespace Tests
             avisos.Start();
         }
 
-        public void Dispose() { avisos.Stop(); }
+        // Las plantillas de estas pruebas no se quedan en el catálogo.
+        public void Dispose()
+        {
+            avisos.Stop();
+            Sql("DELETE c, p FROM plantillascontables c LEFT JOIN partplantillascontables p USING (IdPlantillaContable) WHERE c.Codigo IN ('NOMINA', 'PAGO')");
+        }
 
         static DataTable Sql(string sql, params SqlParameter[] p) { return new DefineBase(csGlobal.connEmpresa, 3, "").ComandosDB.Ejecuta("SQL", sql, p, true); }
         static T Campo<T>(object o, string nombre) { return (T)o.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o); }
@@ -120,9 +125,9 @@ namespace Tests
             csRFC rfc = new csRFC(1);
             csComprobante venta = rfc.LstComprobantes.First(c => c.Tipo == "IPUE");
             venta.ConfiguraComprobante = true;
-            venta.LstPartidasComprobante.Add(new csPartComprobante { IdCuenta = 9701, Cargo = 12 });
-            venta.LstPartidasComprobante.Add(new csPartComprobante { IdCuenta = 9702, Abono = 3 });
-            venta.LstPartidasComprobante.Add(new csPartComprobante { IdCuenta = 9703, Abono = 4 });
+            venta.LstPartidasComprobante.Add(new csPartComprobante { IdCuenta = 9711, Cargo = 12 });
+            venta.LstPartidasComprobante.Add(new csPartComprobante { IdCuenta = 9712, Abono = 3 });
+            venta.LstPartidasComprobante.Add(new csPartComprobante { IdCuenta = 9713, Abono = 4 });
             Sql("INSERT INTO rfcs (Tipo, RFC, Configuracion) VALUES (1, 'CLI010101AA1', @C)", new SqlParameter("@C", xBasic.SerializaConfiguracionRFC(rfc)));
 
             prContabilizar contabilizar = new prContabilizar();
@@ -131,7 +136,7 @@ namespace Tests
             contabilizar.Periodo = Periodo;
             contabilizar.ShowDialog();
 
-            Assert.Equal(new[] { "9701 1160 0", "9702 0 1000", "9703 0 160" }, Poliza(pue, out string folio));
+            Assert.Equal(new[] { "9711 1160 0", "9712 0 1000", "9713 0 160" }, Poliza(pue, out string folio));
             Assert.StartsWith("VEN", folio);
             Assert.Equal(folio, contabilizar.LstComprobantesOK.Single(c => c.IdCFDI == pue).Poliza);
             Assert.Equal(1160m, Convert.ToDecimal(Sql("SELECT TotalCargos FROM polizas WHERE Folio = @F", new SqlParameter("@F", folio)).Rows[0][0]));
@@ -149,12 +154,12 @@ namespace Tests
                 "<nomina12:Deducciones TotalImpuestosRetenidos='600.00'><nomina12:Deduccion TipoDeduccion='002' Clave='002' Concepto='ISR' Importe='600.00'/></nomina12:Deducciones></nomina12:Nomina>";
             int id = Carga("N", Empresa, "CACX7605101P8", "SubTotal='5000.00' Descuento='600.00' Total='4400.00' MetodoPago='PUE'", "ValorUnitario='5000.00' Importe='5000.00' Descuento='600.00'>", nomina);
             // PERCEPCIONES (8) al cargo, DEDUCCIONES (9) y TOTAL (12) al abono.
-            int plantilla = Plantilla("NOMINA", 9702, 8, 0, 9703, 0, 9, 9704, 0, 12);
+            int plantilla = Plantilla("NOMINA", 9712, 8, 0, 9713, 0, 9, 9714, 0, 12);
 
             ContaNomina frm = new ContaNomina();
             Captura(frm, id, plantilla, () => Assert.Single(Campo<DevExpress.XtraTab.XtraTabControl>(frm, "tabControl").TabPages));
 
-            Assert.Equal(new[] { "9702 5000 0", "9703 0 600", "9704 0 4400" }, Poliza(id, out string folio));
+            Assert.Equal(new[] { "9712 5000 0", "9713 0 600", "9714 0 4400" }, Poliza(id, out string folio));
             Assert.StartsWith("PAG", folio);
             Assert.Empty(mensajes);
         }
@@ -166,12 +171,12 @@ namespace Tests
                 "<pago20:Pago FechaPago='2025-02-01T12:00:00' FormaDePagoP='03' MonedaP='MXN' TipoCambioP='1' Monto='2000.00'>" +
                 "<pago20:DoctoRelacionado IdDocumento='5FB2822E-396D-4725-8521-CDC4BDD20CCF' Folio='20' MonedaDR='USD' EquivalenciaDR='0.050000' NumParcialidad='1' ImpSaldoAnt='100.00' ImpPagado='100.00' ImpSaldoInsoluto='0.00' ObjetoImpDR='01'/></pago20:Pago></pago20:Pagos>";
             int id = Carga("P", "PRO010101AA1", Empresa, "SubTotal='0' Total='0'", "ValorUnitario='0' Importe='0'>", pagos);
-            int plantilla = Plantilla("PAGO", 9701, 11, 0, 9704, 0, 11);
+            int plantilla = Plantilla("PAGO", 9711, 11, 0, 9714, 0, 11);
 
             ContaPagos frm = new ContaPagos();
             Captura(frm, id, plantilla, () => Assert.Equal(0.05m, Campo<BindingList<csPagos>>(frm, "lstPagos")[0].TipoCambioDR));
 
-            Assert.Equal(new[] { "9701 2000 0", "9704 0 2000" }, Poliza(id, out string folio));
+            Assert.Equal(new[] { "9711 2000 0", "9714 0 2000" }, Poliza(id, out string folio));
             Assert.StartsWith("PAG", folio);
             Assert.Empty(mensajes);
         }
