@@ -20,6 +20,8 @@ namespace DevExpress.XtraBars.Ribbon
         public string Text { get; set; }
         public string Name { get; set; }
         public object Tag { get; set; }
+        public bool Visible { get { return visible; } set { visible = value; Ribbon?.Reconstruye(); } }
+        bool visible = true;
         public ColeccionAvisada<RibbonPageGroup> Groups { get; }
     }
 
@@ -34,6 +36,8 @@ namespace DevExpress.XtraBars.Ribbon
         public string Text { get; set; }
         public string Name { get; set; }
         public object Tag { get; set; }
+        public bool Visible { get { return visible; } set { visible = value; Page?.Ribbon?.Reconstruye(); } }
+        bool visible = true;
         public BarItemLinkCollection ItemLinks { get; }
         public RibbonPageGroupItemsLayout ItemsLayout { get; set; }
         public bool AllowTextClipping { get; set; } = true;
@@ -119,6 +123,7 @@ namespace DevExpress.XtraBars.Ribbon
             RibbonPage elegida = SelectedPage;
             foreach (RibbonPage pagina in Pages)
             {
+                if (!pagina.Visible) continue;
                 var pestana = new ToolStripButton(pagina.Text) { Checked = pagina == elegida };
                 pestana.Click += (s, e) =>
                 {
@@ -134,6 +139,7 @@ namespace DevExpress.XtraBars.Ribbon
             if (elegida == null) return;
             foreach (RibbonPageGroup grupo in elegida.Groups)
             {
+                if (!grupo.Visible) continue;
                 var barra = new ToolStrip
                 {
                     GripStyle = ToolStripGripStyle.Hidden,
