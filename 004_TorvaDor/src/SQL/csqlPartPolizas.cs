@@ -25,4 +25,11 @@ public class csqlPartPolizas
             " INNER JOIN polizas p ON p.IdPoliza = pp.IdPoliza INNER JOIN catalogocuentas c ON c.IdCuenta = pp.IdCuenta" +
             " WHERE pp.IdPoliza = @IdPoliza ORDER BY pp.IdPartPoliza", new[] { new SqlParameter("@IdPoliza", idPoliza) }, true);
     }
+
+    // Pólizas del periodo para elegir un rango (Imprime pólizas).
+    public DataTable GetPolizasxIdPeriodo(int idPeriodo)
+    {
+        return DB.ComandosDB.Ejecuta("SQL", "SELECT IdPoliza, Folio, CONCAT(Folio, ' ', Concepto) AS DisplayPoliza FROM polizas" +
+            " WHERE IdPeriodo = @IdPeriodo ORDER BY IdPoliza", new[] { new SqlParameter("@IdPeriodo", idPeriodo) }, true);
+    }
 }
