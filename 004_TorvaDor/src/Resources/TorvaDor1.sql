@@ -708,7 +708,6 @@ BEGIN
     VALUES (p_PFX, p_LlavePassword, p_FechaInicio, p_FechaTermino, p_IdUsuario, NOW());
 END $$
 
-
 -- issue 11: plantillas contables (sus tablas y tipos de importe van arriba, con issue 15) y pólizas modelo.
 -- Los encabezados: p_TipoMov 1 alta (regresa el nuevo Id), 2 cambio, 3 baja. En el cambio se borran las
 -- partidas, porque la captura las vuelve a mandar todas; en la baja se van con el encabezado.
@@ -787,6 +786,7 @@ BEGIN
     INSERT INTO partpolizasmodelo (IdPolizaModelo, IdCuenta, IdUsuario)
     VALUES (p_IdPolizaModelo, p_IdCuenta, p_IdUsuario);
 END $$
+
 -- issue 17 (reportes): cada cuenta con sus subcuentas (IdRama es la cuenta o cualquiera de sus padres).
 CREATE OR REPLACE VIEW cuentasramas AS
     WITH RECURSIVE r AS (SELECT IdCuenta AS IdRama, IdCuenta FROM catalogocuentas
