@@ -12,6 +12,8 @@ using TorvaDor;
 using TorvaDor.Capturas;
 using Xunit;
 
+using static Tests.Ventanas;
+
 namespace Tests
 {
     // Catálogo de cuentas como lo abre Principal (rbtnCatalogoCuentas_ItemClick), con 4 niveles 4-3-3-3.
@@ -50,7 +52,6 @@ namespace Tests
 
         static DataTable Sql(string sql) { return new Dbase.DefineBase(csGlobal.connEmpresa, 3, "").ComandosDB.Ejecuta(sql, true); }
         static T Campo<T>(object o, string nombre) { return (T)o.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o); }
-        static Control[] Todos(Control c) { return c.Controls.Cast<Control>().SelectMany(h => new[] { h }.Concat(Todos(h))).ToArray(); }
 
         CatalogoCuentas Abre()
         {

@@ -15,6 +15,8 @@ using TorvaDor;
 using TorvaDor.Capturas;
 using Xunit;
 
+using static Tests.Ventanas;
+
 namespace Tests
 {
     // Contabilidad electrónica 1.3 como la abre Principal, sobre un periodo 2031/03 con nivel de envío 2
@@ -38,7 +40,6 @@ namespace Tests
             return Alta("INSERT INTO catalogocuentas (ParentId, Nivel, Cuenta, Nombre, Naturaleza, CuentaSAT) VALUES (@p0, @p1, @p2, @p2, @p3, @p4)", padre, nivel, cuenta, nat, sat);
         }
         static object Campo(object o, string n) { return o.GetType().GetField(n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o); }
-        static IEnumerable<Control> Todos(Control c) { return c.Controls.Cast<Control>().SelectMany(h => new[] { h }.Concat(Todos(h))); }
 
         public ContabilidadSATTests(EsquemasInstalados e)
         {

@@ -13,6 +13,8 @@ using TorvaDor;
 using TorvaDor.Capturas;
 using Xunit;
 
+using static Tests.Ventanas;
+
 namespace Tests
 {
     // Visores de la DIOT como los abre Principal (rbtnVisorDIOT_ItemClick / rbtnVisorDIOT2025_ItemClick):
@@ -50,7 +52,6 @@ namespace Tests
         static void Sql(string sql) { new DefineBase(csGlobal.connEmpresa, 3, "").ComandosDB.Ejecuta(sql, true); }
         static T Campo<T>(object o, string nombre) { return (T)o.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o); }
         static object Llama(object o, string metodo, params object[] args) { return o.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args); }
-        static Control[] Todos(Control c) { return c.Controls.Cast<Control>().SelectMany(h => new[] { h }.Concat(Todos(h))).ToArray(); }
 
         // Una póliza del periodo con una partida por cada DIOT dada (csDIOT o csDIOT2025).
         static void Poliza(string periodo, params object[] diots)

@@ -12,13 +12,15 @@ using SPC;
 using TorvaDor.Capturas;
 using Xunit;
 
+using static Tests.Ventanas;
+
 namespace Tests
 {
     // Folios, plantillas contables y pólizas modelo como los abren los manejadores de Principal (issue 11).
     [Collection("BD")]
     public class PlantillasFoliosTests : IDisposable
     {
-        readonly Timer dialogos = new Timer { Interval = 300 };
+        readonly Timer dialogos;
         string elegido; // el código que se elige en los browsers
 
         public PlantillasFoliosTests(EsquemasInstalados e)
@@ -29,25 +31,7 @@ namespace Tests
             Sql("INSERT IGNORE INTO catalogocuentas (IdCuenta, ParentId, Nivel, Cuenta, Nombre, Tipo, Naturaleza) VALUES" +
                 " (9701, 0, 0, '9701', 'CLIENTES', 1, 'D'), (9702, 0, 0, '9702', 'INGRESOS', 4, 'A')");
             // Los browsers eligen la fila de 'elegido'; las confirmaciones se aceptan y los avisos se cierran.
-            dialogos.Tick += (s, a) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    var bro = f as BrowserMySQL;
-                    if (bro != null)
-                    {
-                        var v = (ColumnView)Todos(bro).OfType<GridControl>().First().MainView;
-                        for (int i = 0; i < v.DataRowCount; i++)
-                            if (Convert.ToString(v.GetRowCellValue(i, "Codigo")) == elegido)
-                                v.FocusedRowHandle = i;
-                        Todos(bro).OfType<SimpleButton>().First(b => b.Name == "btnEditar").PerformClick();
-                        continue;
-                    }
-                    Button si = Todos(f).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
-                    if (si != null) si.PerformClick(); else f.Close();
-                }
-            };
-            dialogos.Start();
+            dialogos = AtiendeDialogos("Codigo", () => elegido);
         }
 
         public void Dispose()
@@ -59,7 +43,6 @@ namespace Tests
 
         static DataTable Sql(string sql) { return new DefineBase(csGlobal.connEmpresa, 3, "").ComandosDB.Ejecuta(sql, true); }
         static T Campo<T>(object o, string nombre) { return (T)o.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o); }
-        static Control[] Todos(Control c) { return c.Controls.Cast<Control>().SelectMany(h => new[] { h }.Concat(Todos(h))).ToArray(); }
         static void Pon(object o, string propiedad, object valor) { o.GetType().GetProperty(propiedad).SetValue(o, valor); }
         static void Oprime(Form f, string boton) { Campo<BarButtonItem>(f, boton).PerformClick(); }
         static string Dato(string sql) { return Convert.ToString(Sql(sql).Rows[0][0]); }

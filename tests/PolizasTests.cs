@@ -15,13 +15,15 @@ using SPC;
 using TorvaDor.Capturas;
 using Xunit;
 
+using static Tests.Ventanas;
+
 namespace Tests
 {
     // Pólizas del periodo como las abre Principal (rbtnPolizas_ItemClick), con dos cuentas de detalle.
     [Collection("BD")]
     public class PolizasTests : IDisposable
     {
-        readonly Timer dialogos = new Timer { Interval = 300 };
+        readonly Timer dialogos;
         readonly int idFolio;
         int elegida; // la póliza que se elige en los browsers
 
@@ -41,26 +43,8 @@ namespace Tests
                 folio = new csqlFolios().LeeUsaFolioxCodigo("PZ");
             }
             idFolio = Convert.ToInt32(folio.Rows[0]["IdFolio"]);
-            // Los browsers eligen la póliza 'elegida'; las confirmaciones se aceptan y los avisos se cierran.
-            dialogos.Tick += (s, a) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    var bro = f as BrowserMySQL;
-                    if (bro != null)
-                    {
-                        var v = (ColumnView)Todos(bro).OfType<GridControl>().First().MainView;
-                        for (int i = 0; i < v.DataRowCount; i++)
-                            if (Convert.ToInt32(v.GetRowCellValue(i, "IdPoliza")) == elegida)
-                                v.FocusedRowHandle = i;
-                        Todos(bro).OfType<SimpleButton>().First(b => b.Name == "btnEditar").PerformClick();
-                        continue;
-                    }
-                    Button si = Todos(f).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
-                    if (si != null) si.PerformClick(); else f.Close();
-                }
-            };
-            dialogos.Start();
+            // Los browsers eligen la fila de 'elegida'; las confirmaciones se aceptan y los avisos se cierran.
+            dialogos = AtiendeDialogos("IdPoliza", () => elegida);
         }
 
         public void Dispose()
@@ -71,7 +55,6 @@ namespace Tests
 
         static DataTable Sql(string sql) { return new DefineBase(csGlobal.connEmpresa, 3, "").ComandosDB.Ejecuta(sql, true); }
         static T Campo<T>(object o, string nombre) { return (T)o.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o); }
-        static Control[] Todos(Control c) { return c.Controls.Cast<Control>().SelectMany(h => new[] { h }.Concat(Todos(h))).ToArray(); }
 
         // Como Principal.rbtnPolizas_ItemClick: alta (1) o edición (2) de la póliza que da el browser.
         Polizas Abre(int tipo)
