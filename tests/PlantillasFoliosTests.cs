@@ -148,7 +148,9 @@ namespace Tests
             Partida(f, 9701, null, 0);
             Partida(f, 9702, null, 0);
             Oprime(f, "rbtnAceptar");
-            f.Dispose();
+            // Tras guardar, la forma limpia queda con el foco en el código vacío: Salir la cierra.
+            Oprime(f, "rbtnSalir");
+            Assert.True(f.IsDisposed);
             string id = Dato("SELECT IdPolizaModelo FROM polizasmodelo WHERE Codigo = 'PROV'");
 
             f = Abre<PolizasModelo>(sql, "50", 2, "PROV");

@@ -375,6 +375,7 @@ namespace TorvaDor.Capturas
             this.StatusBar = this.ribbonStatusBar1;
             this.Text = "Conatbilidad electrónica";
             this.Load += new System.EventHandler(this.AuxiliaresSAT_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.AuxiliaresSAT_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.RibbonCtrl)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.errorProv)).EndInit();
             this.tableLayoutPanel1.ResumeLayout(false);

@@ -210,6 +210,12 @@ namespace TorvaDor.Capturas
         {
             Close();
         }
+
+        // Bajo Mono, Close valida los controles; la ventana se cierra aunque falten datos.
+        private void AuxiliaresSAT_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            e.Cancel = false;
+        }
         /*******************************************************************/
         private void rbtnAceptar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {

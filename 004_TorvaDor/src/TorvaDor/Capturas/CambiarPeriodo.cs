@@ -156,6 +156,12 @@ namespace TorvaDor.Capturas
             this.Close();
         }
 
+        // Bajo Mono, Close valida los controles; la ventana se cierra aunque falten datos.
+        private void CambiarPeriodo_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            e.Cancel = false;
+        }
+
         private void rbtnAceptar_ItemClick(object sender, ItemClickEventArgs e)
         {
             // Both buttons are disabled while the selection is validated and the period loaded, so
@@ -388,6 +394,7 @@ namespace TorvaDor.Capturas
             this.StatusBar = this.ribbonStatusBar1;
             this.Text = "Periodos";
             this.Load += new System.EventHandler(this.CambiarPeriodo_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.CambiarPeriodo_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.RibbonCtrl)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.errorProv)).EndInit();
             this.tableLayoutPanel1.ResumeLayout(false);

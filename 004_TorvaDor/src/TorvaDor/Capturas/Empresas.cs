@@ -140,6 +140,7 @@ namespace TorvaDor.Capturas
 
         private void Empresas_FormClosing(object sender, FormClosingEventArgs e)
         {
+            e.Cancel = false;
             if (_controlCambios.ConCambios == true)
             {
                 switch (MessageBox.Show("Desea guardar los cambios antes de salir?", csGlobal.nomApp, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question))

@@ -278,6 +278,7 @@ namespace TorvaDor.Capturas
         /// </summary>
         private void Folios_FormClosing(object sender, FormClosingEventArgs e)
         {
+            e.Cancel = false;
             if (!csGlobal.periodoCerrado)
             {
                 if (_controlCambios.ConCambios == true)

@@ -389,6 +389,7 @@ namespace TorvaDor.Capturas
 
         private void PlantillasContables_FormClosing(object sender, FormClosingEventArgs e)
         {
+            e.Cancel = false;
             if (_controlCambios.ConCambios)
             {
                 switch (MessageBox.Show("Desea guardar los cambios antes de salir?", csGlobal.nomApp, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question))

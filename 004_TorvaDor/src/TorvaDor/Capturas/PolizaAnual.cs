@@ -177,6 +177,12 @@ namespace TorvaDor.Capturas
             this.Close();
         }
 
+        // Bajo Mono, Close valida los controles; la ventana se cierra aunque falten datos.
+        private void PolizaAnual_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            e.Cancel = false;
+        }
+
         private void rbtnAceptar_ItemClick(object sender, ItemClickEventArgs e)
         {
             rbtnAceptar.Enabled = false;

@@ -661,6 +661,7 @@ namespace TorvaDor.Capturas
 
         private void Polizas_FormClosing(object sender, FormClosingEventArgs e)
         {
+            e.Cancel = false;
             if (!csGlobal.periodoCerrado)
             {
                 if (_controlCambios.ConCambios)

@@ -492,6 +492,7 @@ namespace TorvaDor.Capturas
 
         private void PolizasModelo_FormClosing(object sender, FormClosingEventArgs e)
         {
+            e.Cancel = false;
             // In a closed period the save buttons are hidden, so no save prompt is shown and the
             // form closes without saving.
             if (!csGlobal.periodoCerrado)

@@ -364,6 +364,7 @@ namespace TorvaDor.Capturas
             this.StatusBar = this.ribbonStatusBar1;
             this.Text = "Conatbilidad electrónica";
             this.Load += new System.EventHandler(this.PolizasSAT_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.PolizasSAT_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.RibbonCtrl)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.errorProv)).EndInit();
             this.tableLayoutPanel1.ResumeLayout(false);

@@ -255,6 +255,12 @@ namespace TorvaDor.Capturas
 
         private void rbtnSalir_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => Close();
 
+        // Bajo Mono, Close valida los controles; la ventana se cierra aunque falten datos.
+        private void PolizasSAT_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            e.Cancel = false;
+        }
+
         private void rbtnAceptar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Both buttons stay disabled while the file is built, which prevents a second run or

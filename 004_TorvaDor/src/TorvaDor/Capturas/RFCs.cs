@@ -380,6 +380,7 @@ namespace TorvaDor.Capturas {
     /// Control de cambios de los datos capturados en la forma
     /// </summary>
     private void RFCs_FormClosing(object sender, FormClosingEventArgs e) {
+      e.Cancel = false;
       if(controlCambios.ConCambios) {
         switch(MessageBox.Show("Desea guardar los cambios antes de salir?", csGlobal.nomApp, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question)) {
           case DialogResult.Yes:

@@ -137,6 +137,12 @@ namespace TorvaDor.Capturas
             this.Close();
         }
 
+        // Bajo Mono, Close valida los controles; la ventana se cierra aunque falten datos.
+        private void TraspasoSaldos_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            e.Cancel = false;
+        }
+
         private void rbtnAceptar_ItemClick(object sender, ItemClickEventArgs e)
         {
             rbtnAceptar.Enabled = false;
