@@ -52,7 +52,16 @@ namespace Tests
             Actual(id);
 
             string sPeriodo = xBasic.GetNuevoPeriodo();
-            new prPeriodos().CreaPeriodo();
+            // Como lo hace el usuario: Crear periodo en Principal (la ventana de acceso se cierra y las preguntas se aceptan).
+            Timer dialogos = Ventanas.AtiendeDialogos("", () => null);
+            using (var principal = new Principal(new SplashForm()))
+            {
+                var anual = Ctl<DevExpress.XtraBars.BarButtonItem>(principal, "rbtnPolizaAnual");
+                anual.Enabled = csPermiso.TienePermiso(anual.Tag); // como la pantalla de carga en 2030/12
+                Click(principal, "rbtnCrearPeriodo");
+                Assert.True(anual.Enabled);
+            }
+            dialogos.Stop();
 
             Assert.Equal("2030/13", sPeriodo);
             Assert.Equal(203013, csGlobal.periodo);

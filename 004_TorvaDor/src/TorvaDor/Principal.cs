@@ -912,6 +912,7 @@ namespace TorvaDor
                         {
                             rbtnPolizaAnual.Visibility = BarItemVisibility.Never;
                         }
+                        rbtnPolizaAnual.Enabled = csPermiso.TienePermiso(rbtnPolizaAnual.Tag);
 
                     }
                     catch (Exception ex)
@@ -971,6 +972,7 @@ namespace TorvaDor
             {
                 rbtnPolizaAnual.Visibility = BarItemVisibility.Never;
             }
+            rbtnPolizaAnual.Enabled = csPermiso.TienePermiso(rbtnPolizaAnual.Tag);
 
 
             // The title includes period data, so it must be rebuilt after any period change.
