@@ -37,7 +37,7 @@ namespace Tests
         public void ComercioExterior11SeCierra()
         {
             var f = new QuaviRix.Complementos.ComercioExterior11.FachadaComercioExterior11();
-            f.P01Generales("", "0", "", "", "CIF", "0", "", "20.50", "100.00");
+            f.P01Generales("", "0", "", "", "CIF", "1", "", "20.50", "100.00");
             f.P05Receptor("123456789");
             f.P06ReceptorDomicilio("Main", "5", "", "", "", "", "", "TX", "USA", "75001");
             f.P07DestinatarioAgregar("987654321", "Destino");
@@ -47,6 +47,7 @@ namespace Tests
             ComercioExterior cce = Lee<ComercioExterior>(f.CerrarCfdv33);
 
             Assert.Equal("2", cce.TipoOperacion);
+            Assert.Equal(1, cce.Subdivision);
             Assert.Equal(100.00m, cce.TotalUSD);
             Assert.Equal("TX", cce.Receptor.Domicilio.Estado);
             Assert.Equal("90001", cce.Destinatario[0].Domicilio[0].CodigoPostal);

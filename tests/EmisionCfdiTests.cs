@@ -58,7 +58,6 @@ namespace Tests
             Assert.Equal(160m, fachada.Cfdv33.Impuestos.TotalImpuestosTrasladados);
             Assert.Equal(90m, fachada.Cfdv33.Impuestos.TotalImpuestosRetenidos);
             Assert.Equal(cadena, new LectorCfdv33().LeerXml(Path.Combine(Carpeta, "A-1.xml")).cadenaOriginal);
-            Assert.True(File.Exists(Path.Combine(Carpeta, "A-1.png")));
             return Path.Combine(Carpeta, "A-1.xml");
         }
 

@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Xml;
 using QuasaRo.Cfdv33;
-using QuasaRo.Utilerias.CBB;
 using QuasaRo.Utilerias.Sello;
 using QuasaRo.Utilerias.Validador;
 using QuasaRo.WebServices.TimbradoCfdi;
@@ -16,7 +15,7 @@ namespace QuasaRo
     /// <summary>
     /// Emisión de un CFDI 3.3 paso a paso (P00 a P09): arma el comprobante, su cadena original y su
     /// sello con el CSD del emisor, lo timbra con el PAC (ajuste UrlTimbradoCFDI) y guarda el XML
-    /// timbrado y su código QR en la ruta de P00Setup.
+    /// timbrado en la ruta de P00Setup.
     /// </summary>
     public class FachadaCfdv33
     {
@@ -223,8 +222,8 @@ namespace QuasaRo
 
         /// <summary>
         /// Envía el comprobante sellado al PAC (validado antes contra el esquema si se pide). Si lo
-        /// timbra, guarda el XML timbrado y su QR (nombre.xml y nombre.png en la ruta de P00Setup)
-        /// y Cfd pasa a ser el comprobante timbrado.
+        /// timbra, guarda el XML timbrado (nombre.xml en la ruta de P00Setup) y Cfd pasa a ser el
+        /// comprobante timbrado.
         /// </summary>
         public RespuestaTimbrado P09TimbrarDocumento(bool validacionPrevia, string key)
         {
@@ -243,9 +242,6 @@ namespace QuasaRo
                 Directory.CreateDirectory(_rutaXml);
                 File.WriteAllBytes(Path.Combine(_rutaXml, _nombreXml + ".xml"), timbrado.XmlFile);
                 Cfd = Comprobante.Deserialize(new MemoryStream(timbrado.XmlFile));
-                XmlElement nodo = Cfd.Complemento.SelectMany(c => c.Any).First(n => n.LocalName == "TimbreFiscalDigital");
-                File.WriteAllBytes(Path.Combine(_rutaXml, _nombreXml + ".png"),
-                    GeneradorCbb.GenerarCbbImagenBytes(Cfd.Total, Cfd.Emisor.Rfc, Cfd.Receptor.Rfc, nodo.GetAttribute("UUID")));
             }
             return respuesta;
         }

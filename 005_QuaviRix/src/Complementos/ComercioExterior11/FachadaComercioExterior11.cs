@@ -82,12 +82,11 @@ namespace QuaviRix.Complementos.ComercioExterior11
         }
 
         /// <summary>
-        /// The subdivision argument is never forwarded: a literal 0 is always passed in its place.
         /// Convert.ToInt32 and Convert.ToDecimal parse with the current culture and throw
         /// FormatException on text such as "abc"; a null string becomes 0.
         /// </summary>
         [ComVisible(true)]
-        public void P01Generales(string motivoTraslado, string certificadoOrigen, string numCertificadoOrigen, string numeroExportadorConfiable, string incoterm, string subdivision, string observaciones, string tipoCambioUsd, string totalUsd) => _fachada.P01Generales(motivoTraslado, Convert.ToInt32(certificadoOrigen), numCertificadoOrigen, numeroExportadorConfiable, incoterm, 0, observaciones, Convert.ToDecimal(tipoCambioUsd), Convert.ToDecimal(totalUsd));
+        public void P01Generales(string motivoTraslado, string certificadoOrigen, string numCertificadoOrigen, string numeroExportadorConfiable, string incoterm, string subdivision, string observaciones, string tipoCambioUsd, string totalUsd) => _fachada.P01Generales(motivoTraslado, Convert.ToInt32(certificadoOrigen), numCertificadoOrigen, numeroExportadorConfiable, incoterm, Convert.ToInt32(subdivision), observaciones, Convert.ToDecimal(tipoCambioUsd), Convert.ToDecimal(totalUsd));
 
         [ComVisible(true)]
         public void P02Emisor(string curp) => _fachada.P02Emisor(curp);
