@@ -82,3 +82,8 @@ class csInputBox
         return dialogResult;
     }
 }
+
+/// <summary>
+/// Validación del texto capturado en csInputBox: regresa el mensaje de error, o vacío si lo acepta.
+/// </summary>
+delegate string InputBoxValidation(string text);
