@@ -64,23 +64,6 @@ namespace Tests
             Assert.Empty(new csqlCFDIDIOT().LeeDIOTXIdCFDI(carga.LstComprobantes[0].IdCFDI).Rows);
         }
 
-        [Fact]
-        public void VistaIngresosMuestraLosTotalesDelCfdiGuardado()
-        {
-            string carpeta = Directory.CreateDirectory(Path.Combine(csGlobal.rutaDocs, "vista")).FullName;
-            File.WriteAllText(Path.Combine(carpeta, "a.xml"), Cfdi(Guid.NewGuid().ToString(), Empresa, "XAXX010101000", DateTime.Today));
-            prCFDI carga = new prCFDI();
-            carga.Directorio = carpeta;
-            carga.ShowDialog();
-
-            VistaIngresos vista = new VistaIngresos();
-            vista.IdCFDI = carga.LstComprobantes[0].IdCFDI;
-            vista.Show();
-            Assert.Equal(1160m, ((DevExpress.XtraEditors.TextEdit)vista.Controls.Find("txtTotal", true)[0]).EditValue);
-            Assert.Equal(160m, ((DevExpress.XtraEditors.TextEdit)vista.Controls.Find("txtTraslados", true)[0]).EditValue);
-            vista.Close();
-        }
-
         // FIEL de prueba (autofirmada) guardada como la lee prServiciosSAT.
         static void GuardaCertificado()
         {
@@ -126,19 +109,13 @@ namespace Tests
                 Assert.Equal(1, activas.Rows.Count);
                 Assert.Equal(1, ((DevExpress.XtraGrid.Views.Grid.GridView)((DevExpress.XtraGrid.GridControl)visor.Controls.Find("gSolicitudesDescarga", true)[0]).MainView).DataRowCount);
 
-                // Confirmar: verifica la solicitud y carga su paquete.
-                prServiciosSAT servicios = new prServiciosSAT();
-                servicios.IdSolicitud = activas.Rows[0]["IdSolicitudSAT"].ToString();
-                servicios.ValidaSolicitud();
-                Assert.Equal("", servicios.Error);
-                prCFDI carga = new prCFDI();
-                carga.IdSolicitud = servicios.IdSolicitud;
-                carga.IdPaquete = servicios.IdPaquete;
-                carga.EsMasivo = true;
-                carga.ShowDialog();
+                // Descarga masiva en la barra y Aplicar en la fila de la solicitud: la verifica y carga su paquete.
+                Ventanas.Todos(visor).OfType<Button>().First(b => b.Text == "Descarga masiva").PerformClick();
+                Ventanas.ClicEnCelda((DevExpress.XtraGrid.GridControl)visor.Controls.Find("gSolicitudesDescarga", true)[0], 0, "Aplicar");
+                var nuevos = (System.ComponentModel.BindingList<csCFDI>)typeof(VisorCFDI).GetField("lstComprobantesNuevos", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(visor);
 
-                Assert.Equal(new[] { "CARGADO", "CARGADO" }, carga.LstComprobantes.Select(c => c.Resultado));
-                Assert.Equal(uuids.Take(2).OrderBy(u => u), carga.LstComprobantes.Select(c => c.UUID).OrderBy(u => u));
+                Assert.Equal(new[] { "CARGADO", "CARGADO" }, nuevos.Select(c => c.Resultado));
+                Assert.Equal(uuids.Take(2).OrderBy(u => u), nuevos.Select(c => c.UUID).OrderBy(u => u));
                 Assert.Equal(1, new csqlCFDI().LeeComprobanteXUUID(uuids[1]).Rows.Count);
                 Assert.Empty(new csqlDescargasSAT().LeeDescargasActivas().Rows);
                 visor.Close();

@@ -102,7 +102,7 @@ namespace Tests
             fm.Show();
             var gv = Ctl<DevExpress.XtraGrid.Views.Grid.GridView>(fm, "gvPeriodos");
             for (int i = 0; i < gv.RowCount; i++)
-                if (Convert.ToInt32(gv.GetRowCellValue(i, "IdPeriodo")) == id) gv.SetRowCellValue(i, "Cerrado", true);
+                if (Convert.ToInt32(gv.GetRowCellValue(i, "IdPeriodo")) == id) Ventanas.ClicEnCelda(gv.GridControl, i, "Cerrar");
             Click(fm, "rbtnAceptar");
 
             Assert.Equal(1m, Valor("SELECT Cerrado FROM periodos WHERE IdPeriodo = @p0", id));

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -8,7 +7,6 @@ using Dbase;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using SPC;
@@ -177,14 +175,7 @@ namespace Tests
         {
             Polizas f = Abre(1);
             Captura(f, new DateTime(anio, 3, 10), "DIOT " + anio, 1000m, 1000m);
-            ColumnView v = Campo<ColumnView>(f, "gvPartidas");
-            v.FocusedRowHandle = 0;
-            // El botón de la celda sólo obra con el ratón sobre un renglón.
-            DataGridView rejilla = Todos(Campo<GridControl>(f, "gPartidas")).OfType<DataGridView>().First();
-            Rectangle celda = rejilla.GetCellDisplayRectangle(0, 0, false);
-            Cursor.Position = rejilla.PointToScreen(new Point(celda.X + celda.Width / 2, celda.Y + celda.Height / 2));
-            typeof(RepositoryItem).GetMethod("RaiseClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(Campo<RepositoryItem>(f, "btnAsociarDIOT"), new object[] { rejilla });
+            ClicEnCelda(Campo<GridControl>(f, "gPartidas"), 0, "AsociarDIOT");
 
             FlyoutPanel panel = Todos(f).OfType<FlyoutPanel>().Single(p => p.Visible);
             ColumnView diot = (ColumnView)Todos(panel).OfType<GridControl>().Single(g => g.Name == "gDIOT").MainView;

@@ -69,19 +69,18 @@ namespace Tests
             Campo<SPC.txtBox>(f, "txtIdFiscal").Text = "98-7654321";
             Campo<SearchLookUpEdit>(f, "luPaisDIOT").EditValue = "USA";
 
-            // Configura la compra PPD como lo hace btnConfigurar_Click.
-            ucConfiguraComprobante uc = new ucConfiguraComprobante { frmRFCs = f, Comprobante = f.rfc.LstComprobantes[0], EsComprobante = true,
-                Panel = { OwnerControl = Campo<GridControl>(f, "gComprobantes") } };
-            f.BloqueaForma(true);
-            uc.Panel.ShowPopup();
-            GridView partidas = Campo<GridView>(uc, "gvPartidas");
+            // Configura la compra PPD con el botón Configurar de su tarjeta.
+            Ventanas.ClicEnCelda(Campo<GridControl>(f, "gComprobantes"), 0, "ConfigurarComprobante");
+            DevExpress.Utils.FlyoutPanel panel = Ventanas.Todos(f).OfType<DevExpress.Utils.FlyoutPanel>().Single(x => x.Visible);
+            GridView partidas = (GridView)Ventanas.Todos(panel).OfType<GridControl>().Single().MainView;
+            var uc = (ucConfiguraComprobante)((Delegate)typeof(DevExpress.XtraGrid.Views.Base.ColumnView).GetField("ValidateRow", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(partidas)).Target;
             int h = partidas.AddNewRow();
             partidas.SetRowCellValue(h, "IdCuenta", cuenta);
             // Sin cargo ni abono la partida no pasa.
             object[] args = { partidas, h, null, null };
             Assert.False((bool)typeof(ucConfiguraComprobante).GetMethod("ValidaGrid", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(uc, args));
             partidas.SetRowCellValue(h, "Cargo", 12);
-            uc.Panel.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().First(b => b.Text == "Aceptar").PerformClick();
+            panel.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().First(b => b.Text == "Aceptar").PerformClick();
             Campo<BarButtonItem>(f, "rbtnAceptar").PerformClick();
             f.Dispose();
             Assert.True(mensajes.Count == 0, string.Join("\n", mensajes));

@@ -1,5 +1,7 @@
 using System;
+using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -13,6 +15,22 @@ namespace Tests
     {
         // Todos los controles de c, a cualquier profundidad.
         internal static Control[] Todos(Control c) { return c.Controls.Cast<Control>().SelectMany(h => new[] { h }.Concat(Todos(h))).ToArray(); }
+
+        // Clic del usuario en la celda (fila, columna de ese FieldName) de la rejilla: el puntero sobre la celda y los
+        // mensajes de botón izquierdo abajo y arriba.
+        internal static void ClicEnCelda(GridControl g, int fila, string columna)
+        {
+            DataGridView r = Todos(g).OfType<DataGridView>().First();
+            int c = r.Columns.Cast<DataGridViewColumn>().First(x => ((DevExpress.XtraGrid.Columns.GridColumn)x.Tag).FieldName == columna).Index;
+            r.FirstDisplayedScrollingRowIndex = fila;
+            Rectangle celda = r.GetCellDisplayRectangle(c, fila, false);
+            Point p = new Point(celda.X + celda.Width / 2, celda.Y + celda.Height / 2);
+            Cursor.Position = r.PointToScreen(p);
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (int msg in new[] { 0x201, 0x202 }) // WM_LBUTTONDOWN, WM_LBUTTONUP
+                wndProc.Invoke(r, new object[] { Message.Create(r.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)((p.Y << 16) | p.X)) });
+            Application.DoEvents();
+        }
 
         // Cada 300 ms: en un browser modal elige la fila cuya 'columna' vale elegido() y oprime Editar;
         // en las demás ventanas modales acepta la confirmación (Yes) o cierra el aviso.

@@ -114,6 +114,20 @@ namespace Tests
             Assert.Equal(5000m, Convert.ToDecimal(rowNomina["001_SUELDO"]));
             Assert.Equal(600m, Convert.ToDecimal(rowNomina["TOTALDEDUCCIONES"]));
             Assert.Equal(4400m, Convert.ToDecimal(rowNomina["TOTALNETO"]));
+
+            // Ver en la fila del ingreso abre su vista (modal) con sus totales.
+            GridView v = (GridView)Control<GridControl>(visor, "gComprobantes").MainView;
+            object total = null;
+            var vistas = new Timer { Interval = 200 };
+            vistas.Tick += (s, a) =>
+            {
+                Form vista = Application.OpenForms.OfType<VistaIngresos>().FirstOrDefault();
+                if (vista != null) { total = Control<DevExpress.XtraEditors.TextEdit>(vista, "txtTotal").EditValue; vista.Close(); }
+            };
+            vistas.Start();
+            Ventanas.ClicEnCelda(v.GridControl, Enumerable.Range(0, v.DataRowCount).First(i => string.Equals((string)v.GetRowCellValue(i, "UUID"), ingreso, StringComparison.OrdinalIgnoreCase)), "Ver");
+            vistas.Dispose();
+            Assert.Equal(1060m, total);
             visor.Close();
         }
 
@@ -127,13 +141,7 @@ namespace Tests
             {
                 Guarda(Ingreso(uuid));
                 VisorCFDI visor = Consulta();
-                // El botón de la columna actúa sobre la fila que está bajo el ratón.
-                GridControl grid = Control<GridControl>(visor, "gComprobantes");
-                DataGridView rejilla = grid.Controls.OfType<DataGridView>().First();
-                ((GridView)grid.MainView).FocusedRowHandle = 0;
-                Cursor.Position = rejilla.PointToScreen(Centro(rejilla.GetCellDisplayRectangle(0, 0, false)));
-                Application.DoEvents();
-                typeof(VisorCFDI).GetMethod("tnActualizaEstado_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(visor, new object[] { null, EventArgs.Empty });
+                Ventanas.ClicEnCelda(Control<GridControl>(visor, "gComprobantes"), 0, "ActualizaEstado");
 
                 Assert.Equal("VIGENTE", new csqlCFDI().LeeComprobanteXUUID(uuid).Rows[0]["Estado"]);
                 Assert.Equal("VIGENTE", Campo<DataTable>(visor, "dtIngresos").Rows[0]["ESTADO"]);
@@ -143,11 +151,6 @@ namespace Tests
             {
                 File.Delete(Path.Combine(carpetaSat, uuid + ".xml"));
             }
-        }
-
-        static System.Drawing.Point Centro(System.Drawing.Rectangle r)
-        {
-            return new System.Drawing.Point(r.X + r.Width / 2, r.Y + r.Height / 2);
         }
 
         [Fact]

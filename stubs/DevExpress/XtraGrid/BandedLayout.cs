@@ -180,6 +180,14 @@ namespace DevExpress.XtraGrid.Views.Layout
             return new ViewInfo.LayoutViewHitInfo { RowHandle = h.RowHandle, InCard = h.InRow };
         }
 
+        /// <summary>Como la tarjeta real: las columnas cuyo campo está en TemplateCard, en el orden de su lugar.</summary>
+        internal override List<GridColumn> ColumnasVisibles()
+        {
+            if (TemplateCard == null) return base.ColumnasVisibles();
+            return Columns.OfType<LayoutViewColumn>().Where(c => c.LayoutViewField != null && TemplateCard.Items.Contains(c.LayoutViewField))
+                .OrderBy(c => c.LayoutViewField.Location.Y).ThenBy(c => c.LayoutViewField.Location.X).Cast<GridColumn>().ToList();
+        }
+
         internal override void MuestraOpciones(DataGridView r)
         {
             r.RowHeadersVisible = true;

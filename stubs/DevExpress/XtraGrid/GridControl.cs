@@ -68,6 +68,8 @@ namespace DevExpress.XtraGrid
             Rejilla.CellParsing += (s, e) => Interpreta(e);
             Rejilla.CellBeginEdit += (s, e) => { var v = Vista; if (v != null) e.Cancel = !v.PuedeEditar(v.ConFilaNueva && e.RowIndex == v.DataRowCount ? NewItemRowHandle : e.RowIndex, Columna(e.ColumnIndex)); };
             Rejilla.CurrentCellChanged += (s, e) => Vista?.CambioCeldaActual(Rejilla);
+            // Los eventos del editor van después del clic: su manejador puede recargar las filas que el clic aún recorre.
+            Rejilla.CellMouseClick += (s, e) => { var c = Columna(e.ColumnIndex); if (e.Button == MouseButtons.Left) BeginInvoke((Action)(() => Vista?.ClicEnCelda(e.RowIndex, c))); };
             Rejilla.RowValidating += (s, e) =>
             {
                 var v = Vista;

@@ -290,6 +290,26 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal virtual RepositoryItem ItemDeCelda(int rowHandle, GridColumn column) { return column.ColumnEdit; }
 
+        /// <summary>
+        /// Clic en una celda con editor, como en la rejilla real: enfoca la fila y levanta Click del editor
+        /// (y OpenLink en los vínculos) con un editor de su tipo que lleva el valor de la celda.
+        /// </summary>
+        internal void ClicEnCelda(int indice, GridColumn column)
+        {
+            var item = column == null || !IsValidRowHandle(indice) ? null : ItemDeCelda(indice, column);
+            if (item == null) return;
+            FocusedRowHandle = indice;
+            FocusedColumn = column;
+            object valor = GetRowCellValue(indice, column);
+            Type tipo = typeof(XtraEditors.BaseEdit).Assembly.GetType("DevExpress.XtraEditors." + item.EditorTypeName);
+            using (var editor = (XtraEditors.BaseEdit)Activator.CreateInstance(tipo != null && typeof(XtraEditors.BaseEdit).IsAssignableFrom(tipo) ? tipo : typeof(XtraEditors.BaseEdit)))
+            {
+                editor.EditValue = valor;
+                item.RaiseClick(editor);
+                (item as RepositoryItemHyperLinkEdit)?.RaiseOpenLink(editor, new OpenLinkEventArgs(valor));
+            }
+        }
+
         /// <summary>Al dejar una fila modificada: ValidateRow y, si no es válida, InvalidRowException. Da si puede dejarse.</summary>
         internal bool ValidaFila(int rowHandle, out string error)
         {
@@ -366,7 +386,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var col = r.Columns[e.ColumnIndex].Tag as GridColumn;
             if (col == null || e.RowIndex >= DataRowCount) return;
             EstiloFila(e.RowIndex, e.CellStyle);
-            if (r.Columns[e.ColumnIndex] is DataGridViewTextBoxColumn)
+            if (r.Columns[e.ColumnIndex] is DataGridViewTextBoxColumn || r.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn)
             {
                 e.Value = TextoCelda(e.RowIndex, col, e.Value);
                 e.FormattingApplied = true;

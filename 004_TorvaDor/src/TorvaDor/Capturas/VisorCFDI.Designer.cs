@@ -225,6 +225,7 @@ namespace TorvaDor.Capturas
             ribbonStatusBar1.Ribbon = RibbonCtrl;
 
             // Menú lateral
+            ((System.ComponentModel.ISupportInitialize)navBar).BeginInit();
             navBar.Name = "navBar";
             navBar.Dock = DockStyle.Fill;
             navBar.Groups.AddRange(new[] { nbgComprobantes, nbgProcesos });
@@ -249,6 +250,7 @@ namespace TorvaDor.Capturas
             nbiContabilizacion.Caption = "Contabilización";
             nbiContabilizacion.Name = "nbiContabilizacion";
             nbiContabilizacion.LinkClicked += nbiContabilizacion_LinkClicked;
+            ((System.ComponentModel.ISupportInitialize)navBar).EndInit();
 
             // Página de consulta: periodo, tipo, contabilizados, estado SAT, botón, avance, rejilla y navegador.
             label1.Text = "Periodo";
