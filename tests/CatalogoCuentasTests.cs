@@ -73,7 +73,7 @@ namespace Tests
 
         void Captura(CatalogoCuentas f, string boton, string cuenta, string nombre)
         {
-            Navega(f, boton);
+            if (boton != null) Navega(f, boton);
             ucCuentaContable uc = Campo<ucCuentaContable>(f, "ucCuenta");
             Campo<TextEdit>(uc, "txtCuenta").EditValue = cuenta;
             Campo<TextEdit>(uc, "txtNombre").EditValue = nombre;
@@ -100,6 +100,15 @@ namespace Tests
             Assert.Equal(dt.Rows[0]["IdCuenta"], dt.Rows[1]["ParentId"]);
             Assert.Equal(1, Convert.ToInt32(dt.Rows[1]["Nivel"]));
             Assert.True(f.IsDisposed);
+
+            // Reabierto, la subcuenta guardada se edita con doble clic en el árbol y se renombra.
+            f = Abre();
+            TreeNode sub = Campo<TreeList>(f, "tlCuentas").Nodes[0].Nodes[0];
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(sub.TreeView,
+                new object[] { new MouseEventArgs(MouseButtons.Left, 2, sub.Bounds.X + 2, sub.Bounds.Y + 2, 0) });
+            Captura(f, null, "1100-001", "CAJA CHICA");
+            Campo<BarButtonItem>(f, "rbtnAceptar").PerformClick();
+            Assert.Equal("CAJA CHICA", Sql("SELECT Nombre FROM catalogocuentas WHERE Cuenta = '1100-001-000-000'").Rows[0][0]);
         }
 
         [Fact]

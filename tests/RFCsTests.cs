@@ -66,6 +66,10 @@ namespace Tests
             Campo<TextEdit>(f, "txtNombre").EditValue = "PROVEEDOR EXTRANJERO";
             Campo<SearchLookUpEdit>(f, "luTipoTercero").EditValue = "05";
             Campo<SearchLookUpEdit>(f, "luTipoOperacion").EditValue = "07";
+            // Sin Id fiscal se pide el Id fiscal: el vacío de otro RFC no cuenta como repetido.
+            Sql("INSERT INTO rfcs (Tipo, RFC, Nombre) VALUES (3, 'SIN800101AAA', 'SIN ID FISCAL')");
+            Campo<BarButtonItem>(f, "rbtnAceptar").PerformClick();
+            Assert.Equal("", Campo<ErrorProvider>(f, "errorProv").GetError(Campo<SPC.txtBox>(f, "txtRFC")));
             Campo<SPC.txtBox>(f, "txtIdFiscal").Text = "98-7654321";
             Campo<SearchLookUpEdit>(f, "luPaisDIOT").EditValue = "USA";
 

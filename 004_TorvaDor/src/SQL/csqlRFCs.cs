@@ -28,7 +28,7 @@ public class csqlRFCs
 
     public DataTable LeeRFCxIdFiscal(string idFiscal)
     {
-        return DB.ComandosDB.Ejecuta("SQL", "SELECT * FROM rfcs WHERE IdFiscal = @IdFiscal",
+        return DB.ComandosDB.Ejecuta("SQL", "SELECT * FROM rfcs WHERE IdFiscal = @IdFiscal AND IdFiscal <> ''",
             new[] { new SqlParameter("@IdFiscal", idFiscal) }, true);
     }
 

@@ -131,6 +131,7 @@ namespace TorvaDor.Capturas
                         oCuenta.IdCuenta = Convert.ToInt32(xBasic.AsignaCampo(dtRenglon, "IdCuenta"));
                         oCuenta.IdCuentaBD = Convert.ToInt32(xBasic.AsignaCampo(dtRenglon, "IdCuenta"));
                         oCuenta.ParentId = Convert.ToInt32(xBasic.AsignaCampo(dtRenglon, "ParentId"));
+                        oCuenta.Nivel = Convert.ToInt32(xBasic.AsignaCampo(dtRenglon, "Nivel"));
                         oCuenta.Cuenta = xBasic.AsignaCampo(dtRenglon, "Cuenta");
                         oCuenta.Nombre = xBasic.AsignaCampo(dtRenglon, "Nombre");
                         oCuenta.Tipo = Convert.ToInt32(xBasic.AsignaCampo(dtRenglon, "Tipo"));

@@ -350,10 +350,11 @@ namespace TorvaDor.Capturas
             for(int i = 0; i < gvPartidas.DataRowCount; i++)
             {
                 // With a null IdCuenta the filter becomes IdCuenta='', which matches nothing, so
-                // an empty account is also reported here.
+                // an empty account is also reported here, asking for the account.
                 if (dtCuentasOP.Select("IdCuenta='" + gvPartidas.GetRowCellValue(i, "IdCuenta")?.ToString() + "'").Length == 0)
                 {
-                    error = "La cuenta " + gvPartidas.GetRowCellValue(i, "DisplayCuenta")?.ToString() + " tiene subcuentas asociadas, favor de verificar";
+                    string cuenta = gvPartidas.GetRowCellDisplayText(i, colP_IdCuenta);
+                    error = cuenta == string.Empty ? "Favor de indicar la cuenta contable" : "La cuenta " + cuenta + " tiene subcuentas asociadas, favor de verificar";
                     return false;
                 }
             }
