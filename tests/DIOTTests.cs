@@ -11,6 +11,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using TorvaDor;
 using TorvaDor.Capturas;
+using TorvaDor.Procesos;
 using Xunit;
 
 using static Tests.Ventanas;
@@ -53,7 +54,8 @@ namespace Tests
         static T Campo<T>(object o, string nombre) { return (T)o.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o); }
         static object Llama(object o, string metodo, params object[] args) { return o.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args); }
 
-        // Una póliza del periodo con una partida por cada DIOT dada (csDIOT o csDIOT2025).
+        // Una póliza del periodo con una partida por cada DIOT dada (csDIOT o csDIOT2025); un entero es el IdCFDI
+        // de una compra cargada, cuya DIOT precarga prPolizas como al contabilizarla prContabilizar.
         static void Poliza(string periodo, params object[] diots)
         {
             Sql("INSERT IGNORE INTO periodos (Periodo, Anio, Mes, DisplayPeriodo, Cerrado) VALUES ('" + periodo + "', " +
@@ -61,7 +63,10 @@ namespace Tests
             var p = new prPolizas { DBPoliza = new DefineBase(csGlobal.connEmpresa, 3, ""), TipoMov = 1, Periodo = periodo,
                 Fecha = DateTime.ParseExact(periodo + "10", "yyyyMMdd", null), Concepto = "DIOT", LstPartidas = new BindingList<csPoliza>() };
             foreach (object d in diots)
+            {
+                if (d is int) { p.IdCFDI = (int)d; p.EsProveedor = true; }
                 p.LstPartidas.Add(new csPoliza { IdCuenta = 9601, Cargo = 1, DIOT2024 = d as csDIOT, DIOT2025 = d as csDIOT2025 });
+            }
             p.DBPoliza.ComandosDB.AbreConexion();
             p.GuardaDatos();
             p.DBPoliza.ComandosDB.CierraConexion();
@@ -148,6 +153,36 @@ namespace Tests
             ccc[4] = "100";
             ccc[14] = "16";
             Assert.Equal(new[] { Renglon("AAA010101AAA", aaa, "01"), Renglon("CCC010101CCC", ccc, "01") }, lineas);
+            f.Dispose();
+        }
+
+        [Fact]
+        public void CompraCargadaYContabilizadaLlegaConSusBasesALosDosVisores()
+        {
+            // CFDI 3.3 recibido con un concepto al 16% con IVA retenido y uno al 0% de 700, cargado con prCFDI.
+            File.WriteAllText(Path.Combine(carpeta, "c.xml"), "<cfdi:Comprobante xmlns:cfdi='http://www.sat.gob.mx/cfd/3' Version='3.3' Fecha='2035-09-10T10:00:00' NoCertificado='1' " +
+                "SubTotal='1700.00' Moneda='MXN' Total='1753.33' TipoDeComprobante='I' MetodoPago='PUE' LugarExpedicion='64000'><cfdi:Emisor Rfc='PRO010101AA1' Nombre='PROVEEDOR' RegimenFiscal='601'/>" +
+                "<cfdi:Receptor Rfc='" + csGlobal.rfcEmpresa + "' Nombre='EMPRESA' UsoCFDI='G03'/><cfdi:Conceptos><cfdi:Concepto ClaveProdServ='84111506' Cantidad='1' ClaveUnidad='E48' Descripcion='Servicio' " +
+                "ValorUnitario='1000.00' Importe='1000.00'><cfdi:Impuestos><cfdi:Traslados><cfdi:Traslado Base='1000.00' Impuesto='002' TipoFactor='Tasa' TasaOCuota='0.160000' Importe='160.00'/></cfdi:Traslados>" +
+                "<cfdi:Retenciones><cfdi:Retencion Base='1000.00' Impuesto='002' TipoFactor='Tasa' TasaOCuota='0.106667' Importe='106.67'/></cfdi:Retenciones></cfdi:Impuestos></cfdi:Concepto>" +
+                "<cfdi:Concepto ClaveProdServ='50131700' Cantidad='1' ClaveUnidad='H87' Descripcion='Leche' ValorUnitario='700.00' Importe='700.00'><cfdi:Impuestos><cfdi:Traslados>" +
+                "<cfdi:Traslado Base='700.00' Impuesto='002' TipoFactor='Tasa' TasaOCuota='0.000000' Importe='0.00'/></cfdi:Traslados></cfdi:Impuestos></cfdi:Concepto></cfdi:Conceptos><cfdi:Complemento>" +
+                "<tfd:TimbreFiscalDigital xmlns:tfd='http://www.sat.gob.mx/TimbreFiscalDigital' Version='1.1' UUID='" + Guid.NewGuid() + "' FechaTimbrado='2035-09-10T10:01:00' SelloSAT='T'/></cfdi:Complemento></cfdi:Comprobante>");
+            prCFDI carga = new prCFDI { Directorio = carpeta };
+            carga.ShowDialog();
+            Poliza("203509", carga.LstComprobantes[0].IdCFDI);
+            Poliza("202409", carga.LstComprobantes[0].IdCFDI);
+
+            // El visor 2025 la lista con "Incluir precargas"; el de 2024 la convierte de la DIOT 2025 que guardó prPolizas.
+            Form f = Abre<VisorDIOT2025>(new DateTime(2035, 9, 1));
+            Campo<CheckBox>(f, "chkPrecarga").Checked = true;
+            Campo<SimpleButton>(f, "btnActualizar").PerformClick();
+            csDIOT2025 d = Campo<BindingList<csDIOT2025>>(f, "lstDIOT").Single();
+            Assert.Equal(new object[] { 1000m, 160m, 700m, 106.67m, "01 - SI" }, new object[] { d.ValorActosPagados16, d.ValorActosGravados16, d.IVA0, d.IVARetenido, d.EfectosFiscales });
+            f.Dispose();
+            f = Abre<VisorDIOT2024>(new DateTime(2024, 9, 1));
+            csDIOT d2024 = Campo<BindingList<csDIOT>>(f, "lstDIOT").Single();
+            Assert.Equal(new[] { 1000m, 700m, 106.67m }, new[] { d2024.ValorActosPagados16, d2024.ValorActosPagados0, d2024.IVARetenido });
             f.Dispose();
         }
     }

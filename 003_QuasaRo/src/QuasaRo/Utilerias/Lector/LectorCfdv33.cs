@@ -150,7 +150,7 @@ namespace QuasaRo.Utilerias.Lector
                     concepto.ValorUnitario = Cfd.Conceptos[i].ValorUnitario;
                     if (Cfd.Conceptos[i].Impuestos != null && Cfd.Conceptos[i].Impuestos.Traslados != null)
                         concepto.Traslado = Array.ConvertAll(Cfd.Conceptos[i].Impuestos.Traslados, t => new ImpuestosTraslado
-                            { Impuesto = t.Impuesto, TipoFactor = t.TipoFactor, TasaOCuota = t.TasaOCuota, Importe = t.Importe });
+                            { Base = t.Base, Impuesto = t.Impuesto, TipoFactor = t.TipoFactor, TasaOCuota = t.TasaOCuota, Importe = t.Importe });
                     if (Cfd.Conceptos[i].Impuestos != null && Cfd.Conceptos[i].Impuestos.Retenciones != null)
                         concepto.Retencion = Array.ConvertAll(Cfd.Conceptos[i].Impuestos.Retenciones, r => new ImpuestosRetencion
                             { Impuesto = r.Impuesto, Importe = r.Importe });
@@ -399,6 +399,7 @@ namespace QuasaRo.Utilerias.Lector
     }
     public class ImpuestosTraslado
     {
+        public decimal Base { get; set; }
         public string Impuesto { get; set; }
         public string TipoFactor { get; set; }
         public string TasaOCuota { get; set; }

@@ -82,7 +82,7 @@ namespace QuasaRo.Utilerias.Lector
                     Importe = c.Importe,
                     Descuento = c.Descuento,
                     Traslado = c.Impuestos == null || c.Impuestos.Traslados == null ? null : Array.ConvertAll(c.Impuestos.Traslados,
-                        t => new ImpuestosTraslado { Impuesto = t.Impuesto, TipoFactor = t.TipoFactor, TasaOCuota = t.TasaOCuota, Importe = t.Importe }),
+                        t => new ImpuestosTraslado { Base = t.Base, Impuesto = t.Impuesto, TipoFactor = t.TipoFactor, TasaOCuota = t.TasaOCuota, Importe = t.Importe }),
                     Retencion = c.Impuestos == null || c.Impuestos.Retenciones == null ? null : Array.ConvertAll(c.Impuestos.Retenciones,
                         r => new ImpuestosRetencion { Impuesto = r.Impuesto, Importe = r.Importe })
                 });
