@@ -22,9 +22,12 @@ namespace Tests
         {
             DataGridView r = Todos(g).OfType<DataGridView>().First();
             int c = r.Columns.Cast<DataGridViewColumn>().First(x => ((DevExpress.XtraGrid.Columns.GridColumn)x.Tag).FieldName == columna).Index;
-            r.FirstDisplayedScrollingRowIndex = fila;
-            Rectangle celda = r.GetCellDisplayRectangle(c, fila, false);
-            Point p = new Point(celda.X + celda.Width / 2, celda.Y + celda.Height / 2);
+            r.CurrentCell = r[c, fila];
+            Application.DoEvents();
+            // El punto de la celda según el hit-test de la rejilla, que es el que usan los manejadores.
+            Rectangle celda = r.GetCellDisplayRectangle(c, fila, true);
+            Point p = Enumerable.Range(0, r.ClientSize.Height).Select(y => new Point(celda.X + celda.Width / 2, y))
+                .First(q => r.HitTest(q.X, q.Y).RowIndex == fila && r.HitTest(q.X, q.Y).ColumnIndex == c);
             Cursor.Position = r.PointToScreen(p);
             MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
             foreach (int msg in new[] { 0x201, 0x202 }) // WM_LBUTTONDOWN, WM_LBUTTONUP
