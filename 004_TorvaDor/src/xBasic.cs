@@ -1347,6 +1347,27 @@ public class xBasic
 		}
 	}
 	
+	/// <summary>
+	/// La DIOT de 2025 en el formato de 2024, campo por campo (el IVA retenido no se copia).
+	/// </summary>
+	public static csDIOT ConvierteDIOT2024(csDIOT2025 diot)
+	{
+		return new csDIOT()
+		{
+			RFC = diot.RFC,
+			TipoTercero = diot.TipoTercero,
+			TipoOperacion = diot.TipoOperacion,
+			IdFiscal = diot.IdFiscal,
+			NombreExtranjero = diot.NombreExtranjero,
+			PaisResidencia = diot.PaisExtranjero,
+			ValorActosPagados16 = diot.ValorActosPagados16,
+			ValorActosPagados8 = diot.ValorActosPagadosNorte,
+			ValorActosPagados0 = diot.IVA0,
+			ValorActosPagadosExentos = diot.IVAExento,
+			ValorActosPagadosImportacionesExentos = diot.ValorExentoImportacionTangibles16
+		};
+	}
+	
 	public static void GetZonaFronterizaRFC(string rfc, out int ZonaFronteriza)
 	{
 		ZonaFronteriza = 1;

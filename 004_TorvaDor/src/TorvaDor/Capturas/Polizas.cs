@@ -307,20 +307,7 @@ namespace TorvaDor.Capturas
                                 if (row.DIOT2024 == null)
                                 {
                                     row.DIOT2025 = xBasic.DecodificaDIOT2025((byte[])dr["DIOT"]);
-                                    row.DIOT2024 = new csDIOT()
-                                    {
-                                        RFC = row.DIOT2025.RFC,
-                                        TipoTercero = row.DIOT2025.TipoTercero,
-                                        TipoOperacion = row.DIOT2025.TipoOperacion,
-                                        IdFiscal = row.DIOT2025.IdFiscal,
-                                        NombreExtranjero = row.DIOT2025.NombreExtranjero,
-                                        PaisResidencia = row.DIOT2025.PaisExtranjero,
-                                        ValorActosPagados16 = row.DIOT2025.ValorActosPagados16,
-                                        ValorActosPagados8 = row.DIOT2025.ValorActosPagadosNorte,
-                                        ValorActosPagados0 = row.DIOT2025.IVA0,
-                                        ValorActosPagadosExentos = row.DIOT2025.IVAExento,
-                                        ValorActosPagadosImportacionesExentos = row.DIOT2025.ValorExentoImportacionTangibles16
-                                    };
+                                    row.DIOT2024 = xBasic.ConvierteDIOT2024(row.DIOT2025);
 
                                     row.DIOT2025 = null;
                                 }

@@ -106,24 +106,13 @@ namespace TorvaDor.Capturas
                         int IdPartPoliza = Convert.ToInt32(row["IdPartPoliza"]);
                         csDIOT diot = xBasic.DecodificaDIOT2024((byte[])row["DIOT"]);
                         // La DIOT guardada en el formato 2025 (como la guarda prPolizas) se copia al de 2024
-                        // como en Polizas al abrir una póliza anterior a 2025, con el IVA retenido.
+                        // como lo hace Polizas al abrir una póliza anterior a 2025, y además con el IVA retenido.
                         csDIOT2025 diot2025 = diot == null ? xBasic.DecodificaDIOT2025((byte[])row["DIOT"]) : null;
                         if (diot2025 != null)
-                            diot = new csDIOT()
-                            {
-                                RFC = diot2025.RFC,
-                                TipoTercero = diot2025.TipoTercero,
-                                TipoOperacion = diot2025.TipoOperacion,
-                                IdFiscal = diot2025.IdFiscal,
-                                NombreExtranjero = diot2025.NombreExtranjero,
-                                PaisResidencia = diot2025.PaisExtranjero,
-                                ValorActosPagados16 = diot2025.ValorActosPagados16,
-                                ValorActosPagados8 = diot2025.ValorActosPagadosNorte,
-                                ValorActosPagados0 = diot2025.IVA0,
-                                ValorActosPagadosExentos = diot2025.IVAExento,
-                                ValorActosPagadosImportacionesExentos = diot2025.ValorExentoImportacionTangibles16,
-                                IVARetenido = diot2025.IVARetenido
-                            };
+                        {
+                            diot = xBasic.ConvierteDIOT2024(diot2025);
+                            diot.IVARetenido = diot2025.IVARetenido;
+                        }
                         // Rows whose DIOT blob decodes in neither format are skipped. They will not show
                         // in the grid, will not be saved back, and will not go into the file.
                         if (diot != null)

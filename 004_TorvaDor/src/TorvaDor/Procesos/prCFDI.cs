@@ -163,11 +163,12 @@ namespace TorvaDor.Procesos
                 cfdi.DIOT2025 = new csDIOT2025();
                 cfdi.DIOT2025.RFC = cfdi.RFCEmisor;
                 cfdi.DIOT2025.RFCOriginal = cfdi.RFCEmisor;
-                cfdi.DIOT2025.ValorActosGravados16 = traslados.Where(t => t.Impuesto == "002" && t.TasaOCuota != null && decimal.Parse(t.TasaOCuota, CultureInfo.InvariantCulture) == 0.16m)
-                    .Sum(t => t.Importe);
+                // Traslados de IVA a una tasa.
+                IEnumerable<ImpuestosTraslado> IVAaTasa(decimal tasa) => traslados.Where(t => t.Impuesto == "002" && t.TasaOCuota != null && decimal.Parse(t.TasaOCuota, CultureInfo.InvariantCulture) == tasa);
+                cfdi.DIOT2025.ValorActosGravados16 = IVAaTasa(0.16m).Sum(t => t.Importe);
                 cfdi.DIOT2025.ValorActosPagados16 = cfdi.DIOT2025.ValorActosGravados16 / 0.16m;
                 // Las bases al 0% y exentas son las Base de sus traslados de IVA.
-                cfdi.DIOT2025.IVA0 = traslados.Where(t => t.Impuesto == "002" && t.TasaOCuota != null && decimal.Parse(t.TasaOCuota, CultureInfo.InvariantCulture) == 0m).Sum(t => t.Base);
+                cfdi.DIOT2025.IVA0 = IVAaTasa(0m).Sum(t => t.Base);
                 cfdi.DIOT2025.IVAExento = traslados.Where(t => t.Impuesto == "002" && t.TipoFactor == "Exento").Sum(t => t.Base);
                 cfdi.DIOT2025.IVARetenido = imp["RETIVA"];
                 cfdi.DIOT2025.EfectosFiscales = "01 - SI";  // Por default, efectos fiscales es SI
