@@ -325,7 +325,7 @@ namespace TorvaDor.Capturas {
                         try {
                             System.Diagnostics.Process.Start(saveDialog.FileName);
                         } catch(Exception ex) {
-                            throw new Exception(ex.Message);
+                            MessageBox.Show(ex.Message, csGlobal.nomApp, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
                 }
