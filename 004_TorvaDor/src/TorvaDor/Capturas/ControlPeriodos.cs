@@ -219,6 +219,10 @@ namespace TorvaDor.Capturas
                         // Saving runs synchronously in the click handler, so by the next line the
                         // save has finished or failed; if it failed, the change flag is still set
                         // and the form stays open.
+                        if (rbtnAceptar.Visibility == BarItemVisibility.Never)
+                        {
+                            break;
+                        }
                         rbtnAceptar.PerformClick();
                         if (_controlCambios.ConCambios)
                         {
