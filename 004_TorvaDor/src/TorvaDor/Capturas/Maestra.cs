@@ -326,14 +326,14 @@ namespace TorvaDor.Capturas
                            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
                            DB.ComandosDB.AbreConexion();
                            // Switching to 3 before the save tells guardarDatos to delete instead
-                           // of update; the value stays 3, so this form must close or be reset
-                           // before TipoMovimiento is read again.
+                           // of update; a failed delete sets it back to 2.
                            TipoMovimiento = 3;
                            guardarDatos();
                         }
                         catch (Exception ex)
                         {
                            System.Windows.Forms.MessageBox.Show("Se presentó el siguiente problema al intentar eliminar los datos: " + ex.Message, csGlobal.nomApp, MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                           TipoMovimiento = 2;
                            this.rbtnAceptar.Enabled = true;
                            this.rbtnCancelar.Enabled = true;
                            this.rbtnSalir.Enabled = true;
