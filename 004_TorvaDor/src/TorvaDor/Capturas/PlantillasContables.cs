@@ -399,7 +399,8 @@ namespace TorvaDor.Capturas
                         // PerformClick runs the same save as the Aceptar button. If the save fails
                         // or validation rejects it, ConCambios stays true and the close is
                         // cancelled, which keeps the user's edits.
-                        rbtnAceptar.PerformClick();
+                        if (rbtnAceptar.Visibility != DevExpress.XtraBars.BarItemVisibility.Never)
+                            rbtnAceptar.PerformClick();
                         if(_controlCambios.ConCambios)
                             e.Cancel = true;
                     break;
@@ -577,12 +578,13 @@ namespace TorvaDor.Capturas
                             DB.ComandosDB.AbreConexion();
                             // The mode is switched to 3 before GuardarDatos so that the header
                             // procedure receives p_TipoMov = 3 and the rows are skipped. The form
-                            // then closes, so the changed mode is never used again.
+                            // then closes, and on failure the mode is set back to 2.
                             TipoMovimiento = 3;
                             GuardarDatos();
                         }
                         catch (Exception ex)
                         {
+                            TipoMovimiento = 2;
                             MessageBox.Show("Se presentó el siguiente problema al intentar eliminar los datos: " + ex.Message, csGlobal.nomApp, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             rbtnAceptar.Enabled = true;
                             rbtnCancelar.Enabled = true;
