@@ -772,6 +772,8 @@ namespace TorvaDor.Capturas
 
                 csPoliza row = gvPartidas.GetRow(gvPartidas.FocusedRowHandle) as csPoliza;
                 int currentRowIndex = poliza.LstPartidas.IndexOf(row);
+                if (currentRowIndex < 0)
+                    currentRowIndex = poliza.LstPartidas.Count;
 
                 csPoliza newRow = new csPoliza();
                 // The new blank line goes in before the focused line, and focus moves to the new
@@ -1119,6 +1121,7 @@ namespace TorvaDor.Capturas
                         }
                         catch (Exception ex)
                         {
+                            TipoMovimiento = 2;
                             MessageBox.Show("Se presentó el siguiente problema al intentar eliminar los datos: " + ex.Message, csGlobal.nomApp, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             rbtnAceptar.Enabled = true;
                             rbtnCancelar.Enabled = true;
