@@ -655,6 +655,7 @@ namespace TorvaDor.Capturas {
               GuardarDatos();
             } catch(Exception ex) {
               MessageBox.Show("Se presentó el siguiente problema al intentar eliminar los datos: " + ex.Message, csGlobal.nomApp, MessageBoxButtons.OK, MessageBoxIcon.Error);
+              TipoMovimiento = 2;
               rbtnAceptar.Enabled = true;
               rbtnCancelar.Enabled = true;
               rbtnSalir.Enabled = true;
