@@ -258,8 +258,8 @@ namespace TorvaDor.Capturas
                     }
                     // TOTALNETO is perceptions plus other payments minus deductions, computed from
                     // the running row totals. From the second Nomina node on, those totals already
-                    // include the earlier nodes, so the earlier amounts are counted again. For
-                    // example, nodes netting 100 and then 50 give 100 and then 100 + 150 = 250.
+                    // include the earlier nodes, so the net is recomputed from them, not added. For
+                    // example, nodes netting 100 and then 50 give 100 and then 150.
                     if (!this.dtNomina.Columns.Contains("TOTALNETO"))
                     {
                       this.dtNomina.Columns.Add("TOTALNETO", typeof (Decimal));
@@ -268,7 +268,7 @@ namespace TorvaDor.Capturas
                     else
                     {
                       num4 = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALNETO", (string) null));
-                      num4 += Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALPERCEPCIONES", (string) null)) + Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALOTROSPAGOS", (string) null)) - Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALDEDUCCIONES", (string) null));
+                      num4 = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALPERCEPCIONES", (string) null)) + Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALOTROSPAGOS", (string) null)) - Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALDEDUCCIONES", (string) null));
                     }
                     row["TOTALNETO"] = (object) num4;
                   }
@@ -421,7 +421,7 @@ namespace TorvaDor.Capturas
                     else
                     {
                       num5 = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALNETO", (string) null));
-                      num5 += Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALPERCEPCIONES", (string) null)) + Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALOTROSPAGOS", (string) null)) - Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALDEDUCCIONES", (string) null));
+                      num5 = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALPERCEPCIONES", (string) null)) + Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALOTROSPAGOS", (string) null)) - Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALDEDUCCIONES", (string) null));
                     }
                     row["TOTALNETO"] = (object) num5;
                   }
