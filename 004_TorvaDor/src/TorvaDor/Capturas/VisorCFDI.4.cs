@@ -135,6 +135,11 @@ namespace TorvaDor.Capturas
                 return;
             }
 
+            if (bgwConsulta.IsBusy)
+            {
+                return;
+            }
+
             // The lists and cached tables are emptied here because the background query fills them
             // again. Without this, rows from the previous period would stay mixed in.
             lstTiposComprobantes.Clear();
@@ -147,7 +152,6 @@ namespace TorvaDor.Capturas
 
             // DataSource is cleared both before and inside BeginUpdate/EndUpdate so the grid drops
             // its bound list before the background worker starts refilling the shared lists.
-            // RunWorkerAsync throws if the worker is still busy from an earlier click.
             gComprobantes.DataSource = null;
             gComprobantes.BeginUpdate();
             gComprobantes.DataSource = null;
