@@ -190,6 +190,9 @@ namespace TorvaDor
                     // tipo operación into the entry.
                     DataRowView dvRFC = luRFC.GetRowByKeyValue(e.Value) as DataRowView;
                     
+                    // The generic RFC row added in CargaAuxiliares has no type: the entry keeps its values.
+                    if (dvRFC["TipoTercero"] == DBNull.Value)
+                        break;
                     row.TipoTercero = dvRFC["TipoTercero"].ToString();
                     row.TipoOperacion = dvRFC["TipoOperacion"].ToString();
 
