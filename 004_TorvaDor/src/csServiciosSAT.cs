@@ -101,7 +101,11 @@ public class prServiciosSAT
                     pass = xBasic.Decrypt(xBasic.AsignaCampo(drPFX, "LlavePassword"), ConfigurationManager.AppSettings["ClaveCertificado"]);
 
 
-                    cert = new X509Certificate2(byteCert, pass, X509KeyStorageFlags.MachineKeySet | X509KeyStorageFlags.Exportable | X509KeyStorageFlags.PersistKeySet);
+                    if (cert != null)
+                    {
+                        cert.Reset();
+                    }
+                    cert = new X509Certificate2(byteCert, pass, X509KeyStorageFlags.MachineKeySet | X509KeyStorageFlags.Exportable);
 
 
 
