@@ -63,6 +63,9 @@ public class xBasic
 		
 		if (sender is DateTimePicker) {
 			DateTime Fecha = Convert.ToDateTime(Buffer);
+			if (Fecha < ((DateTimePicker)sender).MinDate) {
+				Fecha = ((DateTimePicker)sender).MinDate;
+			}
 			((DateTimePicker)sender).Value = Fecha;
 			Buffer = Fecha.Day.ToString() + "/" + Fecha.Month.ToString() + "/" + Fecha.Year.ToString();
 		}
@@ -99,6 +102,7 @@ public class xBasic
 	
 	public static List<SqlParameter> AsignaParams(string nomParametro, object sender, string direccion, List<SqlParameter> listaParams)
 	{
+		int cuentaInicial = listaParams.Count;
 		if (sender is byte) {
 			byte valor;
 			if (byte.TryParse(sender.ToString(), out valor)) {
@@ -206,6 +210,10 @@ public class xBasic
 			} else {
 				listaParams.Add(new SqlParameter(nomParametro, string.Empty));
 			}
+		}
+		
+		if (listaParams.Count == cuentaInicial) {
+			listaParams.Add(new SqlParameter(nomParametro, sender ?? string.Empty));
 		}
 		
 		switch (direccion)
@@ -909,7 +917,10 @@ public class xBasic
 		
 		memoryStream.Write(imgbytes, 0, Convert.ToInt32(imgbytes.Length));
 		
-		Bitmap bm = new Bitmap(memoryStream, false);
+		Bitmap bm;
+		using (Bitmap temporal = new Bitmap(memoryStream, false)) {
+			bm = new Bitmap(temporal);
+		}
 		
 		memoryStream.Dispose();
 		
@@ -919,7 +930,8 @@ public class xBasic
 	public static decimal Truncar(decimal valor, int decimales)
 	{
 		// realiza el truncado
-		decimal retorno = Math.Round(valor - Convert.ToDecimal(0.5 / Math.Pow(10, decimales)), decimales);
+		decimal factor = Convert.ToDecimal(Math.Pow(10, decimales));
+		decimal retorno = Math.Truncate(valor * factor) / factor;
 		return retorno;
 	}
 	
