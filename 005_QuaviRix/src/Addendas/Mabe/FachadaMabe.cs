@@ -218,8 +218,7 @@ namespace QuaviRix.Addendas.Mabe
 
             QuasaRo.Addendas.Mabe.Mabe.FacturaMoneda moneda = new QuasaRo.Addendas.Mabe.Mabe.FacturaMoneda();
 
-            // The match ignores case, so "usd" maps to Dll. An unlisted code falls through with
-            // the enum default left in place, with no exception.
+            // The match ignores case, so "usd" maps to Dll. An unlisted code throws.
             switch (tipoMoneda.ToUpper())
             {
                 case "MXN":
@@ -234,6 +233,8 @@ namespace QuaviRix.Addendas.Mabe
                 case "VEF":
                     moneda.tipoMoneda = FacturaMonedaTipoMoneda.Vef;
                     break;
+                default:
+                    throw new Exception("Tipo de moneda inválido");
             }
 
             decimal facturaTipoCambio;
