@@ -59,13 +59,14 @@ namespace QuaviRix
             var resultado = false;
             timbre[] _timbres = null; // carga lo que devuelve la cancelacion masiva
 
-            // _fachada.Cancela is called only once because lstresultados becomes false. If it
-            // returns null or an empty array, the loop never ends and the call never returns.
+            // _fachada.Cancela is called only once because lstresultados becomes false. A null
+            // result is treated as an empty array and the loop ends after that single call.
             while (!resultado)
             {
                 if (lstresultados) {
-                    _timbres = _fachada.Cancela();
+                    _timbres = _fachada.Cancela() ?? new timbre[0];
                     lstresultados = false;
+                    resultado = true;
                 }
             
                 if (_timbres != null && _timbres.Length > 0)
@@ -74,7 +75,7 @@ namespace QuaviRix
                 }
             }
 
-            // The loop is reached only with a non-empty array, so each inner timbre maps
+            // The loop is reached only with a non-null array, so each inner timbre maps
             // one-to-one into a COM Timbre in the same order.
             for (var i = 0; i < _timbres.Length; i++)
             {
@@ -85,8 +86,8 @@ namespace QuaviRix
                 lstTimbran.Add(tim);
             }        
 
-            // fin is always true on return; the method blocks until results exist instead of
-            // reporting partial progress.
+            // fin is always true on return; the method blocks until the inner call completes
+            // instead of reporting partial progress.
             respuesta.fin = true;
             respuesta.timbres = lstTimbran.ToArray();
 
