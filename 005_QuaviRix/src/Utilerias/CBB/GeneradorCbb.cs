@@ -29,10 +29,11 @@ namespace QuaviRix.Utilerias.CBB
             try
             {
                 decimal _totalFactura;
-                // The parse result is ignored. A total that cannot be parsed, or a null one, goes
-                // on as 0 with no error. Parsing uses the current culture, so "400.00" may be read
+                // A total that cannot be parsed, or a null one, is reported as an error.
+                // Parsing uses the current culture, so "400.00" may be read
                 // differently under a culture that uses a comma for decimals.
-                decimal.TryParse(totalFactura, out _totalFactura);
+                if (!decimal.TryParse(totalFactura, out _totalFactura))
+                    throw new ArgumentException("El importe total de la factura no es un número válido.", "totalFactura");
                 var s = QuasaRo.Utilerias.CBB.GeneradorCbb.GenerarCadenaCbb(_totalFactura, rfcEmisor, rfcReceptor, uuid);
                 return s;
             }
@@ -59,9 +60,10 @@ namespace QuaviRix.Utilerias.CBB
             try
             {
                 decimal _totalFactura;
-                // The same parsing rule as GenerarCadenaCbb applies: an unparsable total becomes
-                // 0.
-                decimal.TryParse(totalFactura, out _totalFactura);
+                // The same parsing rule as GenerarCadenaCbb applies: an unparsable total is
+                // reported as an error.
+                if (!decimal.TryParse(totalFactura, out _totalFactura))
+                    throw new ArgumentException("El importe total de la factura no es un número válido.", "totalFactura");
                 var byteArrayImagen = QuasaRo.Utilerias.CBB.GeneradorCbb.GenerarCbbImagenBytes(_totalFactura, rfcEmisor, rfcReceptor, uuid);
                 // Any existing file at this path is overwritten. The folder must already exist, or
                 // WriteAllBytes throws and the error is rethrown as a message.
