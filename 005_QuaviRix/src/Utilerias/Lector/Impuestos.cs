@@ -8,7 +8,7 @@ namespace QuaviRix.Utilerias.Lector
     /// registrations. With ClassInterfaceType.None, callers see only the members of IImpuestos.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None), ComVisible(true)]
-    [Guid("0D0CC3A7-5A35-47BD-B303-DF921563A806"), ProgId("QuaviRix.Utilerias.Lector.ResumenCfdv33")]
+    [Guid("0D0CC3A7-5A35-47BD-B303-DF921563A806"), ProgId("QuaviRix.Utilerias.Lector.Impuestos")]
     public class Impuestos : IImpuestos
     {
         /// <summary>
