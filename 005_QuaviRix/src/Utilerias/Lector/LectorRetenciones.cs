@@ -23,9 +23,8 @@ namespace QuaviRix.Utilerias.Lector
         /// </summary>
         private readonly QuasaRo.Utilerias.Lector.LectorRetenciones _lector = new QuasaRo.Utilerias.Lector.LectorRetenciones();
         /// <summary>
-        /// This one summary object is filled and returned on every call. A section missing from a
-        /// later file keeps the values copied from an earlier file, and callers holding an earlier
-        /// result see it change.
+        /// A new summary object is created, filled and returned on every call, so a section missing
+        /// from a later file stays unset and results returned earlier do not change.
         /// </summary>
         private ResumenRetencion _resumenRetencion = new ResumenRetencion();
 
@@ -52,6 +51,7 @@ namespace QuaviRix.Utilerias.Lector
                 {
                     throw new Exception("Error al leer el archivo: " + rutaXML);
                 }
+                _resumenRetencion = new ResumenRetencion();
                 //Copiamos el resumen
                 //Campos de primer nivel
                 _resumenRetencion.Version = resumen.Version;
@@ -67,7 +67,7 @@ namespace QuaviRix.Utilerias.Lector
                 if (resumen.Emisor != null)
                 {
                     // Each nested section is copied only when present in the source. When it is
-                    // absent, the previous value of the field is kept.
+                    // absent, the field is left unset.
                     RetencionesEmisor rEm = new RetencionesEmisor();
                     rEm.CURPE = resumen.Emisor.CURPE;
                     rEm.NomDenRazSocE = resumen.Emisor.NomDenRazSocE;
