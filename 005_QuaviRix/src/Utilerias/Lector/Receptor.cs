@@ -5,11 +5,11 @@ using System.Runtime.InteropServices;
 namespace QuaviRix.Utilerias.Lector
 {
     /// <summary>
-    /// This class holds the invoice recipient. Its ProgId matches the tax classes, so the Guid
+    /// This class holds the invoice recipient. Its ProgId follows the class name, and the Guid
     /// identifies it.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None), Guid("0F4DB9B0-9F8A-4501-93FB-345F26085BDD"), ComVisible(true)]
-    [ProgId("QuaviRix.Utilerias.Lector.ResumenCfdv33")]
+    [ProgId("QuaviRix.Utilerias.Lector.Receptor")]
     public class Receptor : IReceptor
     {
         [ComVisible(true)]
