@@ -4,11 +4,11 @@ using System.Runtime.InteropServices;
 namespace QuaviRix.Utilerias.Lector
 {
     /// <summary>
-    /// The ProgId is the same as on Impuestos and Traslados. Only the Guid tells these classes
-    /// apart during COM registration.
+    /// The ProgId follows the class name. The Guid identifies this class
+    /// during COM registration.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None), Guid("45B5E15C-C2FC-40DC-8A32-109678CF57F6"), ComVisible(true)]
-    [ProgId("QuaviRix.Utilerias.Lector.ResumenCfdv33")]
+    [ProgId("QuaviRix.Utilerias.Lector.Retenciones")]
     public class Retenciones : IRetenciones
     {
         /// <summary>
