@@ -467,14 +467,17 @@ namespace TorvaDor.Capturas
                         Cursor.Current = Cursors.WaitCursor;
                         DB.ComandosDB.AbreConexion();
                         // Switching to 3 before GuardarDatos makes the same procedure perform a
-                        // delete. The value stays 3 if the delete fails.
+                        // delete. A failed delete sets it back to 2.
                         TipoMovimiento = 3;
                         GuardarDatos("ActualizaFolios");
                         this.Close();
                     }
                     catch (Exception ex)
                     {
+                        TipoMovimiento = 2;
                         MessageBox.Show("Se presentó el siguiente problema al intentar eliminar los datos: " + ex.Message, csGlobal.nomApp, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        rbtnAceptar.Enabled = true;
+                        rbtnCancelar.Enabled = true;
                     }
                     finally
                     {

@@ -713,13 +713,14 @@ namespace TorvaDor.Capturas
                             Cursor.Current = Cursors.WaitCursor;
                             DB.ComandosDB.AbreConexion();
                             // The mode is switched to 3 before saving so that GuardarDatos sends a
-                            // delete. The form closes afterwards, so the changed mode is not
-                            // reused.
+                            // delete. The form closes afterwards; a failed delete sets it back
+                            // to 2.
                             TipoMovimiento = 3; //Bajas
                             this.GuardarDatos();
                         }
                         catch (Exception ex)
                         {
+                            TipoMovimiento = 2;
                             MessageBox.Show("Se presentó el siguiente problema al intentar eliminar los datos: " + ex.Message, csGlobal.nomApp, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             rbtnAceptar.Enabled = true;
                             rbtnCancelar.Enabled = true;
