@@ -8,7 +8,7 @@ namespace QuaviRix.Utilerias.Lector
     /// invoice.
     /// </summary>
     [Guid("914E3EF8-8B23-44B3-A9BE-4C8F4BF0BB86"),ClassInterface(ClassInterfaceType.None), ComVisible(true)]
-    [ProgId("QuaviRix.Utilerias.Lector.ResumenCfdv33")]
+    [ProgId("QuaviRix.Utilerias.Lector.ImpuestosTraslado")]
     public class ImpuestosTraslado : IImpuestosTraslado
     {
         /// <summary>

@@ -246,7 +246,7 @@ namespace QuaviRix.Utilerias.Lector
     /// Related invoices (cfdi:CfdiRelacionados). It is only created when the source invoice carries
     /// that node, so clients must test for null.
     /// </summary>
-    [ProgId("QuaviRix.Utilerias.Lector.ResumenCfdv33")]
+    [ProgId("QuaviRix.Utilerias.Lector.CFDIRelacionados")]
     [Guid("5CC8BE88-FC62-44EC-9CAF-50FD4527C316")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComVisible(true)]
@@ -268,7 +268,7 @@ namespace QuaviRix.Utilerias.Lector
     /// <summary>
     /// One invoice line. Quantities and amounts arrive as text produced with the "G" format.
     /// </summary>
-    [ProgId("QuaviRix.Utilerias.Lector.ResumenCfdv33")]
+    [ProgId("QuaviRix.Utilerias.Lector.Conceptos")]
     [Guid("5DA2020A-325E-4684-B465-7EA85EACF4A8")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComVisible(true)]
@@ -334,7 +334,7 @@ namespace QuaviRix.Utilerias.Lector
     /// <summary>
     /// Issuer data, copied field by field from the reader's result.
     /// </summary>
-    [ProgId("QuaviRix.Utilerias.Lector.ResumenCfdv33")]
+    [ProgId("QuaviRix.Utilerias.Lector.Emisor")]
     [Guid("23DC201F-4918-445A-AB28-64DD3F9F11F1")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComVisible(true)]

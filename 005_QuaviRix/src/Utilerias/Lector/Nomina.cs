@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace QuaviRix.Utilerias.Lector
 {
     /// <summary>
-    /// This is the payroll complement summary, and it has its own ProgId, unlike the tax classes.
+    /// This is the payroll complement summary, and it has its own ProgId.
     /// Callers see only INomina members.
     /// </summary>
     [Guid("7AE8510A-9F32-4FB6-8D1D-168A14EC64EB"), ClassInterface(ClassInterfaceType.None), ComVisible(true)]

@@ -4,10 +4,10 @@ using System.Runtime.InteropServices;
 namespace QuaviRix.Utilerias.Lector
 {
     /// <summary>
-    /// This shares its ProgId with Impuestos, so clients should create instances by Guid.
+    /// The ProgId follows the class name.
     /// </summary>
     [Guid("EA24DCAA-0958-41FD-A7EE-CC47B28A53C2"), ClassInterface(ClassInterfaceType.None), ComVisible(true)]
-    [ProgId("QuaviRix.Utilerias.Lector.ResumenCfdv33")]
+    [ProgId("QuaviRix.Utilerias.Lector.Traslados")]
     public class Traslados : ITraslados
     {
         /// <summary>
