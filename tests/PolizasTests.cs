@@ -153,6 +153,18 @@ namespace Tests
             Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM partpolizas WHERE IdPoliza = " + elegida).Rows[0][0]));
         }
 
+        // Insert en la rejilla de partidas sin renglones agrega uno, y con un renglón enfocado agrega otro antes de él.
+        [Fact]
+        public void InsertAgregaPartidaAunConLaRejillaVacia()
+        {
+            Polizas f = Abre(1);
+            DataGridView r = Todos(Campo<GridControl>(f, "gPartidas")).OfType<DataGridView>().First();
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            for (int i = 0; i < 2; i++)
+                wndProc.Invoke(r, new object[] { Message.Create(r.Handle, 0x100, (IntPtr)Keys.Insert, IntPtr.Zero) }); // WM_KEYDOWN
+            Assert.Equal(2, Campo<ColumnView>(f, "gvPartidas").DataRowCount);
+        }
+
         [Fact]
         public void CopiarPolizaTraeTipoConceptoYCuentas()
         {
@@ -182,6 +194,8 @@ namespace Tests
             diot.SetRowCellValue(0, "RFC", "XEXX010101000");
             diot.SetRowCellValue(0, "TipoTercero", "05");
             diot.SetRowCellValue(0, "TipoOperacion", "85");
+            // Elegir después el RFC genérico de la lista conserva el tipo de tercero y la operación.
+            diot.SetRowCellValue(0, "RFC", "XEXX010101000");
             if (anio == 2025)
             {
                 diot.SetRowCellValue(0, "IdFiscal", "99-123");

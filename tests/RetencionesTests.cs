@@ -36,7 +36,8 @@ namespace Tests
             var respuesta = fachada.P09TimbrarDocumento();
             Assert.True(respuesta.OperacionExitosa, respuesta.MensajeError);
 
-            ResumenRetencion leida = new LectorRetenciones().LeerXml(Path.Combine(carpeta, "R-1.xml"));
+            var lector = new LectorRetenciones();
+            ResumenRetencion leida = lector.LeerXml(Path.Combine(carpeta, "R-1.xml"));
             // El número de certificado entra en la cadena original de las retenciones.
             Assert.StartsWith("||1.0|R1|" + NumCert + "|2021-03-15T10:20:30-06:00|14|AAA010101AAA|", leida.CadenaOriginal);
             Assert.True(leida.CadenaOriginal.EndsWith("|1.0|01|1000|0|0|Sociedad Nacional|300|10000|0|0.5||"), leida.CadenaOriginal);
@@ -48,6 +49,14 @@ namespace Tests
             Assert.Equal("1.1", leida.versionSAT);
             Assert.Equal(fachada.Retencion.Sello, leida.selloCFD);
             Assert.Equal(36, leida.uuid.Length);
+
+            // El mismo lector con otra retención sin complemento de dividendos: ni ésta ni la leída antes los mezclan.
+            string xml = File.ReadAllText(Path.Combine(carpeta, "R-1.xml"));
+            int inicio = xml.IndexOf("<dividendos:Dividendos"), fin = xml.IndexOf("</dividendos:Dividendos>") + "</dividendos:Dividendos>".Length;
+            File.WriteAllText(Path.Combine(carpeta, "R-2.xml"), xml.Remove(inicio, fin - inicio));
+            ResumenRetencion otra = lector.LeerXml(Path.Combine(carpeta, "R-2.xml"));
+            Assert.Null(otra.Dividendos);
+            Assert.Equal(300m, leida.Dividendos.DividOUtil.MontISRAcredNal);
         }
     }
 }

@@ -42,7 +42,7 @@ namespace Tests
                 "<cfdi:Complemento>" + string.Format(Tfd, uuid, fecha.ToString("s")) + "</cfdi:Complemento></cfdi:Comprobante>";
         }
 
-        string Nomina(string uuid)
+        string Nomina(string uuid, string otraNomina = "")
         {
             return "<?xml version='1.0' encoding='UTF-8'?><cfdi:Comprobante xmlns:cfdi='http://www.sat.gob.mx/cfd/4' Version='4.0' Serie='N' Folio='5' Fecha='" + fecha.ToString("s") +
                 "' NoCertificado='1' SubTotal='5000.00' Descuento='600.00' Moneda='MXN' Total='4400.00' TipoDeComprobante='N' Exportacion='01' MetodoPago='PUE' LugarExpedicion='64000'>" +
@@ -53,7 +53,7 @@ namespace Tests
                 "<nomina12:Receptor Curp='CACX760510MGTSHC04' TipoContrato='01' TipoRegimen='02' NumEmpleado='7' PeriodicidadPago='04' ClaveEntFed='NLE'/>" +
                 "<nomina12:Percepciones TotalSueldos='5000.00' TotalGravado='4000.00' TotalExento='1000.00'><nomina12:Percepcion TipoPercepcion='001' Clave='001' Concepto='Sueldo' ImporteGravado='4000.00' ImporteExento='1000.00'/></nomina12:Percepciones>" +
                 "<nomina12:Deducciones TotalImpuestosRetenidos='600.00'><nomina12:Deduccion TipoDeduccion='002' Clave='002' Concepto='ISR' Importe='600.00'/></nomina12:Deducciones></nomina12:Nomina>" +
-                string.Format(Tfd, uuid, fecha.ToString("s")) + "</cfdi:Complemento></cfdi:Comprobante>";
+                otraNomina + string.Format(Tfd, uuid, fecha.ToString("s")) + "</cfdi:Complemento></cfdi:Comprobante>";
         }
 
         // Guarda los XML con la carga manual (prCFDI), como lo hace el visor.
@@ -128,6 +128,24 @@ namespace Tests
             Ventanas.ClicEnCelda(v.GridControl, Enumerable.Range(0, v.DataRowCount).First(i => string.Equals((string)v.GetRowCellValue(i, "UUID"), ingreso, StringComparison.OrdinalIgnoreCase)), "Ver");
             vistas.Dispose();
             Assert.Equal(1060m, total);
+            visor.Close();
+        }
+
+        // Un recibo con dos complementos de nómina (ordinaria y extraordinaria): el neto suma cada uno una vez.
+        [Fact]
+        public void NominaConDosComplementosNetoDeAmbos()
+        {
+            string nomina = Guid.NewGuid().ToString().ToUpper();
+            Guarda(Nomina(nomina, "<nomina12:Nomina xmlns:nomina12='http://www.sat.gob.mx/nomina12' Version='1.2' TipoNomina='E' FechaPago='" + fecha.ToString("yyyy-MM-dd") +
+                "' FechaInicialPago='" + fecha.ToString("yyyy-MM-dd") + "' FechaFinalPago='" + fecha.ToString("yyyy-MM-dd") + "' NumDiasPagados='1' TotalPercepciones='1000.00' TotalDeducciones='100.00'>" +
+                "<nomina12:Receptor Curp='CACX760510MGTSHC04' TipoContrato='01' TipoRegimen='02' NumEmpleado='7' PeriodicidadPago='99' ClaveEntFed='NLE'/>" +
+                "<nomina12:Percepciones TotalSueldos='1000.00' TotalGravado='1000.00' TotalExento='0.00'><nomina12:Percepcion TipoPercepcion='002' Clave='002' Concepto='Aguinaldo' ImporteGravado='1000.00' ImporteExento='0.00'/></nomina12:Percepciones>" +
+                "<nomina12:Deducciones TotalImpuestosRetenidos='100.00'><nomina12:Deduccion TipoDeduccion='002' Clave='002' Concepto='ISR' Importe='100.00'/></nomina12:Deducciones></nomina12:Nomina>"));
+            VisorCFDI visor = Consulta();
+
+            DataRow row = Campo<DataTable>(visor, "dtNomina").Select("UUID = '" + nomina + "'")[0];
+            Assert.Equal(6000m, Convert.ToDecimal(row["TOTALPERCEPCIONES"]));
+            Assert.Equal(5300m, Convert.ToDecimal(row["TOTALNETO"]));
             visor.Close();
         }
 
