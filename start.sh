@@ -2,10 +2,6 @@
 # Prepara lo mismo que ./test.sh y arranca el programa.
 set -e
 source "$(dirname "$0")/scripts/entorno.sh"
-if [ ! -f 004_TorvaDor/src/Program.cs ]; then
-    echo "El arranque del programa (Program.cs) aún no está: ver la issue del arranque." >&2
-    exit 1
-fi
 exec 9>&-
 EXE=004_TorvaDor/bin/Debug/net48/TorvaDor.exe
 if [ -n "$DISPLAY" ]; then exec mono "$EXE"; else exec xvfb-run -a mono "$EXE"; fi

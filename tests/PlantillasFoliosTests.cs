@@ -16,7 +16,7 @@ using static Tests.Ventanas;
 
 namespace Tests
 {
-    // Folios, plantillas contables y pólizas modelo como los abren los manejadores de Principal (issue 11).
+    // Folios, plantillas contables y pólizas modelo como los abren los manejadores de Principal.
     [Collection("BD")]
     public class PlantillasFoliosTests : IDisposable
     {

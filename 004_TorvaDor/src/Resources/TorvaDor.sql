@@ -47,7 +47,7 @@ INSERT IGNORE INTO empresas (IdEmpresa, Nombre, RFC, FechaCreacion) VALUES (1, '
 INSERT IGNORE INTO roles (IdRol, Descripcion, FechaCreacion) VALUES (1, 'ADMINISTRADOR', NOW()) $$
 INSERT IGNORE INTO usuarios (IdUsuario, IdRol, Codigo, Nombre, FechaCreacion) VALUES (1, 1, 'ADMIN', 'ADMINISTRADOR', NOW()) $$
 
--- issue 13: empresas. p_TipoMov: 1 alta (regresa el nuevo IdEmpresa en p_LastIdEmpresa), 2 cambio, 3 baja.
+-- Empresas. p_TipoMov: 1 alta (regresa el nuevo IdEmpresa en p_LastIdEmpresa), 2 cambio, 3 baja.
 DROP PROCEDURE IF EXISTS ActualizaEmpresas $$
 CREATE PROCEDURE ActualizaEmpresas(IN p_TipoMov INT, IN p_Nombre VARCHAR(250), IN p_RFC VARCHAR(13),
     IN p_CURP VARCHAR(18), IN p_Domicilio VARCHAR(250), IN p_NumExt VARCHAR(20), IN p_NumInt VARCHAR(20),

@@ -213,7 +213,7 @@ END $$
 
 CALL ActualizaDatosIniciales() $$
 
--- issue 10: catálogo de cuentas (tipos de cuenta, código agrupador del SAT, cuentas y su alta/cambio/baja).
+-- Catálogo de cuentas (tipos de cuenta, código agrupador del SAT, cuentas y su alta/cambio/baja).
 CREATE TABLE IF NOT EXISTS tiposcontables (
     Tipo INT NOT NULL,
     Descripcion VARCHAR(100) NOT NULL DEFAULT '',
@@ -323,8 +323,8 @@ BEGIN
     END IF;
 END $$
 
--- issue 9 (periodos): saldos iniciales por periodo y cuenta, que el traspaso de saldos llena con los
--- finales del periodo anterior. Las pólizas y sus partidas (issue 16) van aquí porque las leen los
+-- Periodos: saldos iniciales por periodo y cuenta, que el traspaso de saldos llena con los
+-- finales del periodo anterior. Las pólizas y sus partidas van aquí porque las leen los
 -- saldos y la póliza anual.
 CREATE TABLE IF NOT EXISTS polizas (
     IdPoliza INT NOT NULL AUTO_INCREMENT,
@@ -430,7 +430,7 @@ BEGIN
     END IF;
 END $$
 
--- issue 15: RFCs de clientes, proveedores y empleados (rfcs, ActualizaRFCS) y catálogos del SAT de la DIOT.
+-- RFCs de clientes, proveedores y empleados (rfcs, ActualizaRFCS) y catálogos del SAT de la DIOT.
 CREATE TABLE IF NOT EXISTS satpaises (
     Codigo VARCHAR(3) NOT NULL,
     Descripcion VARCHAR(100) NOT NULL DEFAULT '',
@@ -470,7 +470,7 @@ INSERT IGNORE INTO sattipooperacion (IdTipoTercero, IdTipoOperacion, TipoOperaci
     ('05', '08', 'Importación por transferencia virtual'), ('05', '85', 'Otros'),
     ('15', '85', 'Otros'), ('15', '87', 'Operaciones globales') $$
 
--- Plantillas contables (mínimo que lee la configuración de los RFCs; issue 11 las completa) y tipos de importe:
+-- Plantillas contables (mínimo que lee la configuración de los RFCs; se completan más abajo) y tipos de importe:
 -- Tipo es la Llave con que prCFDI guarda cada importe en cfdisimportes; Cargo/Abono de las partidas son IdImporte.
 CREATE TABLE IF NOT EXISTS tiposimportes (
     IdImporte INT NOT NULL,
@@ -553,9 +553,9 @@ BEGIN
     END IF;
 END $$
 
--- issue 12 (formatos de impresión): formato de la póliza que Polizas imprime por csVisorFormatos, que
--- pasa p_IdDocumento (IdPoliza) y p_IdEmpresa. Lee polizas, partpolizas y catalogocuentas (sus issues
--- crean las tablas) y el nombre de la empresa del esquema padre.
+-- Formatos de impresión: formato de la póliza que Polizas imprime por csVisorFormatos, que
+-- pasa p_IdDocumento (IdPoliza) y p_IdEmpresa. Lee polizas, partpolizas y catalogocuentas (creadas
+-- arriba) y el nombre de la empresa del esquema padre.
 DROP PROCEDURE IF EXISTS FormatoPoliza $$
 CREATE PROCEDURE FormatoPoliza(IN p_IdDocumento INT, IN p_IdEmpresa INT)
 BEGIN
@@ -595,7 +595,7 @@ SELECT 'FORMATOS', 'POLIZA CONTABLE',
   FROM DUAL
  WHERE NOT EXISTS (SELECT 1 FROM reportes WHERE Modulo = 'FORMATOS' AND Nombre = 'POLIZA CONTABLE') $$
 
--- issue 13: opciones del menú (el Tag de cada opción del ribbon) sobre las que se dan permisos a cada rol.
+-- Opciones del menú (el Tag de cada opción del ribbon) sobre las que se dan permisos a cada rol.
 CREATE TABLE IF NOT EXISTS menus (
     IdMenu INT NOT NULL,
     Descripcion VARCHAR(100) NOT NULL DEFAULT '',
@@ -708,7 +708,7 @@ BEGIN
     VALUES (p_PFX, p_LlavePassword, p_FechaInicio, p_FechaTermino, p_IdUsuario, NOW());
 END $$
 
--- issue 11: plantillas contables (sus tablas y tipos de importe van arriba, con issue 15) y pólizas modelo.
+-- Plantillas contables (sus tablas y tipos de importe van arriba, con los RFCs) y pólizas modelo.
 -- Los encabezados: p_TipoMov 1 alta (regresa el nuevo Id), 2 cambio, 3 baja. En el cambio se borran las
 -- partidas, porque la captura las vuelve a mandar todas; en la baja se van con el encabezado.
 DROP PROCEDURE IF EXISTS ActualizaPlantillasContables $$
@@ -787,7 +787,7 @@ BEGIN
     VALUES (p_IdPolizaModelo, p_IdCuenta, p_IdUsuario);
 END $$
 
--- issue 17 (reportes): cada cuenta con sus subcuentas (IdRama es la cuenta o cualquiera de sus padres).
+-- Reportes: cada cuenta con sus subcuentas (IdRama es la cuenta o cualquiera de sus padres).
 CREATE OR REPLACE VIEW cuentasramas AS
     WITH RECURSIVE r AS (SELECT IdCuenta AS IdRama, IdCuenta FROM catalogocuentas
         UNION ALL SELECT r.IdRama, c.IdCuenta FROM catalogocuentas c INNER JOIN r ON c.ParentId = r.IdCuenta)
@@ -1340,7 +1340,7 @@ SELECT 'REPORTES', 'POLIZA',
 </XtraReport>', 0, NOW()
   FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM reportes WHERE Nombre = 'POLIZA') $$
 
--- issue 19 (contabilización de CFDI): catálogos del SAT de formas de pago y usos del CFDI que muestran las
+-- Contabilización de CFDI: catálogos del SAT de formas de pago y usos del CFDI que muestran las
 -- formas de contabilización; Vigente 0 en los usos que el CFDI 4.0 ya no admite.
 CREATE TABLE IF NOT EXISTS satformapago (
     Codigo VARCHAR(2) NOT NULL,
