@@ -40,7 +40,7 @@ namespace TorvaDor.Capturas
           this.dtNomina.Columns.Add("POLIZA");
         }
         DataRow row = this.dtNomina.NewRow();
-        int num1 = 0;
+        int idCFDI = 0;
         // Copies every public instance property of csCFDI into the column of the same name in
         // upper case. Each property not listed in the skip cases must have a matching header
         // column, otherwise the row indexer throws. A new property on csCFDI therefore needs
@@ -79,15 +79,15 @@ namespace TorvaDor.Capturas
                 // IdCFDI is not shown in the row; it is only kept to fetch the stored file below.
                 // If it were left to the default branch it would throw, because no IDCFDI column
                 // exists.
-                num1 = Convert.ToInt32(property.GetValue((object) comp));
+                idCFDI = Convert.ToInt32(property.GetValue(comp));
                 continue;
             default:
-              row[property.Name.ToUpper()] = property.GetValue((object) comp);
+              row[property.Name.ToUpper()] = property.GetValue(comp);
               continue;
           }
         }
         csqlCFDIArchivo csqlCfdiArchivo = new csqlCFDIArchivo();
-        using (DataTable dataTable = csqlCfdiArchivo.LeeComprobantesXIdCFDI(num1))
+        using (DataTable dataTable = csqlCfdiArchivo.LeeComprobantesXIdCFDI(idCFDI))
         {
           if (dataTable.Rows.Count > 0)
           {
@@ -96,7 +96,7 @@ namespace TorvaDor.Capturas
             {
               // Version values other than "3.3" and "4.0" match no case. The row is then added
               // with the header fields only and no payroll totals.
-              switch (xBasic.AsignaCampo(row, "Version", (string) null))
+              switch (xBasic.AsignaCampo(row, "Version", null))
               {
                 case "3.3":
                   // Only the first stored file for this IdCFDI is read; the stored bytes are
@@ -108,12 +108,12 @@ namespace TorvaDor.Capturas
                     QuasaRo.Complementos.Comprobante.Nomina.Nomina nomina = nominaArray1[index];
                     // One accumulator serves every column in turn; each branch sets it fresh
                     // before adding to it, so no value carries over between columns.
-                    Decimal num4 = new Decimal();
+                    Decimal importe = new Decimal();
                     if (nomina.Percepciones != null)
                     {
                       if (nomina.Percepciones.Percepcion.Count > 0)
                       {
-                        foreach (QuasaRo.Complementos.Comprobante.Nomina.NominaPercepcionesPercepcion percepcion in (IEnumerable<QuasaRo.Complementos.Comprobante.Nomina.NominaPercepcionesPercepcion>) nomina.Percepciones.Percepcion)
+                        foreach (QuasaRo.Complementos.Comprobante.Nomina.NominaPercepcionesPercepcion percepcion in nomina.Percepciones.Percepcion)
                         {
                           // The column key is the type code, an underscore and the concept in
                           // upper case. Two concepts that differ only in letter case therefore add
@@ -123,17 +123,17 @@ namespace TorvaDor.Capturas
                           if (!this.dtNomina.Columns.Contains(percepcion.TipoPercepcion + "_" + percepcion.Concepto.ToUpper()))
                           {
                             this.dtNomina.Columns.Add(percepcion.TipoPercepcion + "_" + percepcion.Concepto.ToUpper(), typeof (Decimal));
-                            num4 = percepcion.ImporteExento + percepcion.ImporteGravado;
+                            importe = percepcion.ImporteExento + percepcion.ImporteGravado;
                           }
                           else
                           {
                             // A column that already exists may still be empty in this row, because
                             // an earlier invoice created it. Reading it back this way assumes the
                             // empty value converts to zero.
-                            num4 = Convert.ToDecimal(xBasic.AsignaCampo(row, percepcion.TipoPercepcion + "_" + percepcion.Concepto.ToUpper(), (string) null));
-                            num4 += percepcion.ImporteExento + percepcion.ImporteGravado;
+                            importe = Convert.ToDecimal(xBasic.AsignaCampo(row, percepcion.TipoPercepcion + "_" + percepcion.Concepto.ToUpper(), null));
+                            importe += percepcion.ImporteExento + percepcion.ImporteGravado;
                           }
-                          row[percepcion.TipoPercepcion + "_" + percepcion.Concepto.ToUpper()] = (object) num4;
+                          row[percepcion.TipoPercepcion + "_" + percepcion.Concepto.ToUpper()] = importe;
                         }
                       }
                       // The totals add up across every Nomina node of one invoice, so an invoice
@@ -141,38 +141,38 @@ namespace TorvaDor.Capturas
                       if (!this.dtNomina.Columns.Contains("TOTALEXENTO"))
                       {
                         this.dtNomina.Columns.Add("TOTALEXENTO", typeof (Decimal));
-                        num4 = (Decimal) nomina.Percepciones.TotalExento;
+                        importe = nomina.Percepciones.TotalExento;
                       }
                       else
                       {
-                        num4 = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALEXENTO", (string) null));
-                        num4 += (Decimal) nomina.Percepciones.TotalExento;
+                        importe = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALEXENTO", null));
+                        importe += nomina.Percepciones.TotalExento;
                       }
-                      row["TOTALEXENTO"] = (object) num4;
+                      row["TOTALEXENTO"] = importe;
                       if (!this.dtNomina.Columns.Contains("TOTALGRAVADO"))
                       {
                         this.dtNomina.Columns.Add("TOTALGRAVADO", typeof (Decimal));
-                        num4 = (Decimal) nomina.Percepciones.TotalGravado;
+                        importe = nomina.Percepciones.TotalGravado;
                       }
                       else
                       {
-                        num4 = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALGRAVADO", (string) null));
-                        num4 += (Decimal) nomina.Percepciones.TotalGravado;
+                        importe = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALGRAVADO", null));
+                        importe += nomina.Percepciones.TotalGravado;
                       }
-                      row["TOTALGRAVADO"] = (object) num4;
+                      row["TOTALGRAVADO"] = importe;
                       if (!this.dtNomina.Columns.Contains("TOTALPERCEPCIONES"))
                       {
                         this.dtNomina.Columns.Add("TOTALPERCEPCIONES", typeof (Decimal));
                         // An unspecified optional total counts as zero, not as the sum of its
                         // detail lines.
-                        num4 = nomina.TotalPercepcionesSpecified ? nomina.TotalPercepciones : Decimal.Zero;
+                        importe = nomina.TotalPercepcionesSpecified ? nomina.TotalPercepciones : Decimal.Zero;
                       }
                       else
                       {
-                        num4 = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALPERCEPCIONES", (string) null));
-                        num4 += nomina.TotalPercepcionesSpecified ? nomina.TotalPercepciones : Decimal.Zero;
+                        importe = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALPERCEPCIONES", null));
+                        importe += nomina.TotalPercepcionesSpecified ? nomina.TotalPercepciones : Decimal.Zero;
                       }
-                      row["TOTALPERCEPCIONES"] = (object) num4;
+                      row["TOTALPERCEPCIONES"] = importe;
                     }
                     else
                     {
@@ -180,44 +180,44 @@ namespace TorvaDor.Capturas
                         this.dtNomina.Columns.Add("TOTALPERCEPCIONES", typeof (Decimal));
                       // A missing Percepciones node writes 0 and replaces any amount that an
                       // earlier Nomina node of the same invoice added to this column.
-                      row["TOTALPERCEPCIONES"] = (object) 0;
+                      row["TOTALPERCEPCIONES"] = 0;
                     }
                     if (nomina.Deducciones != null)
                     {
                       if (nomina.Deducciones.Deduccion.Count > 0)
                       {
-                        foreach (QuasaRo.Complementos.Comprobante.Nomina.NominaDeduccionesDeduccion deduccion in (IEnumerable<QuasaRo.Complementos.Comprobante.Nomina.NominaDeduccionesDeduccion>) nomina.Deducciones.Deduccion)
+                        foreach (QuasaRo.Complementos.Comprobante.Nomina.NominaDeduccionesDeduccion deduccion in nomina.Deducciones.Deduccion)
                         {
                           if (!this.dtNomina.Columns.Contains(deduccion.TipoDeduccion + "_" + deduccion.Concepto.ToUpper()))
                           {
                             this.dtNomina.Columns.Add(deduccion.TipoDeduccion + "_" + deduccion.Concepto.ToUpper(), typeof (Decimal));
-                            num4 = deduccion.Importe;
+                            importe = deduccion.Importe;
                           }
                           else
                           {
-                            num4 = Convert.ToDecimal(xBasic.AsignaCampo(row, deduccion.TipoDeduccion + "_" + deduccion.Concepto.ToUpper(), (string) null));
-                            num4 += deduccion.Importe;
+                            importe = Convert.ToDecimal(xBasic.AsignaCampo(row, deduccion.TipoDeduccion + "_" + deduccion.Concepto.ToUpper(), null));
+                            importe += deduccion.Importe;
                           }
-                          row[deduccion.TipoDeduccion + "_" + deduccion.Concepto.ToUpper()] = (object) num4;
+                          row[deduccion.TipoDeduccion + "_" + deduccion.Concepto.ToUpper()] = importe;
                         }
                       }
                       if (!this.dtNomina.Columns.Contains("TOTALDEDUCCIONES"))
                       {
                         this.dtNomina.Columns.Add("TOTALDEDUCCIONES", typeof (Decimal));
-                        num4 = nomina.TotalDeduccionesSpecified ? nomina.TotalDeducciones : Decimal.Zero;
+                        importe = nomina.TotalDeduccionesSpecified ? nomina.TotalDeducciones : Decimal.Zero;
                       }
                       else
                       {
-                        num4 = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALDEDUCCIONES", (string) null));
-                        num4 += nomina.TotalDeduccionesSpecified ? nomina.TotalDeducciones : Decimal.Zero;
+                        importe = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALDEDUCCIONES", null));
+                        importe += nomina.TotalDeduccionesSpecified ? nomina.TotalDeducciones : Decimal.Zero;
                       }
-                      row["TOTALDEDUCCIONES"] = (object) num4;
+                      row["TOTALDEDUCCIONES"] = importe;
                     }
                     else
                     {
                       if (!this.dtNomina.Columns.Contains("TOTALDEDUCCIONES"))
                         this.dtNomina.Columns.Add("TOTALDEDUCCIONES", typeof (Decimal));
-                      row["TOTALDEDUCCIONES"] = (object) 0;
+                      row["TOTALDEDUCCIONES"] = 0;
                     }
                     if (nomina.OtrosPagos != null)
                     {
@@ -228,33 +228,33 @@ namespace TorvaDor.Capturas
                           if (!this.dtNomina.Columns.Contains(otrosPago.TipoOtroPago + "_" + otrosPago.Concepto.ToUpper()))
                           {
                             this.dtNomina.Columns.Add(otrosPago.TipoOtroPago + "_" + otrosPago.Concepto.ToUpper(), typeof (Decimal));
-                            num4 = otrosPago.Importe;
+                            importe = otrosPago.Importe;
                           }
                           else
                           {
-                            num4 = Convert.ToDecimal(xBasic.AsignaCampo(row, otrosPago.TipoOtroPago + "_" + otrosPago.Concepto.ToUpper(), (string) null));
-                            num4 += otrosPago.Importe;
+                            importe = Convert.ToDecimal(xBasic.AsignaCampo(row, otrosPago.TipoOtroPago + "_" + otrosPago.Concepto.ToUpper(), null));
+                            importe += otrosPago.Importe;
                           }
-                          row[otrosPago.TipoOtroPago + "_" + otrosPago.Concepto.ToUpper()] = (object) num4;
+                          row[otrosPago.TipoOtroPago + "_" + otrosPago.Concepto.ToUpper()] = importe;
                         }
                       }
                       if (!this.dtNomina.Columns.Contains("TOTALOTROSPAGOS"))
                       {
                         this.dtNomina.Columns.Add("TOTALOTROSPAGOS", typeof (Decimal));
-                        num4 = nomina.TotalOtrosPagosSpecified ? nomina.TotalOtrosPagos : Decimal.Zero;
+                        importe = nomina.TotalOtrosPagosSpecified ? nomina.TotalOtrosPagos : Decimal.Zero;
                       }
                       else
                       {
-                        num4 = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALOTROSPAGOS", (string) null));
-                        num4 += nomina.TotalOtrosPagosSpecified ? nomina.TotalOtrosPagos : Decimal.Zero;
+                        importe = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALOTROSPAGOS", null));
+                        importe += nomina.TotalOtrosPagosSpecified ? nomina.TotalOtrosPagos : Decimal.Zero;
                       }
-                      row["TOTALOTROSPAGOS"] = (object) num4;
+                      row["TOTALOTROSPAGOS"] = importe;
                     }
                     else
                     {
                       if (!this.dtNomina.Columns.Contains("TOTALOTROSPAGOS"))
                         this.dtNomina.Columns.Add("TOTALOTROSPAGOS", typeof (Decimal));
-                      row["TOTALOTROSPAGOS"] = (object) 0;
+                      row["TOTALOTROSPAGOS"] = 0;
                     }
                     // TOTALNETO is perceptions plus other payments minus deductions, computed from
                     // the running row totals. From the second Nomina node on, those totals already
@@ -263,14 +263,13 @@ namespace TorvaDor.Capturas
                     if (!this.dtNomina.Columns.Contains("TOTALNETO"))
                     {
                       this.dtNomina.Columns.Add("TOTALNETO", typeof (Decimal));
-                      num4 = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALPERCEPCIONES", (string) null)) + Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALOTROSPAGOS", (string) null)) - Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALDEDUCCIONES", (string) null));
+                      importe = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALPERCEPCIONES", null)) + Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALOTROSPAGOS", null)) - Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALDEDUCCIONES", null));
                     }
                     else
                     {
-                      num4 = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALNETO", (string) null));
-                      num4 = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALPERCEPCIONES", (string) null)) + Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALOTROSPAGOS", (string) null)) - Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALDEDUCCIONES", (string) null));
+                      importe = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALPERCEPCIONES", null)) + Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALOTROSPAGOS", null)) - Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALDEDUCCIONES", null));
                     }
-                    row["TOTALNETO"] = (object) num4;
+                    row["TOTALNETO"] = importe;
                   }
                   break;
                 case "4.0":
@@ -279,102 +278,102 @@ namespace TorvaDor.Capturas
                   for (int index = 0; index < nominaArray2.Length; ++index)
                   {
                     QuasaRo.Complementos.Comprobante.Nomina.Nomina nomina = nominaArray2[index];
-                    Decimal num5 = new Decimal();
+                    Decimal importe = new Decimal();
                     if (nomina.Percepciones != null)
                     {
                       if (nomina.Percepciones.Percepcion.Count > 0)
                       {
-                        foreach (QuasaRo.Complementos.Comprobante.Nomina.NominaPercepcionesPercepcion percepcion in (IEnumerable<QuasaRo.Complementos.Comprobante.Nomina.NominaPercepcionesPercepcion>) nomina.Percepciones.Percepcion)
+                        foreach (QuasaRo.Complementos.Comprobante.Nomina.NominaPercepcionesPercepcion percepcion in nomina.Percepciones.Percepcion)
                         {
                           if (!this.dtNomina.Columns.Contains(percepcion.TipoPercepcion + "_" + percepcion.Concepto.ToUpper()))
                           {
                             this.dtNomina.Columns.Add(percepcion.TipoPercepcion + "_" + percepcion.Concepto.ToUpper(), typeof (Decimal));
-                            num5 = percepcion.ImporteExento + percepcion.ImporteGravado;
+                            importe = percepcion.ImporteExento + percepcion.ImporteGravado;
                           }
                           else
                           {
-                            num5 = Convert.ToDecimal(xBasic.AsignaCampo(row, percepcion.TipoPercepcion + "_" + percepcion.Concepto.ToUpper(), (string) null));
-                            num5 += percepcion.ImporteExento + percepcion.ImporteGravado;
+                            importe = Convert.ToDecimal(xBasic.AsignaCampo(row, percepcion.TipoPercepcion + "_" + percepcion.Concepto.ToUpper(), null));
+                            importe += percepcion.ImporteExento + percepcion.ImporteGravado;
                           }
-                          row[percepcion.TipoPercepcion + "_" + percepcion.Concepto.ToUpper()] = (object) num5;
+                          row[percepcion.TipoPercepcion + "_" + percepcion.Concepto.ToUpper()] = importe;
                         }
                       }
                       if (!this.dtNomina.Columns.Contains("TOTALEXENTO"))
                       {
                         this.dtNomina.Columns.Add("TOTALEXENTO", typeof (Decimal));
-                        num5 = (Decimal) nomina.Percepciones.TotalExento;
+                        importe = nomina.Percepciones.TotalExento;
                       }
                       else
                       {
-                        num5 = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALEXENTO", (string) null));
-                        num5 += (Decimal) nomina.Percepciones.TotalExento;
+                        importe = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALEXENTO", null));
+                        importe += nomina.Percepciones.TotalExento;
                       }
-                      row["TOTALEXENTO"] = (object) num5;
+                      row["TOTALEXENTO"] = importe;
                       if (!this.dtNomina.Columns.Contains("TOTALGRAVADO"))
                       {
                         this.dtNomina.Columns.Add("TOTALGRAVADO", typeof (Decimal));
-                        num5 = (Decimal) nomina.Percepciones.TotalGravado;
+                        importe = nomina.Percepciones.TotalGravado;
                       }
                       else
                       {
-                        num5 = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALGRAVADO", (string) null));
-                        num5 += (Decimal) nomina.Percepciones.TotalGravado;
+                        importe = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALGRAVADO", null));
+                        importe += nomina.Percepciones.TotalGravado;
                       }
-                      row["TOTALGRAVADO"] = (object) num5;
+                      row["TOTALGRAVADO"] = importe;
                       if (!this.dtNomina.Columns.Contains("TOTALPERCEPCIONES"))
                       {
                         this.dtNomina.Columns.Add("TOTALPERCEPCIONES", typeof (Decimal));
-                        num5 = nomina.TotalPercepcionesSpecified ? nomina.TotalPercepciones : Decimal.Zero;
+                        importe = nomina.TotalPercepcionesSpecified ? nomina.TotalPercepciones : Decimal.Zero;
                       }
                       else
                       {
-                        num5 = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALPERCEPCIONES", (string) null));
-                        num5 += nomina.TotalPercepcionesSpecified ? nomina.TotalPercepciones : Decimal.Zero;
+                        importe = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALPERCEPCIONES", null));
+                        importe += nomina.TotalPercepcionesSpecified ? nomina.TotalPercepciones : Decimal.Zero;
                       }
-                      row["TOTALPERCEPCIONES"] = (object) num5;
+                      row["TOTALPERCEPCIONES"] = importe;
                     }
                     else
                     {
                       if (!this.dtNomina.Columns.Contains("TOTALPERCEPCIONES"))
                         this.dtNomina.Columns.Add("TOTALPERCEPCIONES", typeof (Decimal));
-                      row["TOTALPERCEPCIONES"] = (object) 0;
+                      row["TOTALPERCEPCIONES"] = 0;
                     }
                     if (nomina.Deducciones != null)
                     {
                       if (nomina.Deducciones.Deduccion.Count > 0)
                       {
-                        foreach (QuasaRo.Complementos.Comprobante.Nomina.NominaDeduccionesDeduccion deduccion in (IEnumerable<QuasaRo.Complementos.Comprobante.Nomina.NominaDeduccionesDeduccion>) nomina.Deducciones.Deduccion)
+                        foreach (QuasaRo.Complementos.Comprobante.Nomina.NominaDeduccionesDeduccion deduccion in nomina.Deducciones.Deduccion)
                         {
                           if (!this.dtNomina.Columns.Contains(deduccion.TipoDeduccion + "_" + deduccion.Concepto.ToUpper()))
                           {
                             this.dtNomina.Columns.Add(deduccion.TipoDeduccion + "_" + deduccion.Concepto.ToUpper(), typeof (Decimal));
-                            num5 = deduccion.Importe;
+                            importe = deduccion.Importe;
                           }
                           else
                           {
-                            num5 = Convert.ToDecimal(xBasic.AsignaCampo(row, deduccion.TipoDeduccion + "_" + deduccion.Concepto.ToUpper(), (string) null));
-                            num5 += deduccion.Importe;
+                            importe = Convert.ToDecimal(xBasic.AsignaCampo(row, deduccion.TipoDeduccion + "_" + deduccion.Concepto.ToUpper(), null));
+                            importe += deduccion.Importe;
                           }
-                          row[deduccion.TipoDeduccion + "_" + deduccion.Concepto.ToUpper()] = (object) num5;
+                          row[deduccion.TipoDeduccion + "_" + deduccion.Concepto.ToUpper()] = importe;
                         }
                       }
                       if (!this.dtNomina.Columns.Contains("TOTALDEDUCCIONES"))
                       {
                         this.dtNomina.Columns.Add("TOTALDEDUCCIONES", typeof (Decimal));
-                        num5 = nomina.TotalDeduccionesSpecified ? nomina.TotalDeducciones : Decimal.Zero;
+                        importe = nomina.TotalDeduccionesSpecified ? nomina.TotalDeducciones : Decimal.Zero;
                       }
                       else
                       {
-                        num5 = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALDEDUCCIONES", (string) null));
-                        num5 += nomina.TotalDeduccionesSpecified ? nomina.TotalDeducciones : Decimal.Zero;
+                        importe = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALDEDUCCIONES", null));
+                        importe += nomina.TotalDeduccionesSpecified ? nomina.TotalDeducciones : Decimal.Zero;
                       }
-                      row["TOTALDEDUCCIONES"] = (object) num5;
+                      row["TOTALDEDUCCIONES"] = importe;
                     }
                     else
                     {
                       if (!this.dtNomina.Columns.Contains("TOTALDEDUCCIONES"))
                         this.dtNomina.Columns.Add("TOTALDEDUCCIONES", typeof (Decimal));
-                      row["TOTALDEDUCCIONES"] = (object) 0;
+                      row["TOTALDEDUCCIONES"] = 0;
                     }
                     if (nomina.OtrosPagos != null)
                     {
@@ -385,45 +384,44 @@ namespace TorvaDor.Capturas
                           if (!this.dtNomina.Columns.Contains(otrosPago.TipoOtroPago + "_" + otrosPago.Concepto.ToUpper()))
                           {
                             this.dtNomina.Columns.Add(otrosPago.TipoOtroPago + "_" + otrosPago.Concepto.ToUpper(), typeof (Decimal));
-                            num5 = otrosPago.Importe;
+                            importe = otrosPago.Importe;
                           }
                           else
                           {
-                            num5 = Convert.ToDecimal(xBasic.AsignaCampo(row, otrosPago.TipoOtroPago + "_" + otrosPago.Concepto.ToUpper(), (string) null));
-                            num5 += otrosPago.Importe;
+                            importe = Convert.ToDecimal(xBasic.AsignaCampo(row, otrosPago.TipoOtroPago + "_" + otrosPago.Concepto.ToUpper(), null));
+                            importe += otrosPago.Importe;
                           }
-                          row[otrosPago.TipoOtroPago + "_" + otrosPago.Concepto.ToUpper()] = (object) num5;
+                          row[otrosPago.TipoOtroPago + "_" + otrosPago.Concepto.ToUpper()] = importe;
                         }
                       }
                       if (!this.dtNomina.Columns.Contains("TOTALOTROSPAGOS"))
                       {
                         this.dtNomina.Columns.Add("TOTALOTROSPAGOS", typeof (Decimal));
-                        num5 = nomina.TotalOtrosPagosSpecified ? nomina.TotalOtrosPagos : Decimal.Zero;
+                        importe = nomina.TotalOtrosPagosSpecified ? nomina.TotalOtrosPagos : Decimal.Zero;
                       }
                       else
                       {
-                        num5 = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALOTROSPAGOS", (string) null));
-                        num5 += nomina.TotalOtrosPagosSpecified ? nomina.TotalOtrosPagos : Decimal.Zero;
+                        importe = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALOTROSPAGOS", null));
+                        importe += nomina.TotalOtrosPagosSpecified ? nomina.TotalOtrosPagos : Decimal.Zero;
                       }
-                      row["TOTALOTROSPAGOS"] = (object) num5;
+                      row["TOTALOTROSPAGOS"] = importe;
                     }
                     else
                     {
                       if (!this.dtNomina.Columns.Contains("TOTALOTROSPAGOS"))
                         this.dtNomina.Columns.Add("TOTALOTROSPAGOS", typeof (Decimal));
-                      row["TOTALOTROSPAGOS"] = (object) 0;
+                      row["TOTALOTROSPAGOS"] = 0;
                     }
                     if (!this.dtNomina.Columns.Contains("TOTALNETO"))
                     {
                       this.dtNomina.Columns.Add("TOTALNETO", typeof (Decimal));
-                      num5 = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALPERCEPCIONES", (string) null)) + Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALOTROSPAGOS", (string) null)) - Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALDEDUCCIONES", (string) null));
+                      importe = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALPERCEPCIONES", null)) + Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALOTROSPAGOS", null)) - Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALDEDUCCIONES", null));
                     }
                     else
                     {
-                      num5 = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALNETO", (string) null));
-                      num5 = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALPERCEPCIONES", (string) null)) + Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALOTROSPAGOS", (string) null)) - Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALDEDUCCIONES", (string) null));
+                      importe = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALPERCEPCIONES", null)) + Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALOTROSPAGOS", null)) - Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALDEDUCCIONES", null));
                     }
-                    row["TOTALNETO"] = (object) num5;
+                    row["TOTALNETO"] = importe;
                   }
                   break;
               }
@@ -469,7 +467,7 @@ namespace TorvaDor.Capturas
           this.dtPagos.Columns.Add("POLIZA");
         }
         DataRow row = this.dtPagos.NewRow();
-        int num1 = 0;
+        int idCFDI = 0;
         foreach (PropertyInfo property in typeof (csCFDI).GetProperties(BindingFlags.Instance | BindingFlags.Public))
         {
           switch (property.Name)
@@ -501,22 +499,22 @@ namespace TorvaDor.Capturas
             case "TipoZonaFronteriza":
                 continue;
             case "IdCFDI":
-                num1 = Convert.ToInt32(property.GetValue((object) comp));
+                idCFDI = Convert.ToInt32(property.GetValue(comp));
                 continue;
             default:
-              row[property.Name.ToUpper()] = property.GetValue((object) comp);
+              row[property.Name.ToUpper()] = property.GetValue(comp);
               continue;
           }
         }
         csqlCFDIArchivo csqlCfdiArchivo = new csqlCFDIArchivo();
-        using (DataTable dataTable = csqlCfdiArchivo.LeeComprobantesXIdCFDI(num1))
+        using (DataTable dataTable = csqlCfdiArchivo.LeeComprobantesXIdCFDI(idCFDI))
         {
           if (dataTable.Rows.Count > 0)
           {
             DataRow dr = dataTable.Rows[0];
             if (dr["Archivo"] != DBNull.Value)
             {
-              switch (xBasic.AsignaCampo(row, "Version", (string) null))
+              switch (xBasic.AsignaCampo(row, "Version", null))
               {
                 case "3.3":
                   QuasaRo.Complementos.Comprobante.Pagos10.Pagos[] pagosArray1 = new LectorCfdv33().LeerXml(new Descomprimir().DescomprimirXML((byte[]) dr["Archivo"])).pagos;
@@ -526,24 +524,24 @@ namespace TorvaDor.Capturas
                     // The numbering starts again at 1 for each Pagos complement. If one invoice
                     // has two complements, the second one overwrites the first one's groups
                     // instead of adding new groups.
-                    int num2 = 1;
+                    int numPago = 1;
                     foreach (QuasaRo.Complementos.Comprobante.Pagos10.PagosPago pago in pagos.Pago)
                     {
-                      if (!this.dtPagos.Columns.Contains("MONEDAPAGO" + num2.ToString()))
+                      if (!this.dtPagos.Columns.Contains("MONEDAPAGO" + numPago.ToString()))
                       {
-                        this.dtPagos.Columns.Add("MONEDAPAGO" + num2.ToString());
-                        this.dtPagos.Columns.Add("TIPOCAMBIOPAGO" + num2.ToString(), typeof (Decimal));
-                        this.dtPagos.Columns.Add("MONTOPAGO" + num2.ToString(), typeof (Decimal));
+                        this.dtPagos.Columns.Add("MONEDAPAGO" + numPago.ToString());
+                        this.dtPagos.Columns.Add("TIPOCAMBIOPAGO" + numPago.ToString(), typeof (Decimal));
+                        this.dtPagos.Columns.Add("MONTOPAGO" + numPago.ToString(), typeof (Decimal));
                       }
-                      row["MONEDAPAGO" + num2.ToString()] = (object) pago.MonedaP;
+                      row["MONEDAPAGO" + numPago.ToString()] = pago.MonedaP;
                       // When no exchange rate is given, it is shown as 1, on the basis that the
                       // payment is in the invoice's own currency.
                       if (!pago.TipoCambioPSpecified)
-                        row["TIPOCAMBIOPAGO" + num2.ToString()] = (object) 1;
+                        row["TIPOCAMBIOPAGO" + numPago.ToString()] = 1;
                       else
-                        row["TIPOCAMBIOPAGO" + num2.ToString()] = (object) pago.TipoCambioP;
-                      row["MONTOPAGO" + num2.ToString()] = (object) pago.Monto;
-                      ++num2;
+                        row["TIPOCAMBIOPAGO" + numPago.ToString()] = pago.TipoCambioP;
+                      row["MONTOPAGO" + numPago.ToString()] = pago.Monto;
+                      ++numPago;
                     }
                   }
                   break;
@@ -554,22 +552,22 @@ namespace TorvaDor.Capturas
                   for (int index = 0; index < pagosArray2.Length; ++index)
                   {
                     QuasaRo.Complementos.Comprobante.Pagos20.Pagos pagos = pagosArray2[index];
-                    int num2 = 1;
+                    int numPago = 1;
                     foreach (QuasaRo.Complementos.Comprobante.Pagos20.PagosPago pago in pagos.Pago)
                     {
-                      if (!this.dtPagos.Columns.Contains("MONEDAPAGO" + num2.ToString()))
+                      if (!this.dtPagos.Columns.Contains("MONEDAPAGO" + numPago.ToString()))
                       {
-                        this.dtPagos.Columns.Add("MONEDAPAGO" + num2.ToString());
-                        this.dtPagos.Columns.Add("TIPOCAMBIOPAGO" + num2.ToString(), typeof (Decimal));
-                        this.dtPagos.Columns.Add("MONTOPAGO" + num2.ToString(), typeof (Decimal));
+                        this.dtPagos.Columns.Add("MONEDAPAGO" + numPago.ToString());
+                        this.dtPagos.Columns.Add("TIPOCAMBIOPAGO" + numPago.ToString(), typeof (Decimal));
+                        this.dtPagos.Columns.Add("MONTOPAGO" + numPago.ToString(), typeof (Decimal));
                       }
-                      row["MONEDAPAGO" + num2.ToString()] = (object) pago.MonedaP;
+                      row["MONEDAPAGO" + numPago.ToString()] = pago.MonedaP;
                       if (!pago.TipoCambioPSpecified)
-                        row["TIPOCAMBIOPAGO" + num2.ToString()] = (object) 1;
+                        row["TIPOCAMBIOPAGO" + numPago.ToString()] = 1;
                       else
-                        row["TIPOCAMBIOPAGO" + num2.ToString()] = (object) pago.TipoCambioP;
-                      row["MONTOPAGO" + num2.ToString()] = (object) pago.Monto;
-                      ++num2;
+                        row["TIPOCAMBIOPAGO" + numPago.ToString()] = pago.TipoCambioP;
+                      row["MONTOPAGO" + numPago.ToString()] = pago.Monto;
+                      ++numPago;
                     }
                   }
                   break;
@@ -596,16 +594,16 @@ namespace TorvaDor.Capturas
     {
       try
       {
-        comp.IdCFDI = Convert.ToInt32(xBasic.AsignaCampo(dr, "IdCFDI", (string) null));
-        comp.Periodo = xBasic.AsignaCampo(dr, "Periodo", (string) null);
-        comp.Version = xBasic.AsignaCampo(dr, "Version", (string) null);
-        comp.UUID = xBasic.AsignaCampo(dr, "UUID", (string) null);
-        comp.UltimoEstado = xBasic.AsignaCampo(dr, "Estado", (string) null);
+        comp.IdCFDI = Convert.ToInt32(xBasic.AsignaCampo(dr, "IdCFDI", null));
+        comp.Periodo = xBasic.AsignaCampo(dr, "Periodo", null);
+        comp.Version = xBasic.AsignaCampo(dr, "Version", null);
+        comp.UUID = xBasic.AsignaCampo(dr, "UUID", null);
+        comp.UltimoEstado = xBasic.AsignaCampo(dr, "Estado", null);
         // Convert.ToInt32 of an empty field throws, so a row without IdPoliza fails the whole
         // invoice. The finally block still signals done.
-        comp.IdPoliza = Convert.ToInt32(xBasic.AsignaCampo(dr, "IdPoliza", (string) null));
-        comp.Poliza = xBasic.AsignaCampo(dr, "FolioPoliza", (string) null);
-        string str = xBasic.AsignaCampo(dr, "TipoDoc", (string) null);
+        comp.IdPoliza = Convert.ToInt32(xBasic.AsignaCampo(dr, "IdPoliza", null));
+        comp.Poliza = xBasic.AsignaCampo(dr, "FolioPoliza", null);
+        string str = xBasic.AsignaCampo(dr, "TipoDoc", null);
         // Type codes other than I, E, P and N leave TipoDoc unset. Such an invoice is still
         // listed, but it goes to no summary table.
         switch (str)
@@ -623,25 +621,25 @@ namespace TorvaDor.Capturas
             comp.TipoDoc = "NÓMINA";
             break;
         }
-        comp.Serie = xBasic.AsignaCampo(dr, "Serie", (string) null);
-        comp.Folio = xBasic.AsignaCampo(dr, "Folio", (string) null);
-        comp.RFCEmisor = xBasic.AsignaCampo(dr, "RFCEmisor", (string) null);
-        comp.NombreEmisor = xBasic.AsignaCampo(dr, "NombreEmisor", (string) null);
-        comp.RFCReceptor = xBasic.AsignaCampo(dr, "RFCReceptor", (string) null);
-        comp.NombreReceptor = xBasic.AsignaCampo(dr, "NombreReceptor", (string) null);
-        comp.Fecha = Convert.ToDateTime(xBasic.AsignaCampo(dr, "Fecha", (string) null));
-        comp.Moneda = xBasic.AsignaCampo(dr, "Moneda", (string) null);
-        comp.TipoCambio = Convert.ToDecimal(xBasic.AsignaCampo(dr, "TipoCambio", (string) null));
-        comp.FechaTimbrado = Convert.ToDateTime(xBasic.AsignaCampo(dr, "FechaTimbrado", (string) null));
-        comp.Total = Convert.ToDecimal(xBasic.AsignaCampo(dr, "Total", (string) null));
+        comp.Serie = xBasic.AsignaCampo(dr, "Serie", null);
+        comp.Folio = xBasic.AsignaCampo(dr, "Folio", null);
+        comp.RFCEmisor = xBasic.AsignaCampo(dr, "RFCEmisor", null);
+        comp.NombreEmisor = xBasic.AsignaCampo(dr, "NombreEmisor", null);
+        comp.RFCReceptor = xBasic.AsignaCampo(dr, "RFCReceptor", null);
+        comp.NombreReceptor = xBasic.AsignaCampo(dr, "NombreReceptor", null);
+        comp.Fecha = Convert.ToDateTime(xBasic.AsignaCampo(dr, "Fecha", null));
+        comp.Moneda = xBasic.AsignaCampo(dr, "Moneda", null);
+        comp.TipoCambio = Convert.ToDecimal(xBasic.AsignaCampo(dr, "TipoCambio", null));
+        comp.FechaTimbrado = Convert.ToDateTime(xBasic.AsignaCampo(dr, "FechaTimbrado", null));
+        comp.Total = Convert.ToDecimal(xBasic.AsignaCampo(dr, "Total", null));
         if (checarEstado)
         {
-          string str1 = QuasaRo.WebServices.Sat.FachadaSat.VerificarCfdi(comp.Total, comp.RFCEmisor, comp.RFCReceptor, comp.UUID);
+          string respuesta = QuasaRo.WebServices.Sat.FachadaSat.VerificarCfdi(comp.Total, comp.RFCEmisor, comp.RFCReceptor, comp.UUID);
           // Takes the text after the "Estado:" label; the +8 skips the seven-character label and
           // one following separator. If the label is missing, IndexOf returns -1 and the offset
           // becomes 7, so the tail of the reply is shown instead of a status.
-          int num = str1.IndexOf("Estado:") + 8;
-          comp.Estado = str1.Substring(num).ToUpper();
+          int inicio = respuesta.IndexOf("Estado:") + 8;
+          comp.Estado = respuesta.Substring(inicio).ToUpper();
         }
         else
           comp.Estado = "SIN VERIFICAR";
@@ -662,16 +660,16 @@ namespace TorvaDor.Capturas
             // "3.3" is parsed as 4.0.
             if (dr["Archivo"] != DBNull.Value)
             {
-              byte[] numArray = new Descomprimir().DescomprimirXML((byte[]) dr["Archivo"]);
+              byte[] xml = new Descomprimir().DescomprimirXML((byte[]) dr["Archivo"]);
               if (comp.Version == "3.3")
               {
-                ResumenCfdv33 resumenCfdv33 = new LectorCfdv33().LeerXml(numArray);
+                ResumenCfdv33 resumenCfdv33 = new LectorCfdv33().LeerXml(xml);
                 comp.MetodoPago = resumenCfdv33.metodoDePago;
                 comp.FormaPago = resumenCfdv33.formaPago;
               }
               else
               {
-                ResumenCfdv40 resumenCfdv40 = new LectorCfdv40().LeerXml(numArray);
+                ResumenCfdv40 resumenCfdv40 = new LectorCfdv40().LeerXml(xml);
                 comp.MetodoPago = resumenCfdv40.metodoDePago;
                 comp.FormaPago = resumenCfdv40.formaPago;
               }
@@ -685,16 +683,16 @@ namespace TorvaDor.Capturas
           case "EGRESO":
             if (dr["Archivo"] != DBNull.Value)
             {
-              byte[] numArray = new Descomprimir().DescomprimirXML((byte[]) dr["Archivo"]);
+              byte[] xml = new Descomprimir().DescomprimirXML((byte[]) dr["Archivo"]);
               if (comp.Version == "3.3")
               {
-                ResumenCfdv33 resumenCfdv33 = new LectorCfdv33().LeerXml(numArray);
+                ResumenCfdv33 resumenCfdv33 = new LectorCfdv33().LeerXml(xml);
                 comp.MetodoPago = resumenCfdv33.metodoDePago;
                 comp.FormaPago = resumenCfdv33.formaPago;
               }
               else
               {
-                ResumenCfdv40 resumenCfdv40 = new LectorCfdv40().LeerXml(numArray);
+                ResumenCfdv40 resumenCfdv40 = new LectorCfdv40().LeerXml(xml);
                 comp.MetodoPago = resumenCfdv40.metodoDePago;
                 comp.FormaPago = resumenCfdv40.formaPago;
               }
