@@ -3,5 +3,5 @@
 set -e
 source "$(dirname "$0")/scripts/entorno.sh"
 exec 9>&-
-EXE=004_TorvaDor/bin/Debug/net48/TorvaDor.exe
+EXE=TorvaDor/bin/Debug/net48/TorvaDor.exe
 if [ -n "$DISPLAY" ]; then exec mono "$EXE"; else exec xvfb-run -a mono "$EXE"; fi
