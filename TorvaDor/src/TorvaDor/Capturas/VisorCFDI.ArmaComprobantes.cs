@@ -261,15 +261,8 @@ namespace TorvaDor.Capturas
                     // include the earlier nodes, so the net is recomputed from them, not added. For
                     // example, nodes netting 100 and then 50 give 100 and then 150.
                     if (!this.dtNomina.Columns.Contains("TOTALNETO"))
-                    {
                       this.dtNomina.Columns.Add("TOTALNETO", typeof (Decimal));
-                      importe = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALPERCEPCIONES", null)) + Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALOTROSPAGOS", null)) - Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALDEDUCCIONES", null));
-                    }
-                    else
-                    {
-                      importe = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALPERCEPCIONES", null)) + Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALOTROSPAGOS", null)) - Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALDEDUCCIONES", null));
-                    }
-                    row["TOTALNETO"] = importe;
+                    row["TOTALNETO"] = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALPERCEPCIONES", null)) + Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALOTROSPAGOS", null)) - Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALDEDUCCIONES", null));
                   }
                   break;
                 case "4.0":
@@ -413,15 +406,8 @@ namespace TorvaDor.Capturas
                       row["TOTALOTROSPAGOS"] = 0;
                     }
                     if (!this.dtNomina.Columns.Contains("TOTALNETO"))
-                    {
                       this.dtNomina.Columns.Add("TOTALNETO", typeof (Decimal));
-                      importe = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALPERCEPCIONES", null)) + Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALOTROSPAGOS", null)) - Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALDEDUCCIONES", null));
-                    }
-                    else
-                    {
-                      importe = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALPERCEPCIONES", null)) + Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALOTROSPAGOS", null)) - Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALDEDUCCIONES", null));
-                    }
-                    row["TOTALNETO"] = importe;
+                    row["TOTALNETO"] = Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALPERCEPCIONES", null)) + Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALOTROSPAGOS", null)) - Convert.ToDecimal(xBasic.AsignaCampo(row, "TOTALDEDUCCIONES", null));
                   }
                   break;
               }
