@@ -55,28 +55,10 @@ namespace QuaviRix
         {
             var respuesta = new RespuestaCancelMasiva();
             var lstTimbran = new List<Timbre>();            
-            var lstresultados = true;
-            var resultado = false;
-            timbre[] _timbres = null; // carga lo que devuelve la cancelacion masiva
+            // _fachada.Cancela is called once; a null result is treated as an empty array.
+            timbre[] _timbres = _fachada.Cancela() ?? new timbre[0]; // carga lo que devuelve la cancelacion masiva
 
-            // _fachada.Cancela is called only once because lstresultados becomes false. A null
-            // result is treated as an empty array and the loop ends after that single call.
-            while (!resultado)
-            {
-                if (lstresultados) {
-                    _timbres = _fachada.Cancela() ?? new timbre[0];
-                    lstresultados = false;
-                    resultado = true;
-                }
-            
-                if (_timbres != null && _timbres.Length > 0)
-                {
-                    resultado = true;
-                }
-            }
-
-            // The loop is reached only with a non-null array, so each inner timbre maps
-            // one-to-one into a COM Timbre in the same order.
+            // Each inner timbre maps one-to-one into a COM Timbre in the same order.
             for (var i = 0; i < _timbres.Length; i++)
             {
                 var tim = new Timbre();
