@@ -159,9 +159,8 @@ namespace Tests
         {
             Polizas f = Abre(1);
             DataGridView r = Todos(Campo<GridControl>(f, "gPartidas")).OfType<DataGridView>().First();
-            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
             for (int i = 0; i < 2; i++)
-                wndProc.Invoke(r, new object[] { Message.Create(r.Handle, 0x100, (IntPtr)Keys.Insert, IntPtr.Zero) }); // WM_KEYDOWN
+                Mensaje(r, 0x100, (IntPtr)Keys.Insert, IntPtr.Zero); // WM_KEYDOWN
             Assert.Equal(2, Campo<ColumnView>(f, "gvPartidas").DataRowCount);
         }
 

@@ -29,10 +29,15 @@ namespace Tests
             Point p = Enumerable.Range(0, r.ClientSize.Height).Select(y => new Point(celda.X + celda.Width / 2, y))
                 .First(q => r.HitTest(q.X, q.Y).RowIndex == fila && r.HitTest(q.X, q.Y).ColumnIndex == c);
             Cursor.Position = r.PointToScreen(p);
-            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
             foreach (int msg in new[] { 0x201, 0x202 }) // WM_LBUTTONDOWN, WM_LBUTTONUP
-                wndProc.Invoke(r, new object[] { Message.Create(r.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)((p.Y << 16) | p.X)) });
+                Mensaje(r, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)((p.Y << 16) | p.X));
             Application.DoEvents();
+        }
+
+        // Entrega el mensaje de ventana al control como se lo entregaría Windows.
+        internal static void Mensaje(Control c, int msg, IntPtr wParam, IntPtr lParam)
+        {
+            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { Message.Create(c.Handle, msg, wParam, lParam) });
         }
 
         // Cada 300 ms: en un browser modal elige la fila cuya 'columna' vale elegido() y oprime Editar;
