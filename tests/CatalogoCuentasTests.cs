@@ -8,6 +8,7 @@ using ClosedXML.Excel;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
 using TorvaDor;
 using TorvaDor.Capturas;
 using Xunit;
@@ -109,6 +110,36 @@ namespace Tests
             Captura(f, null, "1100-001", "CAJA CHICA");
             Campo<BarButtonItem>(f, "rbtnAceptar").PerformClick();
             Assert.Equal("CAJA CHICA", Sql("SELECT Nombre FROM catalogocuentas WHERE Cuenta = '1100-001-000-000'").Rows[0][0]);
+        }
+
+        // Una alta borrada antes de guardar no llega a la base, ni sus subcuentas; tras un guardado que falla
+        // a medias (otro usuario dio de alta la misma cuenta) el segundo guarda cada subcuenta bajo su mayor.
+        [Fact]
+        public void AltasPendientesSeGuardanBajoSuMayorTrasBorrarUnaYTrasUnFallo()
+        {
+            CatalogoCuentas f = Abre();
+            TreeList arbol = Campo<TreeList>(f, "tlCuentas");
+            Func<string, TreeListNode> nodo = c => arbol.Nodes.Cast<TreeListNode>().First(n => (string)n.GetValue("Cuenta") == c + "-000-000-000");
+            Captura(f, "Mayor", "1100", "CAJA");
+            arbol.FocusedNode = nodo("1100");
+            Captura(f, "Subcuenta", "1100-001", "CAJA GENERAL");
+            Captura(f, "Mayor", "1300", "CLIENTES");
+            arbol.FocusedNode = nodo("1300");
+            Captura(f, "Subcuenta", "1300-001", "NACIONALES");
+            arbol.FocusedNode = nodo("1300");
+            Navega(f, "Eliminar");
+            Captura(f, "Mayor", "1200", "BANCOS");
+
+            Sql("INSERT INTO catalogocuentas (ParentId, Nivel, Cuenta, Nombre) VALUES (0, 0, '1200-000-000-000', 'OTRO')");
+            Campo<BarButtonItem>(f, "rbtnAceptar").PerformClick();
+            Assert.False(f.IsDisposed);
+            Sql("DELETE FROM catalogocuentas");
+            Campo<BarButtonItem>(f, "rbtnAceptar").PerformClick();
+
+            DataTable dt = Sql("SELECT c.Cuenta, IFNULL(p.Cuenta, '') AS Padre FROM catalogocuentas c" +
+                " LEFT JOIN catalogocuentas p ON p.IdCuenta = c.ParentId ORDER BY c.Cuenta");
+            Assert.Equal(new[] { "1100-000-000-000:", "1100-001-000-000:1100-000-000-000", "1200-000-000-000:" },
+                dt.Rows.Cast<DataRow>().Select(r => r["Cuenta"] + ":" + r["Padre"]));
         }
 
         [Fact]

@@ -156,6 +156,39 @@ namespace Tests
             f.Dispose();
         }
 
+        // Dos proveedores extranjeros con el RFC genérico van en un renglón cada uno, en los dos visores;
+        // un renglón que pasa a extranjero y vuelve a nacional (04) ya no lleva el nombre extranjero.
+        [Fact]
+        public void ExtranjerosDelRFCGenericoVanPorSeparadoYElNacionalSinNombreExtranjero()
+        {
+            Func<string, csDIOT2025> d = id => new csDIOT2025 { RFC = "XEXX010101000", TipoTercero = "05", TipoOperacion = "85", IdFiscal = id,
+                NombreExtranjero = "PROV " + id, PaisExtranjero = "USA", ValorActosPagados16 = 100m, ValorActosGravados16 = 16m, EfectosFiscales = "01 - SI" };
+            Poliza("203511", d("F1"), d("F2"), new csDIOT2025 { RFC = "DDD010101DDD", TipoTercero = "04", TipoOperacion = "85",
+                ValorActosPagados16 = 100m, ValorActosGravados16 = 16m, EfectosFiscales = "01 - SI" });
+            Form f = Abre<VisorDIOT2025>(new DateTime(2035, 11, 1));
+            ColumnView v = Campo<ColumnView>(f, "gvDIOT");
+            v.SetRowCellValue(2, "TipoTercero", "05");
+            v.SetRowCellValue(2, "NombreExtranjero", "PROV F3");
+            v.SetRowCellValue(2, "TipoTercero", "04");
+
+            string[] montos = new string[46];
+            montos[4] = "100";
+            montos[14] = "16";
+            string fin = string.Concat(montos.Select(x => x + "|")) + "01";
+            Assert.Equal(new[] { "05|85|XEXX010101000|F1|PROV F1|USA||" + fin, "05|85|XEXX010101000|F2|PROV F2|USA||" + fin,
+                Renglon("DDD010101DDD", montos, "01") }, Genera(f));
+            f.Dispose();
+
+            Func<string, csDIOT> d2024 = id => new csDIOT { RFC = "XEXX010101000", TipoTercero = "05", TipoOperacion = "85", IdFiscal = id,
+                NombreExtranjero = "PROV " + id, PaisResidencia = "US", ValorActosPagados16 = 100m };
+            Poliza("203512", d2024("F1"), d2024("F2"));
+            f = Abre<VisorDIOT2024>(new DateTime(2035, 12, 1));
+            string[] lineas = Genera(f);
+            Assert.Equal(new[] { "F1", "F2" }, lineas.Select(l => l.Split('|')[3]));
+            Assert.All(lineas, l => Assert.Equal("100", l.Split('|')[7]));
+            f.Dispose();
+        }
+
         [Fact]
         public void CompraCargadaYContabilizadaLlegaConSusBasesALosDosVisores()
         {

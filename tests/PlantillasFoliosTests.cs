@@ -106,6 +106,30 @@ namespace Tests
             Assert.True(Campo<BarButtonItem>(f, "rbtnAceptar").Enabled && Campo<BarButtonItem>(f, "rbtnCancelar").Enabled);
         }
 
+        // Un guardado que la base rechaza deja los datos pendientes: en alta (código repetido) Salir vuelve a
+        // preguntar y no cierra; en edición (consecutivo fuera de rango) la ventana sigue abierta.
+        [Fact]
+        public void FolioQueNoSeGuardaSigueAbierto()
+        {
+            string sql = "SELECT *   FROM folios  WHERE IdPeriodo = " + csGlobal.idPeriodo;
+            Folios f = Abre<Folios>(sql, 6, 1);
+            for (int i = 0; i < 2; i++)
+            {
+                Campo<Control>(f, "txtCodigo").Text = "FX";
+                Campo<Control>(f, "txtDescripcion").Text = "FOLIO";
+                Campo<Control>(f, "txtConsecutivo").Text = "1";
+                Oprime(f, "rbtnAceptar");
+            }
+            Oprime(f, "rbtnSalir");
+            Assert.False(f.IsDisposed);
+            f.Dispose();
+
+            f = Abre<Folios>(sql, 6, 2, "FX");
+            Campo<Control>(f, "txtConsecutivo").Text = "99999999999";
+            Oprime(f, "rbtnAceptar");
+            Assert.False(f.IsDisposed);
+        }
+
         [Fact]
         public void PlantillaAltaEdicionCodigoRepetidoYCopia()
         {

@@ -575,7 +575,7 @@ public partial class ucDIOT2025 : UserControl
             case "TipoTercero":
                 switch (e.Value.ToString())
                 {
-                    // Types "04" and "15" clear IdFiscal, PaisExtranjero and
+                    // Types "04" and "15" clear IdFiscal, NombreExtranjero, PaisExtranjero and
                     // JurisdiccionExtranjero. Type "05" only swaps the RFC and keeps those fields.
                     case "04":
                     case "15":
@@ -585,6 +585,7 @@ public partial class ucDIOT2025 : UserControl
                             row.RFC = "XAXX010101000";
 
                         row.IdFiscal = string.Empty;
+                        row.NombreExtranjero = string.Empty;
                         row.PaisExtranjero = string.Empty;
                         row.JurisdiccionExtranjero = string.Empty;
                         break;

@@ -231,6 +231,17 @@ namespace TorvaDor.Capturas
                 catch (Exception ex)
                 {
                     this.DB.ComandosDB.Error(true);
+                    // The rollback undoes the inserts, so the keys they returned are dropped and
+                    // the subaccounts point at their parent's session id again for the next save.
+                    foreach (csCuentaContable oCuenta in this.lstCuentasBD.Where(x => x.TipoMov == 1 && x.IdCuentaBD != 0))
+                    {
+                        foreach (csCuentaContable oSubCuenta in this.lstCuentasBD)
+                        {
+                            if (oSubCuenta.ParentId == oCuenta.IdCuentaBD)
+                                oSubCuenta.ParentId = oCuenta.IdCuenta;
+                        }
+                        oCuenta.IdCuentaBD = 0;
+                    }
                     throw new Exception(ex.Message);
                 }
 
@@ -580,11 +591,30 @@ namespace TorvaDor.Capturas
                                     }
                                 }
 
-                                // The deletion is kept in lstCuentasBD with TipoMov 3 and applied
-                                // only on save. Removing the account from lstCuentas drops it from
-                                // the tree at once.
-                                Cuenta.TipoMov = 3;
-                                lstCuentasBD.Add(Cuenta);
+                                // The deletion of a stored account is kept in lstCuentasBD with
+                                // TipoMov 3 and applied only on save. An account added in this
+                                // session is not stored, so it and the accounts added below it
+                                // only leave the pending list. Removing the account from
+                                // lstCuentas drops it from the tree at once.
+                                if (Cuenta.IdCuentaBD != 0)
+                                {
+                                    Cuenta.TipoMov = 3;
+                                    lstCuentasBD.Add(Cuenta);
+                                }
+                                else
+                                {
+                                    List<int> quitadas = new List<int> { Cuenta.IdCuenta };
+                                    foreach (csCuentaContable oSubCuenta in lstCuentasBD.ToList())
+                                    {
+                                        if (quitadas.Contains(oSubCuenta.ParentId))
+                                        {
+                                            quitadas.Add(oSubCuenta.IdCuenta);
+                                            lstCuentasBD.Remove(oSubCuenta);
+                                            lstCuentas.Remove(oSubCuenta);
+                                        }
+                                    }
+                                    lstCuentasBD.Remove(Cuenta);
+                                }
                                 lstCuentas.Remove(Cuenta);
 
                                 // Focus moves to the first root so that FocusedNode does not point

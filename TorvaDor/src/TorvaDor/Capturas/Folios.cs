@@ -222,7 +222,8 @@ namespace TorvaDor.Capturas
                 // The mask is "CC/CC/CCCC", so removing the slashes stores 8 characters. For
                 // example "AB/CD/EFGH" is saved as "ABCDEFGH".
                 xBasic.AsignaParams("p_Fecha", txtFecha.Text.Replace("/",""), "Input", parametros);
-                xBasic.AsignaParams("p_IdFormato", (cmbFormatos.SelectedItem as csComboBoxItem).Value, "Input", parametros);
+                // A typed name that matches no format saves 0, as SIN_FORMATO does.
+                xBasic.AsignaParams("p_IdFormato", (cmbFormatos.SelectedItem as csComboBoxItem)?.Value ?? 0, "Input", parametros);
 
                 xBasic.AsignaParams("p_IdUsuario", csGlobal.usuarioProg, "Input", parametros);
 
@@ -380,6 +381,7 @@ namespace TorvaDor.Capturas
                     catch (Exception ex)
                     {
                         MessageBox.Show("Se presentó el siguiente problema al intentar guardar los datos: " + ex.Message, csGlobal.nomApp, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
                     }
                     finally
                     {
@@ -389,7 +391,7 @@ namespace TorvaDor.Capturas
                         DB.ComandosDB.CierraConexion();
                         Cursor.Current = Cursors.Default;
                     }
-                    // This runs even when the save fails. The failed data then no longer counts as
+                    // Only a successful save gets here; after a failure the data still counts as
                     // unsaved.
                     _controlCambios.LiberaCambios();
                     break;
@@ -404,6 +406,7 @@ namespace TorvaDor.Capturas
                     catch (Exception ex)
                     {
                         MessageBox.Show("Se presentó el siguiente problema al intentar guardar los datos: " + ex.Message, csGlobal.nomApp, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
                     }
                     finally
                     {
@@ -414,7 +417,7 @@ namespace TorvaDor.Capturas
                         Cursor.Current = Cursors.Default;
                     }
                     _controlCambios.LiberaCambios();
-                    // Edit mode closes after saving, even if the save failed.
+                    // Edit mode closes after a successful save; a failed one keeps the window open.
                     this.Close();
                     break;
             }

@@ -152,10 +152,11 @@ namespace TorvaDor.Capturas
                 List<csDIOT> lstD = new List<csDIOT>();
                 foreach (csDIOT diot in lstDIOT)
                 {
-                    // Rows are merged per RFC. The first row seen for an RFC is cloned, so its
-                    // type, operation and foreign-supplier fields are the ones written; later rows
-                    // with the same RFC only add their amounts.
-                    csDIOT m = lstD.FirstOrDefault(x => x.RFC == diot.RFC);
+                    // Rows are merged per RFC and IdFiscal, so foreign suppliers that share the
+                    // generic RFC keep a line each. The first row seen for a supplier is cloned, so
+                    // its type, operation and foreign-supplier fields are the ones written; later
+                    // rows for the same supplier only add their amounts.
+                    csDIOT m = lstD.FirstOrDefault(x => x.RFC == diot.RFC && x.IdFiscal == diot.IdFiscal);
                     if(m == null)
                     {
                         // Cloning keeps the grid rows untouched, so summing into m never changes

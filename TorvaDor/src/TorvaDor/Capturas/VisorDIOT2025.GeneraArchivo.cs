@@ -35,11 +35,12 @@ namespace TorvaDor.Capturas
                 var _lstGpr = new List<csDIOT2025>();
                 foreach (var _diot in this.lstDIOT)
                 {
-                    // Rows are merged by exact RFC match, which is case-sensitive. The first row
-                    // seen for an RFC supplies every text field of the output line, such as
-                    // TipoTercero, TipoOperacion, IdFiscal and EfectosFiscales. Later rows with
-                    // the same RFC add only their amounts.
-                    var _gpr = _lstGpr.FirstOrDefault(x => x.RFC == _diot.RFC);
+                    // Rows are merged by exact RFC and IdFiscal match, which is case-sensitive, so
+                    // foreign suppliers that share the generic RFC keep a line each. The first row
+                    // seen for a supplier supplies every text field of the output line, such as
+                    // TipoTercero, TipoOperacion, IdFiscal and EfectosFiscales. Later rows for
+                    // the same supplier add only their amounts.
+                    var _gpr = _lstGpr.FirstOrDefault(x => x.RFC == _diot.RFC && x.IdFiscal == _diot.IdFiscal);
                     
                     if (_gpr == null)
                     {
@@ -538,8 +539,7 @@ namespace TorvaDor.Capturas
                     switch (_rfc)
                     {
                         // Type "04" restores the row's original RFC and type "15" uses the generic
-                        // domestic RFC. Both clear the foreign-supplier fields. NombreExtranjero
-                        // is not cleared.
+                        // domestic RFC. Both clear the foreign-supplier fields.
                         case "04":
                         case "15":
                             if (e.Value.ToString() == "04")
@@ -551,6 +551,7 @@ namespace TorvaDor.Capturas
                                 _row.RFC = "XAXX010101000";
                             }
                             _row.IdFiscal = string.Empty;
+                            _row.NombreExtranjero = string.Empty;
                             _row.PaisExtranjero = string.Empty;
                             _row.JurisdiccionExtranjero = string.Empty;
                             break;
